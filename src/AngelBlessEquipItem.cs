@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class AngelBlessEquipItem : MonoBehaviour
+{
+    public GameObject ToolTipsCtrl;
+
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class AngelBlessLockSprite : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class AngelBlessMergeBtn : MonoBehaviour
+{
+    void OnClick()
+    {
+    }
+}

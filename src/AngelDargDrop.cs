@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class AngelDargDrop : MonoBehaviour
+{
+    public AngelBlessUI BlessUI;
+
+    void OnDrop()
+    {
+    }
+}

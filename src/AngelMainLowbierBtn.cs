@@ -1,0 +1,11 @@
+using UnityEngine;
+using net_protocol;
+
+public class AngelMainLowbierBtn : MonoBehaviour {
+
+
+    void OnClick()
+    {
+       
+    }
+}

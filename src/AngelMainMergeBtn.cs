@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class AngelMainMergeBtn : MonoBehaviour
+{
+    public AngelMainUI MainUI;
+    public GameObject MergeUI;
+    void OnClick()
+    {
+      
+    }
+}

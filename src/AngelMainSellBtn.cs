@@ -1,0 +1,11 @@
+using UnityEngine;
+using net_protocol;
+
+
+
+public class AngelMainSellBtn : MonoBehaviour
+{
+    void OnClick()
+    {   
+    }
+}

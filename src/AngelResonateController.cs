@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Resonate list; idList feeds the table rows and maxActiveIndex marks the last active one.
+/// </summary>
+public class AngelResonateController : MonoBehaviour,ILKUITableViewDataSourceInterface
+{
+    public LKUITableView m_tableView;
+    public GameObject m_cellPrefab;
+    List<int> idList ;
+    int maxActiveIndex;
+    WDBData m_data;
+    public UILabel m_title;
+
+    void OnEnable()
+    {
+       
+    }
+
+    #region 接受ILKUITableViewDataSourceInterface数据代理回调方法
+    /// <summary>
+    /// Data source callback from the table view.
+    /// </summary>
+    public void RefreshData(int index, WDBData data,string msg)
+    {
+      
+    }
+    #endregion
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class AngelmainPickupBtn : MonoBehaviour {
+
+    public AngelmainPickupBtn()
+    {
+    }
+
+
+    void OnClick()
+    {
+    }
+
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+using WPFramework.Resource;
+using WPFramework.Debug;
+using EasyMotion2D;
+using UnityEngine;
+
+public class AttachManager : MonoBehaviour { 
+	public List<EffectNode> m_Nodes;
+   
+
+    void Start()
+    {
+       
+    }
+
+    void OnDestroy()
+    {
+        
+    }
+
+    void binderHandler(SpriteAnimation ani)
+    {
+        
+    }
+}

@@ -1,0 +1,87 @@
+using UnityEngine;
+using System.Collections.Generic;
+using net_protocol;
+
+public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSourceInterface 
+{
+    public LKUITableView m_tableView;
+    public GameObject m_cellPrefab;
+    public UILabel m_input;
+
+    private List<PBUnionBid> bidList;
+    private int mShowPrice;
+
+    public UILabel m_TimeLabel;
+
+    private bool m_updateTimeFlag;
+    private int seconds;
+    private float mDelta;
+
+    void OnEnable() {
+      
+
+        RefreshUI();
+    }
+
+    void OnDisable()
+    {
+    }
+
+    void RefreshUI()
+    {
+    }
+
+    void OnSubmitPrice()
+    {
+
+    }
+
+    void Update()
+    {
+        updateTimes();
+    }
+
+    /// <summary>
+    /// Ticks about once a second; mDelta is zeroed, not reduced, so leftover time past one second
+    /// is lost.
+    /// </summary>
+    void updateTimes()
+    {
+        if (m_updateTimeFlag)
+        {
+            mDelta += Time.deltaTime;
+            if (mDelta > 1f)
+            {
+                mDelta = 0;
+                string time = TimeManager.GetTimeSpan(seconds);
+                m_TimeLabel.text = time;
+                // The label shows the value before the decrement, e.g. 3 then 2, 1, 0, and the
+                // window closes on the tick after 0.
+                seconds -= 1;
+                if (seconds < 0)
+                {
+                    m_updateTimeFlag = false;
+
+                    UIManager.Get().CloseWnd(UIWindowType.BID_KING);
+                   
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Starts the countdown and shows the full remaining time at once.
+    /// </summary>
+    void UpdateKingPowerTimes(int remainTimes)
+    {
+        m_updateTimeFlag = true;
+
+        seconds = remainTimes;
+        string time = TimeManager.GetTimeSpan(seconds);
+        m_TimeLabel.text = time;
+    }
+
+    void ConfirmSubmitPrice()
+    {
+    }
+}

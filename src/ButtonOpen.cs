@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class ButtonOpen : MonoBehaviour 
+{
+	void OnEnable () 
+	{
+	}
+	
+	void OnDisable()
+	{
+		
+	}
+}

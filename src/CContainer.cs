@@ -1,0 +1,23 @@
+using System.Collections;
+
+/// <summary>
+/// Slot-indexed item storage; m_nItemCount counts filled slots, not capacity.
+/// </summary>
+public class CContainer
+{
+    /// <summary>
+    /// Slot 0 is reserved to mean "no slot", so real slots are never numbered 0.
+    /// </summary>
+    public static readonly int INVAILD_SLOT = 0;
+    ArrayList m_Container;
+    int m_nItemCount;
+
+    public void IncreaseCapability(int capability)
+    {
+        
+    }
+    public void SetItem(int slot, CItem item)
+    {
+      
+    }
+}

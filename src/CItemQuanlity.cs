@@ -1,0 +1,8 @@
+using UnityEngine;
+
+
+public class CItemQuanlity
+{
+    public int quanlity;
+    public string name;
+}

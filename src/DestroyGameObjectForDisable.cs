@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Component whose only hook is OnDisable.
+/// </summary>
+public class DestroyGameObjectForDisable : MonoBehaviour {
+
+	void OnDisable() {
+	}
+}

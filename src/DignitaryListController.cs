@@ -1,0 +1,25 @@
+using UnityEngine;
+using System.Collections.Generic;
+using net_protocol;
+
+public partial class DignitaryListController : MonoBehaviour, ILKUITableViewDataSourceInterface
+{
+	public LKUITableView m_tableView;
+	public GameObject m_cellPrefab;
+	
+	private List<PBPowerRole> roleList;
+
+	void OnEnable()
+	{
+        // Draws the list held from last time; it is null before any data arrives.
+        RefreshUI(roleList); 
+
+	}
+
+	void OnDisable()
+	{
+	}
+    void RefreshUI(List<PBPowerRole> list)
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using System.Collections.Generic;
+using net_protocol;
+
+public partial class FightMenuController : MonoBehaviour, ILKUITableViewDataSourceInterface
+{	
+	public LKUITableView m_tableView;
+	public GameObject m_cellPrefab;
+	public UILabel m_leftUnion;
+	public UISprite m_leftWinNum;
+	public UILabel m_rightUnion;
+	public UISprite m_rightWinNum;
+	
+	private int m_maxFighter;
+	
+	private List<PBUnionGangInfo> leftGangs;
+	private List<PBUnionGangInfo> rightGangs;
+	
+	void OnEnable()
+	{
+    }
+    void OnDisable()
+    {
+    }
+    void RefreshUI(net_protocol.S2CKingPowerVSList list)
+	{
+	}
+}

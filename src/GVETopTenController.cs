@@ -1,0 +1,198 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Value copy of one ranking row, decoupled from the protobuf message so the lists keep their own
+/// data.
+/// </summary>
+public struct KingGVERankMember
+{
+	public int			rankOrder;
+	public string		rankName;
+	public int			killNumber;
+	public long			roleID;
+	public int			unionID;
+	
+	public KingGVERankMember( int order, string name, int number, long roleid, int unionid )
+	{
+		rankOrder 	= order;
+		rankName 	= name;
+		killNumber 	= number;
+		roleID		= roleid;
+		unionID		= unionid;
+	}
+}
+
+public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourceInterface
+{	
+	public UILabel		m_tipsLabel;
+	public UILabel 		m_personKills;
+	public UILabel 		m_personOrders;
+	public UILabel 		m_unionKills;
+	public UILabel 		m_unionOrders;
+	public UILabel 		m_headNameLabel;
+
+	public LKUITableView 	m_tableView;
+	public GameObject		m_tableCellPrefab;
+
+	
+	private System.Collections.Generic.List<KingGVERankMember> personList;
+	private System.Collections.Generic.List<KingGVERankMember> unionList;
+
+	private bool	isPersonShow;
+
+	/// <summary>
+	/// Sends the rank query, then draws whatever rank data is already cached, so the first frame
+	/// may show older data until a reply arrives.
+	/// </summary>
+	void OnEnable()
+	{
+		GameDataMgr.singleton.doSearchLKGVERank();
+		RefreshUI( GameDataMgr.singleton.getKingGVERank() );
+		// The personal list is always the one shown when the page opens.
+		isPersonShow = false;
+		OnShowPersonTopTen();
+	}
+	
+	/// <summary>
+	/// Clears the rank callback so replies arriving after the page closes do not reach it.
+	/// </summary>
+	void OnDisable()
+	{
+		MsgRecver.onGVERank = null;
+	}
+	
+	/// <summary>
+	/// Rebuilds both lists and the self-rank labels from one server reply; a null reply leaves the
+	/// previous state untouched.
+	/// </summary>
+	void RefreshUI( net_protocol.S2CKingGveRank ranks )
+	{
+		if( ranks == null )
+			return;
+
+		m_personKills.text = ranks.roleRankSelf.ToString();
+		m_personOrders.text = GameStrings.Get( "KING_GVE_OBTAIN_RANK", ranks.roleRankSelf );
+		m_unionKills.text = ranks.unionRankSelf.ToString();
+		
+		// A union rank of zero or below is treated as not being in a union.
+		if( ranks.unionRankSelf > 0 )
+			m_unionOrders.text = GameStrings.Get( "KING_GVE_OBTAIN_RANK", ranks.unionRankSelf );
+		else
+			m_unionOrders.text = GameStrings.Get("KING_GVE_NOT_IN_UNION");
+
+
+
+		// Lists are replaced, not appended, so a repeated reply never duplicates rows.
+		personList = new System.Collections.Generic.List<KingGVERankMember>( ranks.roleRanks.Count );
+		for( int index = 0; index < ranks.roleRanks.Count; ++ index )
+		{
+			personList.Add( 
+			                new KingGVERankMember( ranks.roleRanks[index].rankOrder, 
+			                  					ranks.roleRanks[index].rankName,
+			                  					ranks.roleRanks[index].rankValue,
+			                  					ranks.roleRanks[index].roleID,
+			                  					ranks.roleRanks[index].unionID ));
+
+		}
+
+		unionList = new System.Collections.Generic.List<KingGVERankMember>( ranks.unionRanks.Count );
+		for( int index = 0; index < ranks.unionRanks.Count; ++ index )
+		{
+			unionList.Add( new KingGVERankMember( ranks.unionRanks[index].rankOrder,
+			                 					ranks.unionRanks[index].rankName,
+			                 					ranks.unionRanks[index].rankValue,
+			                 					ranks.unionRanks[index].roleID,
+			                 					ranks.unionRanks[index].unionID ));
+		}
+
+
+		// Looked up by name in the scene; throws if either object is missing or inactive.
+		GameObject.Find("Label_RemainTimeNum").GetComponent<UILabel>().text = GameStrings.Get("KING_LIVE_TIME");
+		NGUITools.SetActive(GameObject.Find("KnightKillRank_Time"), false);
+
+		// Only the personal list decides visibility here, even if the union tab is the one
+		// showing.
+		if( ranks.roleRanks.Count == 0 )
+		{
+			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tableView.gameObject.SetActive( false );
+		}
+		else
+		{
+			m_tipsLabel.text = "";
+			m_tableView.gameObject.SetActive( true );
+			m_tableView.dataSource = this;
+			m_tableView.reloadData();
+		}
+	}
+	/// <summary>
+	/// Shows the personal list, or the "not on rank" tip when it is null or empty.
+	/// </summary>
+	void OnShowPersonTopTen()
+	{
+		isPersonShow = true;
+		if( personList == null || personList.Count == 0 )
+		{
+			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tableView.gameObject.SetActive( false );
+		}
+		else
+		{
+			m_tipsLabel.text = "";
+			m_tableView.gameObject.SetActive( true );
+			m_tableView.dataSource = this;
+			m_tableView.reloadData();
+		}
+		m_headNameLabel.text = GameStrings.Get("KING_GVE_SCORE");
+
+	}
+	/// <summary>
+	/// Same as the personal tab but for unions; isPersonShow tells the data source which list to
+	/// read.
+	/// </summary>
+	void OnShowUnionTopTen()
+	{
+		isPersonShow = false;
+		if( unionList == null || unionList.Count == 0 )
+		{
+			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tableView.gameObject.SetActive( false );
+		}
+		else
+		{
+			m_tipsLabel.text = "";
+			m_tableView.gameObject.SetActive( true );
+			m_tableView.dataSource = this;
+			m_tableView.reloadData();
+		}
+		m_headNameLabel.text = GameStrings.Get("KING_GVE_SCORE");
+
+	}
+	/// <summary>
+	/// Closes both rank pages found by name, so it works from whichever page the button sits on.
+	/// </summary>
+	void OnCloseTopTen()
+	{
+		GVETopTenController	personController = GameObject.Find("GVE_TopTen").GetComponent<GVETopTenController>();
+		personController.CloseRankPage();
+		GVETopTenController	unionController = GameObject.Find("GVE_TopTenUnion").GetComponent<GVETopTenController>();
+		unionController.CloseRankPage();
+	}
+
+	/// <summary>
+	/// Disabling the component only stops its callbacks; the GameObject stays active.
+	/// </summary>
+	void CloseRankPage()
+	{
+		enabled = false;
+	}
+
+	/*
+	 * 领取击杀奖励
+	 */
+	void OnObtainAward()
+	{
+		GameDataMgr.singleton.OnDoObtainGVEAwardCmd();
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+using Galvavo.NetEvent;
+public class GoLoginForUI : MonoBehaviour
+{
+
+	void Awake()
+	{
+	}
+	private void GoLogin()
+	{
+    }
+    void OnLoadLogout()
+    {
+    }
+
+	void OnDestroy()
+	{
+	}
+
+	void Exit()
+	{
+    }
+}

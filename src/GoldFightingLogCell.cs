@@ -1,0 +1,29 @@
+using UnityEngine;
+using net_protocol;
+using WPFramework.Resource;
+using WPFramework.Debug;
+
+public class GoldFightingLogCell : MonoBehaviour
+{
+    public UILabel m_lMsg;
+    public GameObject m_BtnRevenge;// 复仇
+    
+    private long roleid;
+    private string roleName;
+
+    public void SetData(int type,int mineid, long param1, string param2)
+    {
+     
+    }
+
+    #region For Revenge
+
+    public void SetData()
+    {
+    }
+
+    void OnRevengeClick()
+    {
+    }
+    #endregion
+}

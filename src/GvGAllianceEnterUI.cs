@@ -1,0 +1,90 @@
+using UnityEngine;
+using System.Collections.Generic;
+using net_protocol;
+
+public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourceInterface
+{
+    public GameObject m_create;
+    public UILabel m_newAllianceName;
+    public GangTableView m_tableView;
+    public GameObject m_cellInfoPerfab;
+    public GameObject m_createBtn;
+    public GameObject m_joinBtn;
+	public UILabel				m_inputtext;
+	public UILabel				m_createCondition1;
+	public UILabel				m_createCondition2;
+
+    private List<PBUnion> unionList;
+	private int m_CurUnionID;
+    private int m_PageNum; // 每次获取的同盟个数
+    private bool hasKeyword;
+
+    private bool mIsRequestNextPage = false;
+    public GameObject m_btnSearch;
+    public UILabel m_searchInput;
+    void Awake()
+    {
+        m_CurUnionID = 0;
+        // Page size of 15 alliances per request.
+        m_PageNum = 15;
+    }
+    void Start()
+    {
+    }
+    void OnEnable()
+    {
+        // A fresh list on each enable drops results from the previous visit.
+        unionList = new List<PBUnion>();
+		m_CurUnionID = 0;
+
+        m_tableView.dataSource = this;
+        m_tableView.reloadData();
+
+        RefreshUI();
+    }
+
+    void OnDisable()
+    {
+    }
+    void ChangeApplyFlag(int unionID, long gangID)
+    {
+        // Receivers are optional, so a table without ChangeApplyFlag raises no error.
+        m_tableView.SendMessage("ChangeApplyFlag", unionID, SendMessageOptions.DontRequireReceiver);
+    }
+    void RefreshUI()
+    {
+    }
+    void OnCreateAlliance()
+    {
+		m_create.SetActive(true);
+		m_createCondition1.text = GameStrings.Get("KING_ALLIANCE_CREATE_CONDITION1");
+		m_createCondition2.text = GameStrings.Get("KING_ALLIANCE_CREATE_CONDITION2");
+    }
+    void OnSearchAlliance()
+    {
+    }
+    void OnJoinAlliance()
+    {
+    }
+    void OnSendCreate()
+    {
+		string name = m_newAllianceName.text;
+		// An empty name keeps the dialog open; any non-empty name closes it.
+		if( name.Length > 0 )
+		{
+			m_create.SetActive(false);
+		}
+    }
+    void OnCloseCreate()
+    {
+        m_create.SetActive(false);
+    }
+    void ReqestNextPageData()
+    {
+        
+    }
+    void SetCurUnionID(int unionID)
+    {
+        m_CurUnionID = unionID;
+    }
+}

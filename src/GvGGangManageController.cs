@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Manage page with three tabs; always opens on the apply tab.
+/// </summary>
+public class GvGGangManageController : MonoBehaviour {
+	
+	public UIRadioButton RadioApply;
+	public UIRadioButton RadioGroup;
+	public UIRadioButton RadioGiveup;
+	
+	public GameObject ApplyUI;
+	public GameObject GroupUI;
+	public GameObject GiveUpUI;
+	
+	void OnEnable()
+	{
+		
+		ApplyUI.SetActive(true);
+		RadioApply.isChecked = true;
+		
+	}
+}

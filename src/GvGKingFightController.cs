@@ -1,0 +1,258 @@
+using UnityEngine;
+using net_protocol;
+
+public partial class GvGKingFightController : MonoBehaviour
+{
+    public UILabel m_FightNameLabel;
+    public UILabel m_FightStepLabel;
+    public UILabel m_FightTypeLabel;
+
+    public GameObject m_FightBtn;
+    public GameObject m_BidBtn;
+    public GameObject m_JoinListBtn;
+    public GameObject m_FightMenuBtn;
+    public GameObject m_ChooseBtn;
+
+    public GameObject m_leftSupportBtn;
+    public GameObject m_rightSupportBtn;
+
+    public UILabel m_leftUnionName;
+    public UILabel m_rightUnionName;
+
+    public UILabel m_leftSupportNumber;
+    public UILabel m_rightSupportNumber;
+
+	public UILabel m_leftSupportDone;
+	public UILabel m_rightSupportDone;
+
+	public UISprite m_leftUnionLogo;
+	public UISprite m_rightUnionLogo;
+	static readonly string m_somebody = null; // 有人
+	static readonly string m_nobody = null;
+	
+	// 弹出窗口的参数
+
+	public GameObject			m_leftParent;
+	public GameObject			m_rightParent;
+    public string m_DignitaryPrefab;
+    public string m_FightMenuPrefab;
+    public string m_ChooseFighterPrefab;
+    public string m_BidKingPrefab;
+    public string m_JoinFighterPrefab;
+    public string m_HelpRulePrefab;
+    public string m_JoinFighterOrderPrefab;
+    private CoexistJoinFighter m_coexist;
+
+	// 下注时间
+	public UILabel				m_timeTipsLabel;
+	public UILabel 				m_TimeLabel; // 双方选手赛前展示时间
+    private bool m_updateTimeFlag;
+    private int seconds;
+    private float mDelta;
+	
+    // 用于控制此界面显示内容，目前其余界面可以取得此时的Union以及KingInfo
+    private net_protocol.PBUnion m_curUnion;
+    private net_protocol.S2CKingPowerInfo m_curKingInfo;
+
+    void Awake()
+    {
+    }
+    void OnEnable()
+    { 
+		// 第一步，设置默认状态
+
+		m_leftSupportBtn.SetActive(true);
+		m_rightSupportBtn.SetActive(true);
+
+		DefaultState();
+
+		// Replaces the shared waiting callback, so any earlier handler is dropped.
+		LKGame.WaittingDelegate = (msgID, isWaitting) => {
+
+			if( msgID == ProtoIndexes.S2C_KING_POWER_MATERIAL_DETAIL ) {
+						Debug.Log("------加载完成GvGKR_POWER_MATERIAL_DETAIL----");
+						// Acts only when waiting ends, not when it begins.
+						if (!isWaitting) {
+	                            GvGKR_POWER_MATERIAL_DETAIL(m_curKingInfo);
+	                        }
+	                }
+		};
+
+		// 刷新支持流程统计信息	
+		RefreshSupportUI();
+
+	}
+
+
+    void DefaultState()
+    {
+    }
+    void ChooseKnightState()
+    {
+       
+    }
+	
+	void BidKingState()
+	{ 
+
+	}
+
+    void SetFightMenuState()
+    {
+    }
+
+    void EnterFightState()
+    {
+    }
+	
+    void EndFightState()
+    {
+    }
+	
+	void closeTimes()
+	{
+	}
+	
+	void closeSupport()
+	{
+
+    }
+	void openSupport()
+	{
+
+	}
+	// 设置双方的Logo
+	void SetFightLogo()
+	{
+	}
+	
+	void ClearNode()
+	{
+	}
+	
+    void OnDisable()
+    {
+    }
+    void RefreshSupportUI()
+	{
+	}
+	
+	void OnEnterFight()
+	{
+	}
+	void OnViewBidKing()
+	{
+
+	}
+	void OnViewJoinFightList()
+	{
+
+	}
+    void OnViewFightMenu()
+    {
+
+    }
+
+    void OnChooseFighter()
+    {
+
+    }
+    void OnViewHelpRule()
+    {
+
+    }
+	
+	void OnViewDignitary()
+	{
+
+	}
+
+	void LoadPrefab( string prefabName )
+	{
+	}
+
+	/*
+	 * 设置元老院显示情况
+	 */
+    void ViewJoinFighterSetUI(bool flag)
+    {
+        m_leftSupportBtn.SetActive(flag);
+        m_rightSupportBtn.SetActive(flag);
+		    
+        m_leftSupportBtn.GetComponent<BoxCollider>().enabled = flag;
+
+        m_rightSupportBtn.GetComponent<BoxCollider>().enabled = flag;
+    }
+
+    void OpenJoinFighterOrderUI()
+    {
+        // Finds only active objects, so this needs the panel already active.
+        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        go.SetActive(true);
+    }
+
+    void CloseJoinFighterOrderUI()
+    {
+        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        UIDragable dragUI = go.GetComponent<UIDragable>();
+        // Resets the drag position before hiding so the panel opens in place next time.
+        dragUI.RestPanel();
+        go.SetActive(false);
+    }
+
+    void HideJoinFighterOrderUI()
+    {
+        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        go.SetActive(false);
+    }
+    void Update()
+    {
+        updateTimes();
+    }
+
+    /// <summary>
+    /// Same one-second countdown as the bid page but it does not close the window at zero.
+    /// </summary>
+    void updateTimes()
+    {
+        if (m_updateTimeFlag)
+        {
+            mDelta += Time.deltaTime;
+            if (mDelta > 1f)
+            {
+                mDelta = 0;
+                string time_left = TimeManager.GetTimeSpan(seconds);
+                m_TimeLabel.text = time_left;
+                seconds -= 1;
+                if (seconds < 0)
+                {
+                    m_updateTimeFlag = false;
+
+                }
+            }
+        }
+    }
+
+    void UpdateKingPowerTimes(int remainTimes)
+    {
+        m_updateTimeFlag = true;
+
+        seconds = remainTimes;
+        string time = TimeManager.GetTimeSpan(seconds);
+        m_TimeLabel.text = time;
+    }
+
+    void OnSupportLeftUnion()
+    {
+
+    }
+    void OnSupportRightUnion()
+    {
+
+    }
+
+	void OnKingBattleEnter()
+	{
+  
+	}
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+using Kakao.Story;
+using KakaoSampleCode;
+using KakaoProtocol;
+using net_protocol;
+
+
+public class HeroResultValue : MonoBehaviour
+{
+    public UILabel rolename; //玩家名
+    public UILabel killnum; //击杀
+    public UILabel deadnum; //死亡
+    public UILabel longjin; //龙晶
+    public UILabel jiFen;  //积分
+
+    
+    public void InitValue(PBHeroTowerResult result , long LongJAdd)
+    {
+        rolename.text = result.Name;
+        killnum.text =  "击杀 " + result.KillNum;
+        deadnum.text = "死亡 " + result.DeadNun;
+        // Every row shows the same shared LongJAdd, not a per-player value.
+        longjin.text = "" + LongJAdd;
+        jiFen.text = ""+result.Score;
+    }
+}

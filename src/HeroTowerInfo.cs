@@ -1,0 +1,10 @@
+using UnityEngine;
+using Games.LogicObj;
+using DataTable;
+public class HeroTowerInfo
+{
+	/// <summary>
+	/// Dir is a float and starts at 0 until assigned.
+	/// </summary>
+	public float Dir;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class JoinBattleGangUI : MonoBehaviour {
+
+	void OnClose () {
+		gameObject.SetActive(false);
+	}
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+
+using net_protocol;
+
+
+/// <summary>
+/// Member row in the join-battle list; clicking raises the selected-player notice.
+/// </summary>
+public class JoinGangCell : MonoBehaviour
+{
+    public UILabel m_NameLabel;
+    public UILabel m_ServerLabel;
+    public GameObject m_select;
+    private PBUnionMember member;
+
+    void OnEnable()
+    {
+    }
+    void OnDisable()
+    {
+    }
+    public void SetCell(PBUnionMember cell)
+    {
+		member = cell;
+        m_NameLabel.text = cell.name;
+        m_ServerLabel.text = cell.server;
+    }
+
+    void OnControl()
+    {
+		// No notice is sent before SetCell has given a member.
+		if( member != null )
+		{
+			LKGame.NotifyDelegate("LKGVE_Notify_JionGangPlayer_Selected", member.roleID);
+		}
+    }
+
+    void RefreshJoinGangCell(long id)
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+using net_protocol;
+using VelneVia;
+
+/// <summary>
+/// Asks for the join-battle setup on enable, with the waiting flag set first.
+/// </summary>
+public class JoinGangListUI : MonoBehaviour {
+    public GameObject JoinGangUI;
+    public UILabel JoinNum;
+
+    void OnEnable()
+    {
+		LKGame.WaittingDelegate("LK_MSGID_KING_JOIN_BATTLE_SET", true);
+		C2SKingJoinBattleSet send = new C2SKingJoinBattleSet();
+		// A gang ID of zero or less sends nothing, so the waiting flag stays set.
+		if( PlayerDataMgr.singleton.PlayerInfoEx.gangID > 0 ) {
+			send.gangID = PlayerDataMgr.singleton.PlayerInfoEx.gangID;
+			NetSender.Instance.send(ProtoIndexes.C2S_KING_JOIN_BATTLE_SET, send);
+		}
+    }
+
+    void OnDisable()
+    {
+    }
+    void RefreshUI()
+    {
+
+    }
+    void OnCloseGangUI()
+    {
+        JoinGangUI.SetActive(false);
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+using net_protocol;
+
+
+public class JoingangListController : MonoBehaviour
+{
+    public GameObject m_ItemCell;
+    public GameObject m_GangList;
+
+
+ 
+    void OnEnable()
+    {
+    }
+	
+	void OnGangLoaded()
+	{
+		
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// A table cell; cachedCellName is the key used for reuse.
+/// </summary>
+public class LKUITableViewCell : MonoBehaviour {
+	public string cachedCellName;
+	public int cellIndex;
+	private Transform mTransform;
+
+	public Vector3 localPostionInTableView {
+		set {
+		}
+	}
+
+	void OnEnable() {
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+
+public class MagicRingEnterNotify : MonoBehaviour
+{
+
+    public MagicRingEnterNotify()
+    {
+
+    }
+
+    void OnClick()
+    {
+    }
+}

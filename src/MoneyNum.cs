@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MoneyNum : MonoBehaviour 
+{
+	public float fCurrentTime = 0f;
+}

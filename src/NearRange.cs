@@ -1,0 +1,14 @@
+using EasyMotion2D;
+using UnityEngine;
+using WPFramework.Resource;
+
+public class NearRange : MonoBehaviour 
+{
+	public bool draw;
+	public int range;
+	private Texture2D m_Tex;
+	void OnDrawGizmos() 
+	{ 
+		
+	} 
+}

@@ -1,0 +1,40 @@
+using KakaoSampleCode;
+using UnityEngine;
+using Kakao.Story;
+using KakaoProtocol;
+using net_protocol;
+
+public class NewTigerController : MonoBehaviour
+{
+    public UILabel m_tigerCount;
+    /// <summary>
+    /// One cell per gift slot.
+    /// </summary>
+    public NewTigerCellController[] m_tigerGifts;
+
+    void Awake()
+    {
+
+    }
+
+    void OnDestroy()
+    {
+
+    }
+
+    // Use this for initialization
+    void Start()
+    {
+        // The count is refreshed once at start using the NewTigerGet counter.
+        OnUpdateTimes(DayCountEnum.NewTigerGet);
+    }
+
+    void OnUpdateTimes(DayCountEnum daycount)
+    {
+        UpdateTimes();
+    }
+
+    void UpdateTimes()
+    {
+    }
+}

@@ -1,0 +1,112 @@
+using UnityEngine;
+using System;
+
+/// <summary>
+/// 负责控制主菜单和各个子菜单
+/// </summary>
+public class OptionsControler : MonoBehaviour
+{
+    public OptionsControler(){}
+
+    public GameObject MainForm;
+    public GameObject AcountForm;
+    public GameObject SystemForm;
+    public GameObject UpdateInfoForm;
+
+    public GameObject SignupButton;
+
+    UISlider vol;
+
+    void OnEnable()
+    {
+        // Loads the config the first time the menu opens, because OnDisable saves systemconf and
+        // would fail on null.
+        if (SystemConfigManager.Singleton().systemconf == null)
+        {
+            SystemConfigManager.Singleton().LoadConfig();
+        }
+        SignupButton.SetActive(true);
+    }
+
+    void Awake() 
+    {
+        // Registered in Awake, so the bind event is received even while the menu is hidden.
+        MessageBoxExt.Instance.Push(EventDefine.OnBindOK, OnBindOk);
+    }
+
+    void Destroy() 
+    {
+        MessageBoxExt.Instance.Remove(EventDefine.OnBindOK, OnBindOk);
+    }
+
+    /// <summary>
+    /// Exactly one of the four forms is active at a time. Each open handler sets all four.
+    /// </summary>
+    private void OnBackToMain() 
+    {
+        MainForm.SetActive(true);
+        AcountForm.SetActive(false);
+        SystemForm.SetActive(false);
+        UpdateInfoForm.SetActive(false);
+    }
+
+    private void OnOpenAcount() 
+    {
+        MainForm.SetActive(false);
+        AcountForm.SetActive(true);
+        SystemForm.SetActive(false);
+        UpdateInfoForm.SetActive(false);
+    }
+    private void OnOpen91() 
+    {
+        SdkManager.platformAPI.BBS();
+    }
+    private void OnOpenSystem() 
+    {
+        MainForm.SetActive(false);
+        AcountForm.SetActive(false);
+        SystemForm.SetActive(true);
+        UpdateInfoForm.SetActive(false);
+    }
+    private void OnOpenUpdateInfo() 
+    {
+        MainForm.SetActive(false);
+        AcountForm.SetActive(false);
+        SystemForm.SetActive(false);
+        UpdateInfoForm.SetActive(true);
+    }
+
+    private void SetMainEnable() 
+    {
+    }
+
+    private void OnChangeVolume(float val) { }
+
+    private void OnChangeBackMusic(float val) { }
+
+    private void OnSaveVolume(float val) { }
+
+    private void OnCheckHidePlayers(bool hide) { }
+
+    private void OnCheckShake(bool shake) { }
+
+    private void OnCheckMute(bool Mute) { }
+
+    void OnDisable() 
+    {
+        // Settings are written when the menu closes, not on every slider or toggle change.
+        SystemConfigManager.Singleton().systemconf.Save();
+    }
+
+    private void OnSignup()
+    {
+        SdkManager.platformAPI.ToRegister();
+    }
+
+    void OnBindOk(string msg)
+    {
+        // msg must be a decimal integer string. Convert.ToInt32 throws on anything else, and the
+        // same value is passed both as text and as a number.
+        DataManager.Singleton.DataRecord.Record_RegisterAcount(msg, Convert.ToInt32(msg));
+    }
+}

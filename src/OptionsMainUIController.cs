@@ -1,0 +1,118 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using System;
+
+public partial class OptionsMainUIController : MonoBehaviour
+{
+
+    public OptionsMainUIController() { }
+
+    public GameObject BtnAcount;
+    public GameObject Btn91;   
+    public GameObject KakaoLogoutBtn;
+    public GameObject BtnGuide;
+    WebViewObject mWebView = null;
+    public GameObject m_award = null;
+    public UILabel serverTimeLabel = null;
+
+    private bool m_awardOpen = false;
+    private string localServerTime = "";
+
+    public GameObject[] OptionsMutexItems;
+
+    void Awake()
+    {
+        // Cost activity events show or hide the server award entry. Each registration is removed
+        // again in OnDestroy.
+        MessageBoxExt.Instance.Push(EventDefine.OnCostActive, OpenServerAward);
+        MessageBoxExt.Instance.Push(EventDefine.OnCostDeActive, CloseServerAward);
+    }
+
+    void OnDestroy()
+    {
+        MessageBoxExt.Instance.Remove(EventDefine.OnCostActive, OpenServerAward);
+        MessageBoxExt.Instance.Remove(EventDefine.OnCostDeActive, CloseServerAward);
+    }
+
+    private void OpenServerAward(E_COST_ACTIVE activeInHierarchy) { }
+
+    private void CloseServerAward(E_COST_ACTIVE activeInHierarchy) { }
+
+    private void RefreshBtn() { }
+
+    void OnEnable()
+    {
+        bool isKakao = SceneMgr.Instance.IsKakaoScene();
+        Btn91.SetActive(false);
+        KakaoLogoutBtn.SetActive(isKakao);
+        // These platform accounts are managed by the platform, so the account button is hidden for
+        // them.
+        if ((int)PlatformID.VGUOZI == SdkManager.platformAPI.PlatfromType() ||
+            (int)PlatformID.VHUAWEI == SdkManager.platformAPI.PlatfromType() ||
+            (int)PlatformID.VUC == SdkManager.platformAPI.PlatfromType() ||
+            (int)PlatformID.VOPPO == SdkManager.platformAPI.PlatfromType() ||
+            (int)PlatformID.VHUAWEI == SdkManager.platformAPI.PlatfromType() ||
+             (int)PlatformID.VXIAOMI == SdkManager.platformAPI.PlatfromType() ||
+             (int)PlatformID.VWANDOUJIA == SdkManager.platformAPI.PlatfromType() ||
+             (int)PlatformID.V360 == SdkManager.platformAPI.PlatfromType() ||
+             (int)PlatformID.VSAMSUNG == SdkManager.platformAPI.PlatfromType() ||
+             (int)PlatformID.VDIAO == SdkManager.platformAPI.PlatfromType())// gm平台账号
+        {
+            BtnAcount.SetActive(false);
+        }
+        else
+        {
+            BtnAcount.SetActive(true);            
+        }
+
+        // On V360 the server time is fetched over the web. On other platforms the client's current
+        // time is shown and ticked locally.
+        if (SdkManager.platformAPI.PlatfromType() == (int)PlatformID.V360)
+        {
+            string url = ResourceConfigManager.Instance().Get(EResourceId.ORIGIN) + ResourceConfigManager.Instance().Get(EResourceId.ORIGIN_HEADER) + ResourceConfigManager.Instance().Get(EResourceId.REQ_ZONE_SERVER);
+            Debug.Log("OnEnable url--->" + url);
+            WebRequestService.Request(url, H60GetServerTime);
+        }
+        else
+        {
+            serverTimeLabel.Text = CClient.Instance.CurrentTime;
+            localServerTime = CClient.Instance.CurrentTime;
+            TickLocalServerTime();
+        }
+
+        // 违剧隐藏
+        if (GameManager.gmApp != null)
+        {
+            UIProxy.Singleton.SetUIShow(GameManager.gmApp.m_MainUIController.m_moreUIState.FangweiBtn, false);
+        }
+    }
+
+    void OnDisable()
+    {
+    }
+
+    private void OnShowServerTime(string time) { }
+
+    private void TickLocalServerTime() { }
+
+    private void JumpTo() { }
+
+    private void GoLogin() { }
+
+    void Update()
+    {
+     
+    }
+
+    private void OnKakaoLogout() { }
+
+   private void OnSdk2UnityLogout(string message) { }
+
+    private void OnSdk2UnityLogoutError(string message) { }
+
+    private void OnClientQuitGameForKakao() { }
+
+    private static void OnLogoutConfirm() { }
+
+    private static void OnQuitConfirm() { }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using WPFramework.Resource;
+using EasyMotion2D;
+
+public class RenderModeAsset : ScriptableObject
+{
+	public SpriteRenderModeSetting m_Additive;
+	public SpriteRenderModeSetting m_AlphaBlend;
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+using Games.GlobeDefine;
+using DataTable;
+using Games.LogicObj;
+using Games.Events;
+public class Scroll : MonoBehaviour
+{
+	/// <summary>
+	/// Public fields on a MonoBehaviour are serialized, so the inspector can set each axis
+	/// separately.
+	/// </summary>
+	public float m_ScrollSpeedX;
+	public float m_ScrollSpeedY;
+}

@@ -1,0 +1,13 @@
+using net_protocol;
+
+/// <summary>
+/// The new() constraint lets T be created without arguments. The protected constructor lets
+/// subclasses use it.
+/// </summary>
+public class Singleton<T> where T : new()
+{
+	protected static T instance;
+	protected Singleton()
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds inspector references for a tooltip.
+/// </summary>
+public class ToolTips: MonoBehaviour {
+
+
+	public UILabel lbl_name;
+
+	public UIRadioButton[] btns;
+
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class TowerNumber : MonoBehaviour {
+
+	private int mCurTowerNumber;
+	private UILabel mCurNumberLable = null;
+
+	/// <summary>
+	/// The count is read once, in Awake.
+	/// </summary>
+	void Awake()
+	{
+		mCurNumberLable = GetComponent<UILabel>();
+		mCurTowerNumber = TowerMgr.GetCurOpenNum();
+		mCurNumberLable.text = string.Format("{0}", mCurTowerNumber);
+	}
+	
+	void OnDestroy () {
+	
+	}
+
+	void OnNextScene()
+	{
+
+	}
+}

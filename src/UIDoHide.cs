@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class UIDoHide : MonoBehaviour
+{
+    public UIDoHide()
+	{
+	}
+	void OnHideParentClose()
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net_protocol
+{
+	[Serializable, ProtoContract(Name="C2SHeroTowerInfo")]
+	public class C2SHeroTowerInfo : IExtensible
+	{
+		/// <summary>
+		/// The list is created once and marked readonly, so its contents may change but the
+		/// reference never does.
+		/// </summary>
+		private readonly List<PBHeroTowerInfo> _tower_info = new List<PBHeroTowerInfo>();
+	    private IExtension extensionObject;
+        public C2SHeroTowerInfo() {}
+    }
+}

@@ -1,0 +1,89 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+
+namespace net_protocol
+{
+    /// <summary>
+    /// God soul record. Tags 1 to 4 are required; pos, worth and rare_value are optional and
+    /// default to 0.
+    /// </summary>
+    [Serializable, ProtoContract(Name="PBGodSoul")]
+    public class PBGodSoul : IExtensible
+    {
+        private int _god_soul_id;
+        private int _soul_value;
+        private int _level;
+        private int _element;
+        private int _pos;
+        private int _worth;
+        private int _rare_value;
+        private IExtension extensionObject;
+
+        /// <summary>
+        /// Omitted when 0. Tag 7 is the highest used tag.
+        /// </summary>
+        [ProtoMember(7, IsRequired=false, Name="rare_value", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int rare_value
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Required, so element is always written, even 0.
+        /// </summary>
+        [ProtoMember(4, IsRequired=true, Name="element", DataFormat=DataFormat.TwosComplement)]
+        public int element
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(1, IsRequired=true, Name="god_soul_id", DataFormat=DataFormat.TwosComplement)]
+        public int god_soul_id
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(3, IsRequired=true, Name="level", DataFormat=DataFormat.TwosComplement)]
+        public int level
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(2, IsRequired=true, Name="soul_value", DataFormat=DataFormat.TwosComplement)]
+        public int soul_value
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The optional fields are dropped from the payload when they equal 0. For example, a soul
+        /// with worth 0 sends no tag 6.
+        /// </summary>
+        [DefaultValue(0), ProtoMember(6, IsRequired=false, Name="worth", DataFormat=DataFormat.TwosComplement)]
+        public int worth
+        {
+            set
+            {
+            }
+        }
+
+        [DefaultValue(0), ProtoMember(5, IsRequired=false, Name="pos", DataFormat=DataFormat.TwosComplement)]
+        public int pos
+        {
+            set
+            {
+            }
+        }
+    }
+}

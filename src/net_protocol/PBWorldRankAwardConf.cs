@@ -1,0 +1,53 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace net_protocol
+{
+    /// <summary>
+    /// Reward configuration: three award step lists, the point parameters and three required
+    /// strings.
+    /// </summary>
+    [Serializable, ProtoContract(Name="PBWorldRankAwardConf")]
+    public class PBWorldRankAwardConf : IExtensible
+    {
+        private readonly List<PBWorldRankAward> _step1award;
+        private readonly List<PBWorldRankAward> _step2award;
+        private readonly List<PBWorldRankAward> _step3award;
+        private readonly List<PBWorldRankPointParam> _pointparam;
+        private string _info;
+        private string _key1;
+        private string _key2;
+        private IExtension extensionObject;
+
+        /// <summary>
+        /// The required strings must be non-null to serialize. An empty string is still acceptable.
+        /// </summary>
+        [ProtoMember(5, IsRequired=true, Name="info", DataFormat=DataFormat.Default)]
+        public string info
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// key2 uses tag 7 and key1 uses tag 6. The names do not decide which tag a field gets.
+        /// </summary>
+        [ProtoMember(7, IsRequired=true, Name="key2", DataFormat=DataFormat.Default)]
+        public string key2
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(6, IsRequired=true, Name="key1", DataFormat=DataFormat.Default)]
+        public string key1
+        {
+            set
+            {
+            }
+        }
+    }
+}

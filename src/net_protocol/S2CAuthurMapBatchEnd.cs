@@ -1,0 +1,21 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace net_protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CAuthurMapBatchEnd")]
+  public partial class S2CAuthurMapBatchEnd : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// The award list is created at construction, so it is empty, never null, when no awards
+    /// arrive.
+    /// </summary>
+    public S2CAuthurMapBatchEnd() {}
+    
+
+    private readonly global::System.Collections.Generic.List<S2CAuthurMapAward> _award = new global::System.Collections.Generic.List<S2CAuthurMapAward>();
+
+    private global::ProtoBuf.IExtension extensionObject;
+  }
+}

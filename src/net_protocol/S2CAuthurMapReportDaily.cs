@@ -1,0 +1,20 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace net_protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CAuthurMapReportDaily")]
+  public partial class S2CAuthurMapReportDaily : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// This message has the same shape as the batch-end message: one readonly list of award rows.
+    /// </summary>
+    public S2CAuthurMapReportDaily() {}
+    
+
+    private readonly global::System.Collections.Generic.List<S2CAuthurMapAward> _award = new global::System.Collections.Generic.List<S2CAuthurMapAward>();
+
+    private global::ProtoBuf.IExtension extensionObject;
+  }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net_protocol
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CAwardshopShowBuyLevel")]
+	public partial class S2CAwardshopShowBuyLevel : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// One buy level of the award shop. The item list starts empty and is not mapped by a shown
+		/// attribute.
+		/// </summary>
+		public S2CAwardshopShowBuyLevel() {}
+
+		private int _limitedSingleRole;
+
+		private int _costType;
+
+		private int _cost;
+
+		private readonly global::System.Collections.Generic.List<S2CAwardshopAward> _shopItem = new global::System.Collections.Generic.List<S2CAwardshopAward>();
+
+		private global::ProtoBuf.IExtension extensionObject;
+
+		/// <summary>
+		/// Required, so a message missing this tag fails to deserialize.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"limitedSingleRole", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int limitedSingleRole { set => _limitedSingleRole = value; }
+
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"costType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int costType { set => _costType = value; }
+
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int cost { set => _cost = value; }
+
+	}
+
+}

@@ -1,0 +1,66 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace net_protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGangBattle")]
+  public partial class S2CGangBattle : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Territory is required. state and the three time fields are optional and default to 0 when
+    /// absent.
+    /// </summary>
+    public S2CGangBattle() {}
+
+    private int _territory;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"territory", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int territory
+    {
+      set { _territory = value; }
+    }
+    
+
+    /// <summary>
+    /// Participants sit between field 1 and field 3, which suggests field number 2. That number
+    /// must stay unused by any other member.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<PBGangBattleParticipant> _participants = new global::System.Collections.Generic.List<PBGangBattleParticipant>();
+
+    private int _state = default(int);
+    /// <summary>
+    /// A state of 0 is not written, so the reader sees 0 whether the server sent it or not.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int state
+    {
+      set { _state = value; }
+    }
+
+    private int _fightCountDownTime = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"fightCountDownTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int fightCountDownTime
+    {
+      set { _fightCountDownTime = value; }
+    }
+
+    private int _fightTime = default(int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"fightTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int fightTime
+    {
+      set { _fightTime = value; }
+    }
+
+    private int _startTime;
+    /// <summary>
+    /// startTime has no initializer but still begins at 0, consistent with its DefaultValue of 0.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int startTime
+    {
+      set { _startTime = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+  }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net_protocol
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGodWeaponHang")]
+	public partial class S2CGodWeaponHang : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// Idle awards reply for god weapons; the list starts empty.
+		/// </summary>
+		public S2CGodWeaponHang() {}
+
+		private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+
+		private global::ProtoBuf.IExtension extensionObject;
+
+	}
+
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+
+namespace net_protocol
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CRouletteawardLog")]
+    public partial class S2CRouletteawardLog : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Never null; it stays empty when the log has no entries.
+        /// </summary>
+        private readonly List<PBAward> _award = new List<PBAward>();
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+}

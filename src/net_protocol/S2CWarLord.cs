@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using Phantom.AOIEngine;
+using Phantom;
+
+namespace net_protocol
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWarLordInfo")]
+    public partial class S2CWarLordInfo : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Pair with loseNum: 6 wins and 4 losses gives 10 fights in total.
+        /// </summary>
+        private int _winNum;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int winNum
+        {
+            set { _winNum = value; }
+        }
+
+        private int _loseNum;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"loseNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int loseNum
+        {
+            set { _loseNum = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+ 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWarLordPrestigeRank")]
+	public partial class S2CWarLordPrestigeRank : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// Ranking order is the order entries arrive in; the list does not sort them.
+		/// </summary>
+		private readonly global::System.Collections.Generic.List<PBWarLordRankRole> _roles = new global::System.Collections.Generic.List<PBWarLordRankRole>();
+		private global::ProtoBuf.IExtension extensionObject;
+	}
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordRankRole")]
+    public partial class PBWarLordRankRole : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// TwosComplement varint for a long id; negative ids decode but cost ten bytes.
+        /// </summary>
+        private long _roleId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long roleId
+        {
+            set { _roleId = value; }
+        }
+
+        private string _roleName;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string roleName
+        {
+            set { _roleName = value; }
+        }
+
+        private string _serverName;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string serverName
+        {
+            set { _serverName = value; }
+        }
+
+        private int _occupation;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int occupation
+        {
+            set { _occupation = value; }
+        }
+
+        private int _level;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int level
+        {
+            set { _level = value; }
+        }
+
+        /// <summary>
+        /// Prestige is an int here, while PBHeroTowerRankRole uses winScore at the same field
+        /// number 6.
+        /// </summary>
+        private int _prestige;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"prestige", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int prestige
+        {
+            set { _prestige = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordAward")]
+    public partial class PBWarLordAward : global::ProtoBuf.IExtensible
+    {
+        private int _awardId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int awardId
+        {
+            set { _awardId = value; }
+        }
+
+        /// <summary>
+        /// Raw status code from the server; this class assigns no meaning to its values.
+        /// </summary>
+        private int _status;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status
+        {
+            set { _status = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordAwardList")]
+    public partial class S2CWarLordAwardList : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Field 1 is not used by any attributed member here; winNum stays at 2 to match the
+        /// server.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<PBWarLordAward> _awards = new global::System.Collections.Generic.List<PBWarLordAward>();
+
+        private int _winNum;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int winNum
+        {
+            set { _winNum = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWarlordAwardDraw")]
+	public partial class S2CWarlordAwardDraw : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+
+		/// <summary>
+		/// Identifies which award the draw in _awards belongs to.
+		/// </summary>
+		private int _awardId;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int awardId
+		{
+			set { _awardId = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+	}
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBRoleAward")]
+    public partial class PBRoleAward : global::ProtoBuf.IExtensible
+    {
+        private long _roleId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long roleId
+        {
+            set { _roleId = value; }
+        }
+
+        /// <summary>
+        /// awardType and awardSubType are separate required ints, so both are written even when 0.
+        /// </summary>
+        private int _awardType;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"awardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int awardType
+        {
+            set { _awardType = value; }
+        }
+
+        private int _awardSubType;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"awardSubType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int awardSubType
+        {
+            set { _awardSubType = value; }
+        }
+
+        private int _status;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status
+        {
+            set { _status = value; }
+        }
+
+        /// <summary>
+        /// Never null, so a role with no awards has an empty list.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CRoleAwardList")]
+    public partial class S2CRoleAwardList : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<PBRoleAward> _awards = new global::System.Collections.Generic.List<PBRoleAward>();
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordTeamInfo")]
+    public partial class S2CWarLordTeamInfo : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// PBWarLordPlayer entries; isMain marks entries flagged by the server, and nothing here
+        /// checks that exactly one has it.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<PBWarLordPlayer> _players = new global::System.Collections.Generic.List<PBWarLordPlayer>();
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordPlayer")]
+    public partial class PBWarLordPlayer : global::ProtoBuf.IExtensible
+    {
+        private long _roleId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long roleId
+        {
+            set { _roleId = value; }
+        }
+
+        private PlayerAttr _attr;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public PlayerAttr attr
+        {
+            set { _attr = value; }
+        }
+
+        /// <summary>
+        /// Required, so it is written even when false.
+        /// </summary>
+        private bool _isMain;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"isMain", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool isMain
+        {
+            set { _isMain = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordOnlinePlayer")]
+    public partial class S2CWarLordOnlinePlayer : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Shares PBWarLordPlayer with S2CWarLordTeamInfo, so a change to that type affects both
+        /// messages.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<PBWarLordPlayer> _players = new global::System.Collections.Generic.List<PBWarLordPlayer>();
+        private global::ProtoBuf.IExtension extensionObject;
+    }
+}
