@@ -1,11 +1,3 @@
-public enum AllianceUIState
-{
-    NONE = 0,
-    EnterUI = 1,
-    MainUI = 2,
-    ContibuteUI = 3,
-}
-
 public enum AngelTypes
 {
     AT_Role = 0,
@@ -100,14 +92,6 @@ public enum CircleType
     CT_WeekDay = 4,
 }
 
-public enum ClientCheatType
-{
-    None = 0,
-    Binary = 1,
-    Data = 2,
-    Version = 3,
-    Hook = 4,
-}
 
 /// <summary>
 /// The object parameter lets one callback type carry any payload, which the receiver must cast

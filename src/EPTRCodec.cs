@@ -684,7 +684,6 @@ public enum E_DependAssetType
 /// Called with one received message for each message dispatched to it.
 /// </summary>
 public delegate void OnHandleOneMessage(CNetRecvMsg msg);       // "C#" 数据解析过程回调
-public delegate void OnProcessCommand(string command, string[] command_params);
 
 /// <summary>
 /// 天赋类型
