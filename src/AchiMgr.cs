@@ -74,5 +74,16 @@ public class AchiMgr
 	/// </summary>
 	public void Init()
 	{
+		m_Data = new Dictionary<int, AchiDataClient>();
+		m_Index = new Dictionary<int, Dictionary<int, ArrayList>>();
+		totalAchiPoint = 0;
+		currentAchiPoint = 0;
+		totalCount = 0;
+		completeCount = 0;
+	}
+
+	public void UnInit()
+	{
+		Init();
 	}
 }

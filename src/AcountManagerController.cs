@@ -19,7 +19,7 @@ public class AcountManagerController : MonoBehaviour
 	void Start () 
     {
         // The account name and region id are shown as they are when the panel starts.
-        lblName.Text = CClient.Instance.Account;
+        lblName.Text = Client.Instance.Account;
         lblServerNumber.Text = DataRecord.Instance.regionid.ToString();
 
         SetBindBtn();

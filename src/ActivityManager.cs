@@ -10,6 +10,14 @@ public class ActivityComparer : IComparer
 	public ActivityComparer()
 	{
 	}
+
+	/// <summary>
+	/// Activities in their table order (Sort), smallest first.
+	/// </summary>
+	public int Compare(object x, object y)
+	{
+		return ((Activity)x).Sort.CompareTo(((Activity)y).Sort);
+	}
 }
 
 public class Activity

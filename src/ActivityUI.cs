@@ -29,7 +29,7 @@ public class ActivityUI : MonoBehaviour, ILKUITableViewDataSourceInterface {
     {
         // Set in Awake so the table already has its data source before any OnEnable or Start tries
         // to fill it.
-        m_tableView.delegator = this;
+        m_tableView.dataSource = this;
         
     }
 
@@ -61,6 +61,13 @@ public class ActivityUI : MonoBehaviour, ILKUITableViewDataSourceInterface {
         
     }
 
-    
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return cellList.Count;
+    }
 
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        return tableView.DequeueCell(m_prefabCell);
+    }
 }

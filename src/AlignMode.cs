@@ -16,7 +16,7 @@ public class AlignMode : MonoBehaviour
     {
         // Runs once at Start, so later changes to the offsets or screen size are not applied until
         // the object starts again.
-        UISystem.Instance.LayoutByAnchor(gameObject);
+        UIMgr.Instance.LayoutByAnchor(gameObject);
     }
 
    

@@ -203,6 +203,16 @@ public class RoleEquipController : UnityEngine.MonoBehaviour, IEquipPartOwner
 
 	public UILabel m_fightPower;
 
+	ItemCell[] IEquipPartOwner.GetItemCells()
+	{
+		return m_Items;
+	}
+
+	EquipDeCraftCellController[] IEquipPartOwner.GetCraftCells()
+	{
+		return craftCells;
+	}
+
 	void IEquipPartOwner.SetEquipAvatar(CItem equip)
 	{
 	}
@@ -503,6 +513,16 @@ public class SpriteEquipController : UnityEngine.MonoBehaviour, IEquipPartOwner
 
 	public UILabel Lbl_GemLevel;
 
+	ItemCell[] IEquipPartOwner.GetItemCells()
+	{
+		return m_Items;
+	}
+
+	EquipDeCraftCellController[] IEquipPartOwner.GetCraftCells()
+	{
+		return craftCells;
+	}
+
 	void IEquipPartOwner.SetEquipAvatar(CItem equip)
 	{
 	}
@@ -600,7 +620,7 @@ public class SpriteEquipController : UnityEngine.MonoBehaviour, IEquipPartOwner
 }
 public class SpriteEvolveChooseController : UnityEngine.MonoBehaviour
 {
-	public UIRadioButton[] m_FairyList;
+	public UICheckBox_Ex[] m_FairyList;
 
 	private int m_userSelectRace;
 
@@ -1193,7 +1213,7 @@ public class StrEquipSlotController : UnityEngine.MonoBehaviour
 
 	public UILabel equip_level;
 
-	public UIRadioButton radio;
+	public UICheckBox_Ex radio;
 
 	protected UnityEngine.GameObject mEffectObject;
 

@@ -26,5 +26,20 @@ public class AngelResonateController : MonoBehaviour,ILKUITableViewDataSourceInt
     {
       
     }
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == idList) ? 0 : idList.Count;
+    }
+
+    /// <summary>
+    /// Rows up to maxActiveIndex are active.
+    /// </summary>
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        cell.GetComponentInChildren<AngelResonateCellController>().SetData(idList[index], index <= maxActiveIndex, m_data);
+        return cell;
+    }
     #endregion
 }

@@ -87,6 +87,14 @@ public class AngelSystemManger
 	{
 	}
 
+	public void Init()
+	{
+		m_AngelList = new ArrayList();
+		m_ItemList = new ArrayList();
+		m_PowerEquipList = new ArrayList();
+		m_ColorList = new ArrayList();
+	}
+
 	/// <summary>
 	/// The static constructor runs once per domain, before the first use of the type.
 	/// </summary>

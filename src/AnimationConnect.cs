@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using EasyMotion2D;
 
 
 [Serializable]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 
 using UnityEngine;
-using WPFramework.Resource;
 
 using EasyMotion2D;
 

@@ -5,7 +5,6 @@ using System.Xml;
 using UnityEngine;
 
 using EasyMotion2D;
-using WPFramework.Resource;
 using net_protocol;
 [Serializable]
 public class AnimationTree {

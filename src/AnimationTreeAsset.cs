@@ -1,6 +1,4 @@
 using UnityEngine;
-using WPFramework.Resource;
-using EasyMotion2D;
 
 public class AnimationTreeAsset : ScriptableObject
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using WPFramework.Resource;
-using WPFramework.Debug;
 using EasyMotion2D;
 using UnityEngine;
 

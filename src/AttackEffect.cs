@@ -1,5 +1,4 @@
 using UnityEngine;
-using WPFramework.Resource;
 
 /// <summary>
 /// 攻击特效，显示攻击类型

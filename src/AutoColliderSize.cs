@@ -1,5 +1,4 @@
 using UnityEngine;
-using Pal;
 
 /// <summary>
 /// Resizes the box collider each LateUpdate to the camera view, leaving mGameHall free for the game

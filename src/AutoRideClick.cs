@@ -100,7 +100,7 @@ public class AutoRideClick : MonoBehaviour
         if (isOpen == true)
         {
             // 1132 and 1133 are text ids for the two label states.
-            TextControl.SetLanguage((uint)1132, m_AutoRideBtn.ButtonLabel);
+            m_AutoRideBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1132, CClientTextTableField.m_nText);
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
             // Vector4(255,...) gives channels above 1, which Color clamps to white when rendered.
             Color color = new Vector4(255, 255, 255, 255);
@@ -116,7 +116,7 @@ public class AutoRideClick : MonoBehaviour
         }
         else
         {
-            TextControl.SetLanguage((uint)1133, m_AutoRideBtn.ButtonLabel);
+            m_AutoRideBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1133, CClientTextTableField.m_nText);
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
             Color color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
             label.color = color;

@@ -75,7 +75,7 @@ public class AutoRideTenClick : MonoBehaviour
     {
         if (isOpen==false)
         {
-            TextControl.SetLanguage((uint)1132, m_AutoRideTenBtn.ButtonLabel);
+            m_AutoRideTenBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1132, CClientTextTableField.m_nText);
             UILabel labelTen = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
             Color colorTen = new Vector4(255, 255, 255, 255);
             labelTen.color = colorTen;
@@ -100,7 +100,7 @@ public class AutoRideTenClick : MonoBehaviour
         }
         else
         {
-            TextControl.SetLanguage((uint)1133, m_AutoRideTenBtn.ButtonLabel);
+            m_AutoRideTenBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1133, CClientTextTableField.m_nText);
             UILabel labelTen = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
             Color colorTen = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
             labelTen.color = colorTen;

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using net_protocol;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 
 /// <summary>
 /// 小船的获奖日志
@@ -82,7 +79,7 @@ public class AwardLogCell : MonoBehaviour
         // Id 0 and anything at or above NumTotal are rejected and logged, and no label is changed.
         if (itemID == 0 || itemID >= (int)ItemTypeEnum.NumTotal)
         {
-            GameUtils.LogError("AwardLogCell:SetItemData, Wrong item Id" + itemID);
+            Logger.Error("AwardLogCell:SetItemData, Wrong item Id" + itemID);
             return;
         }
 

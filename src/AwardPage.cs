@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using WellFired;
-using Helper;
 using net_protocol;
 
 public class AwardItem:MonoBehaviour

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using Helper;
 using net_protocol;
 
 public class InventoryFormula
@@ -613,5 +612,10 @@ public class CItemCollector
     public void AddItem(long itemID, CItem item)
     {
        
+    }
+
+    public void ClearItems()
+    {
+        m_Items = new Dictionary<long, CItem>();
     }
 }

@@ -62,7 +62,7 @@ public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSource
                 {
                     m_updateTimeFlag = false;
 
-                    UIManager.Get().CloseWnd(UIWindowType.BID_KING);
+                    UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.BID_KING_WIN);
                    
                 }
             }
@@ -83,5 +83,18 @@ public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSource
 
     void ConfirmSubmitPrice()
     {
+    }
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == bidList) ? 0 : bidList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        PBUnionBid bid = bidList[index];
+        cell.GetComponentInChildren<BidKingCellController>().SetData(index + 1, bid.unionName, bid.amount);
+        return cell;
     }
 }

@@ -12,6 +12,12 @@ public class BigGiftMgr
 	{
 	}
 
+	public void Init()
+	{
+		mGiftInfo = null;
+		mAwardList = null;
+	}
+
 	public S2CGiftInfo GiftInfo
 	{
 		set

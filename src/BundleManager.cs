@@ -808,7 +808,7 @@ public partial class BundleManager : MonoBehaviour
     {
         // The retry button calls DownLoadError with an empty URL, which returns at its first
         // check.
-        MessageBoxData msgData = MessageBoxData.CreateMsgToRetry("下载错误"+errstr+"\n请联系客服", (msgbox, userData) =>
+        MessageBox msgData = MessageBox.CreateMsgToRetry("下载错误"+errstr+"\n请联系客服", (msgbox, userData) =>
         {
             DownLoadError("", "", 0);
         }
@@ -853,7 +853,7 @@ public partial class BundleManager : MonoBehaviour
     }
     private void UpdateError(string Url, string error, int errorType)
     {
-        MessageBoxData msgData = MessageBoxData.CreateMsgToRetry("下载错误", (msgbox, userData) =>
+        MessageBox msgData = MessageBox.CreateMsgToRetry("下载错误", (msgbox, userData) =>
         {
             ShowUpdateErrorMessageBox();
         }
@@ -891,7 +891,7 @@ public partial class BundleManager : MonoBehaviour
         // version file written and the whole-version flag cleared.
         if (m_NeedDownloadBundleList.Count > 0)
         {
-            MessageBoxData OKData = MessageBoxData.CreateMsgToRetry("需要重新下载更新文件", (data, userData) =>
+            MessageBox OKData = MessageBox.CreateMsgToRetry("需要重新下载更新文件", (data, userData) =>
             {
                 StoryUpdateBundle(false);
             }
@@ -1182,15 +1182,15 @@ public partial class BundleManager : MonoBehaviour
     }
     void VerSionDiffQuit()
     {
-        MessageBoxData retMsg = MessageBoxData.CreateMsgToRetry(VersionDiffTip, delegate(MessageBox msgbox, System.Object userData)
+        MessageBox retMsg = MessageBox.CreateMsgToRetry(VersionDiffTip, delegate(MessageBox msgbox, System.Object userData)
         {
-            UISystem.CleanUIs();
+            UIMgr.Instance.CleanUIs();
         });
         // The message manager is fetched lazily here. If no instance exists, the prompt is
         // silently skipped.
         if(null == mMessageMgr)
         {
-            mMessageMgr = MessageMgr.Instance;
+            mMessageMgr = UIMgr.Instance;
             if(null == mMessageMgr)
             {
 
@@ -1204,12 +1204,12 @@ public partial class BundleManager : MonoBehaviour
     {
         // Two boxes are pushed: a plain notice and then a retry box whose button marks the update
         // as over.
-        MessageBoxData okTip = MessageBoxData.CreateMsg(UpdateOKTip);
+        MessageBox okTip = MessageBox.CreateMsg(UpdateOKTip);
         mMessageMgr.PopMessageBox(okTip);
 
-        MessageBoxData retMsg = MessageBoxData.CreateMsgToRetry(FullUpdateTip, delegate(MessageBox msgbox, System.Object userData)
+        MessageBox retMsg = MessageBox.CreateMsgToRetry(FullUpdateTip, delegate(MessageBox msgbox, System.Object userData)
         {
-            UISystem.CleanUIs();
+            UIMgr.Instance.CleanUIs();
             m_bOver = true;
         });
         mMessageMgr.PopMessageBox(retMsg);
@@ -1219,12 +1219,12 @@ public partial class BundleManager : MonoBehaviour
     {
         // UI and sound holders are cleared before unused assets are released, so their references
         // no longer keep assets alive.
-        MessageMgr.Instance.UnLoadAllMsgBox();
+        UIMgr.Instance.UnLoadAllMsgBox();
 
         CacheSoundMgr.Instance.DestroyAllBundle();
-        UISystem.HidePreloadWindow();
+        UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.PRELOAD_WIN);
 
-        WindowUI.CleanUI();
+        UIMgr.Instance.CleanUIs();
 
 
         ClearPanel();

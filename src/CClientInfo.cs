@@ -3,7 +3,7 @@ using net_protocol;
 
 /// <summary>
 /// Client-side estimate of server time, kept in step by a request sent every 30 seconds of
-/// FNetTick.curTime.
+/// GemTime.Instance.curTime.
 /// </summary>
 public class FServerTime 
 {
@@ -29,17 +29,17 @@ public class FServerTime
 	}
 
 	/// <summary>
-	/// The server time is shifted by FNetTick.GetSeverOffsetMills, and the adjust gets half the
+	/// The server time is shifted by GemTime.Instance.GetSeverOffsetMills, and the adjust gets half the
 	/// averaged round trip added. For example, with server 10000, offset 0, round trip 80 and local
 	/// ticks 9000, the adjust is 40 + 10000 - 9000 = 1040.
 	/// </summary>
 	public void SetServerTimeMills(long time)
 	{
-		m_lServerTicks = (time - FNetTick.GetSeverOffsetMills()); 		
-		m_lLocalTimeAdjust = m_lNetWorkDeltaTicks/2 + m_lServerTicks - FNetTick.GetTicksLongMills();
+		m_lServerTicks = (time - GemTime.Instance.GetSeverOffsetMills()); 		
+		m_lLocalTimeAdjust = m_lNetWorkDeltaTicks/2 + m_lServerTicks - GemTime.Instance.GetTicksLongMills();
 		// Resetting the tick time here means a response also pushes back the next 30 second
 		// request.
-		m_fTickTime = FNetTick.curTime;
+		m_fTickTime = GemTime.Instance.curTime;
 	}
 
     public void SendGetServerTime()
@@ -49,13 +49,13 @@ public class FServerTime
     }
 
     /// <summary>
-    /// The round trip is local ticks now minus the req_tick echoed by the server, so req_tick has
+    /// The round trip is local ticks now minus the client_time echoed by the server, so client_time has
     /// to be in GetTicksLongMills units.
     /// </summary>
     public void HandleGetServerTimeResp(S2CGetServerTimeResp msg)
     {
 		// handle response
-		long last = (FNetTick.GetTicksLongMills() - msg.req_tick);
+		long last = (GemTime.Instance.GetTicksLongMills() - msg.client_time);
 		// arraylist 
 		if (m_DeltaArray.Count > 15)
 		{
@@ -77,7 +77,7 @@ public class FServerTime
 
 		// The average is updated before SetServerTimeMills, because that method reads
 		// m_lNetWorkDeltaTicks.
-		SetServerTimeMills((long)msg.local_time);
+		SetServerTimeMills(msg.server_time);
     }
 
 	/// <summary>
@@ -85,13 +85,13 @@ public class FServerTime
 	/// </summary>
 	public void Update()
 	{
-		// FNetTick.curTime
-		if (m_fTickTime + 30.0f < FNetTick.curTime)
+		// GemTime.Instance.curTime
+		if (m_fTickTime + 30.0f < GemTime.Instance.curTime)
 		{
 			SendGetServerTime();
 			m_nGetServerTimeCountRemain++;
 			
-			m_fTickTime = FNetTick.curTime;
+			m_fTickTime = GemTime.Instance.curTime;
 		}
 	}
 }
@@ -116,6 +116,11 @@ public class CClientInfo
 		}
 	}
 
+	public FServerTime ServerTime
+	{
+		get { return m_ServerTime; }
+	}
+
 	public CClientInfo()
 	{
 		m_ServerTime = new FServerTime();
@@ -133,9 +138,29 @@ public class CClientInfo
 	}
 }
 
+/// <summary>
+/// The network clock: curTime in seconds and the ticks in milliseconds, both counted from this
+/// process's start; server times are shifted by GetSeverOffsetMills before they meet local ticks.
+/// </summary>
 public class GemTime : Singleton<GemTime>
 {
-	
+	private System.Diagnostics.Stopwatch m_Watch = System.Diagnostics.Stopwatch.StartNew();
+	private long m_lSeverOffsetMills = 0;
+
+	public float curTime
+	{
+		get { return m_Watch.ElapsedMilliseconds / 1000.0f; }
+	}
+
+	public long GetTicksLongMills()
+	{
+		return m_Watch.ElapsedMilliseconds;
+	}
+
+	public long GetSeverOffsetMills()
+	{
+		return m_lSeverOffsetMills;
+	}
 }
 
 public class GemType

@@ -1,4 +1,3 @@
-using GameResource;
 using net_protocol;
 using System.Collections.Generic;
 
@@ -32,6 +31,29 @@ public class CFriendManager
 
     public CFriendManager()
     {
+    }
+
+    /// <summary>
+    /// Starts with no friend list, team or invite; the server messages fill them.
+    /// </summary>
+    public void Init()
+    {
+        mInited = false;
+        mFriendList = null;
+        m_IsInvite = false;
+        m_Invite = null;
+        m_HeroTowerTeam = null;
+        mHeroTowerPlayerList = null;
+        m_warLord2IsInvite = false;
+        m_WarLord2Team = null;
+        m_WarLordOnlinePlayers = null;
+        m_WarLord2Invite = null;
+        m_FinalPlayerList = new List<InviteRoleCell>();
+    }
+
+    public void UnInit()
+    {
+        Init();
     }
 
     public bool IsInvite

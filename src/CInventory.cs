@@ -9,6 +9,18 @@ public class CInventory
     /// </summary>
     ArrayList m_Bags;
 
+    /// <summary>
+    /// Creates one empty CContainer per bag section, at the section's index.
+    /// </summary>
+    public void Init()
+    {
+        m_Bags = new ArrayList();
+        for (int i = 0; i < (int)EBagSection.E_BS_MAX; i++)
+        {
+            m_Bags.Add(new CContainer());
+        }
+    }
+
     public void SetMainMagSize(int size)
     {
     }

@@ -26,7 +26,7 @@ public class CashAwardInfoController : MonoBehaviour
     {
         // Shows the stored award info first, then asks the server for fresh data with argument 1.
         SetAwardInfo();
-        NetManager.SendClientReq_GetCashAwardInfo(1, NetManager.S2CGetCashAwardInfo);
+        CClientSendMessage.SendGetCashAwardInfo(1);
     }
 
     private void SetAwardInfo() { }

@@ -13,4 +13,18 @@ public class CashAwardManager
     public int awardStatus;
 
     public void SetAwardInfo(S2CRechargeInfo info) {}
+
+    public void Init()
+    {
+        activityId = 0;
+        fun = 0;
+        rechargeValue = 0;
+        awardInfo = null;
+        awardStatus = 0;
+    }
+
+    public void UnInit()
+    {
+        Init();
+    }
 }

@@ -17,4 +17,16 @@ public partial class ChooseFighterController : MonoBehaviour, ILKUITableViewData
     void OnAffirmChooseFighter()
     {
 	}
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == infoList) ? 0 : infoList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        cell.GetComponentInChildren<ChooseFighterCellController>().SetData(infoList[index].unionId, infoList[index].unionName, this);
+        return cell;
+    }
 }

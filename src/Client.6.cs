@@ -1,10 +1,5 @@
 using System.Runtime.CompilerServices;
-using Protocol;
-using Config;
-using Engine;
-using Engine.Utility;
 using ProtoBuf;
-using SimpleDBG;
 #if UNITY_EDITOR 
 using UnityEngine;
 #endif

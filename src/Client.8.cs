@@ -727,163 +727,187 @@ public partial class Client : Singleton<Client>
     public delegate void OnGangWinRewardList(List<PBRoleAward> rewards);
 
     /// <summary>
-    /// Static hooks like this one can be called as Client.DoX without a Client object. Each has an
-    /// empty body here, so a call changes no state and raises no delegate.
+    /// Static hooks like this one can be called as Client.DoX without a Client object. Each raises
+    /// its event on Client.Instance with its arguments, if anything subscribed.
     /// </summary>
     public static void DoPlayFight()
     {
+        Instance.PlayFight?.Invoke();
     }
 
     public static void DoGetGangCityTimeCountDown(int time)
     {
+        Instance.GetGangCityTimeCountDown?.Invoke(time);
     }
 
     /// <summary>
-    /// Parameters match OnBeginRoulette, but the body is empty, so no OnBeginRoulette handler is
-    /// called from here.
+    /// Parameters match OnBeginRoulette, and the BeginRoulette handlers get them as they are.
     /// </summary>
     public static void DoBeginRoulette(int posStart, int posEnd, int direction, List<PBAward> list)
     {
+        Instance.BeginRoulette?.Invoke(posStart, posEnd, direction, list);
     }
 
-    /// <summary>
-    /// Empty body; the roulette list and counts are ignored.
-    /// </summary>
     public static void DoShowRouletteItem(int pos, int freeCount, int cost, int playCount, List<S2CRoulette> list)
     {
+        Instance.ShowRouletteItem?.Invoke(pos, freeCount, cost, playCount, list);
     }
 
     public static void DoUpdateRouletteScore()
     {
+        Instance.UpdateRouletteScore?.Invoke();
     }
 
     public static void DoGetRouletteLog(List<PBAward> list)
     {
+        Instance.GetRouletteLog?.Invoke(list);
     }
 
     public static void DoRouletteAwardMessage(string tips)
     {
+        Instance.RouletteAwardMessage?.Invoke(tips);
     }
 
     public static void DoShowRouletteAward(List<S2CRouletteLevelAwards> list)
     {
+        Instance.ShowRouletteAward?.Invoke(list);
     }
 
     public static void DoGetRouletteAward(int level)
     {
+        Instance.GetRouletteAward?.Invoke(level);
     }
 
     /// <summary>
     /// Instance method, unlike most hooks here, so calling it needs a Client object, not just the
-    /// type name. Its body is empty, so a call has no effect.
+    /// type name.
     /// </summary>
     public void DoCheatCheck(Int64 time, int intertime)
     {
+        CheatCheck?.Invoke(time, intertime);
     }
 
     /// <summary>
-    /// Instance method with an empty body; calling it has no effect.
+    /// Instance method: it raises CheatCatch on this Client.
     /// </summary>
     public void DoCheatCatch()
     {
+        CheatCatch?.Invoke();
     }
 
-    /// <summary>
-    /// Empty body; gridID, direction and result are not used.
-    /// </summary>
     public static void DoRouletteResult(int gridID, int direction, string result)
     {
+        Instance.RouletteResult?.Invoke(gridID, direction, result);
     }
 
     /// <summary>
-    /// Instance method with an empty body; it raises nothing, even where a handler of type
-    /// OnEnchantRefineBatchEnd exists.
+    /// Instance method: it raises EnchantRefineBatchEnd on this Client.
     /// </summary>
     public void DoEnchantRefineBatchEnd()
     {
+        EnchantRefineBatchEnd?.Invoke();
     }
 
     /// <summary>
-    /// Instance method whose parameters match OnGet360ChargerOrder, but the body is empty, so the
-    /// token and order id go nowhere.
+    /// Instance method whose parameters match OnGet360ChargerOrder: the token and order id go to the
+    /// Get360ChargerOrderid handlers.
     /// </summary>
     public void DoReceive360ChargerOrder(string token, string orderid)
     {
+        Get360ChargerOrderid?.Invoke(token, orderid);
     }
 
     public static void DoUpdateUnionMoney()
     {
+        Instance.UpdateUnionMoney?.Invoke();
     }
 
     #region union
 
     public static void DoOpenKingLand()
     {
+        Instance.OpenKingLand?.Invoke();
     }
 
     public static void DoOpenKingList()
     {
+        Instance.OpenKingList?.Invoke();
     }
 
     //联盟相关重要
     public static void DoChooseUnion(int unionID)
     {
+        Instance.ChooseUnion?.Invoke(unionID);
     }
 
     public static void DoApplyUnion(int unionID, long gangID)
     {
+        Instance.ApplyUnion?.Invoke(unionID, gangID);
     }
 
     public static void DoUnionDonate()
     {
+        Instance.UnionDonate?.Invoke();
     }
 
     public static void DoChooseUnionMember(long gangID)
     {
+        Instance.ChooseUnionMember?.Invoke(gangID);
     }
 
     public static void DoKingUnionShopCharge(int itemID)
     {
+        Instance.KingUnionShopCharge?.Invoke(itemID);
     }
 
     public static void DoKingUnionShopGetData()
     {
+        Instance.KingUnionShopGetData?.Invoke();
     }
 
     public static void DoShowKingShopFlush()
     {
+        Instance.KingShopFlush?.Invoke();
     }
 
     public static void DoKingPrestigeChange()
     {
+        Instance.KingPrestigeChange?.Invoke();
     }
 
     public static void DoRefreshKingUnionApply()
     {
+        Instance.RefreshKingUnionApply?.Invoke();
     }
 
     public static void DoRefreshKingUnionMember()
     {
+        Instance.RefreshKingUnionMember?.Invoke();
     }
 
     public static void DoRefreshUnionInfo(int unionID)
     {
+        Instance.RefreshUnionInfo?.Invoke(unionID);
     }
 
     public static void DoChangeUnionMemberJob(long gangID, int job)
     {
+        Instance.ChangeUnionMemberJob?.Invoke(gangID, job);
     }
 
     public static void DoRefreshUnionList()
     {
+        Instance.RefreshUnionList?.Invoke();
     }
 
     public static void DoChangeUnionUI(AllianceUIState state)
     {
+        Instance.ChangeUnionUI?.Invoke(state);
     }
 
     public static void DoUpdateUnionIntro()
     {
+        Instance.UpdateUnionIntro?.Invoke();
     }
 
     #endregion
@@ -892,64 +916,79 @@ public partial class Client : Singleton<Client>
 
     public static void DoGetGvgResData(S2CKingMaterialList data)
     {
+        Instance.GetGvgResData?.Invoke(data);
     }
 
     public static void DoChangeGvgResData(S2CKingMaterialList data)
     {
+        Instance.ChangeGvgResData?.Invoke(data);
     }
 
     public static void DoGetGvgResBid(S2CKingMaterialList data)
     {
+        Instance.GetGvgResBid?.Invoke(data);
     }
 
     //购买礼包
     public static void DoBuyGift()
     {
+        Instance.BuyGift?.Invoke();
     }
 
     public static void DoGetGift(S2CGiftGet data)
     {
+        Instance.GetGift?.Invoke(data);
     }
 
     public static void DoRefreshPetUI()
     {
+        Instance.RefreshPetUI?.Invoke();
     }
 
     public static void DoGetFlowerPresent(S2CGrantFlowerList data)
     {
+        Instance.GetFlowerPresent?.Invoke(data);
     }
 
     public static void DoGetFlowerRank(S2CRankListWithRoleData data)
     {
+        Instance.GetFlowerRank?.Invoke(data);
     }
 
     //获取资源拍卖应打开的时间段
     public static void DoGetGvgAuctionTime(S2CBidWnd data)
     {
+        Instance.GetGvgAuctionTime?.Invoke(data);
     }
 
     public static void DoFlowerAddFriend(PBFriend data)
     {
+        Instance.FlowerAddFriend?.Invoke(data);
     }
 
     public static void DoFlowerPresentCheck()
     {
+        Instance.FlowerPresentCheck?.Invoke();
     }
 
     public static void DoPetTrainUpdate()
     {
+        Instance.PetTrainUpdate?.Invoke();
     }
 
     public static void DoKingBattleEnter()
     {
+        Instance.KingBattleEnter?.Invoke();
     }
 
     public static void DoPetQualReset(S2CPet pet)
     {
+        Instance.PetQualReset?.Invoke(pet);
     }
 
     public static void DoPetFeed()
     {
+        Instance.PetFeed?.Invoke();
     }
 
     /// <summary>
@@ -957,46 +996,57 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoPetSell(int PetID, int displayPet, Int64 roleid)
     {
+        Instance.PetSell?.Invoke(PetID, displayPet, roleid);
     }
 
     #region 王城对战
 
     public static void DoKingPlayerEnter()
     {
+        Instance.KingPlayerEnter?.Invoke();
     }
 
     public static void DoKingPlayerExit(Int64 roleid)
     {
+        Instance.KingPlayerExit?.Invoke(roleid);
     }
 
     public static void DoKingPlayerState(Int64 roleid, int state)
     {
+        Instance.KingPlayerState?.Invoke(roleid, state);
     }
 
     public static void DoKingBattleTimeCount()
     {
+        Instance.KingBattleTimeCount?.Invoke();
     }
 
     public static void DoKingBattleBegin()
     {
+        Instance.KingBattleBegin?.Invoke();
     }
 
     public static void DoKingBattleUpdate()
     {
+        Instance.KingBattleUpdate?.Invoke();
     }
 
     public static void DoKingBattlePlayerUpdate()
     {
+        Instance.KingBattlePlayerUpdate?.Invoke();
     }
 
     public static void DoKingBattleEnd(int result)
     {
+        Instance.KingBattleEnd?.Invoke(result);
     }
 
     #endregion
 
     public static void DoPresentFlower()
-    { } //播放婉清送花的动画
+    {
+        Instance.PresentFlower?.Invoke();
+    } //播放婉清送花的动画
 
     /// <summary>
     /// DoGetMineData, DoMineClickData and DoRefreshMineData all take S2CHoleList, the same type as
@@ -1004,90 +1054,111 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGetMineData(S2CHoleList data)
     {
+        Instance.GetMineData?.Invoke(data);
     }
 
     public static void DoMineClickData(S2CHoleList data)
     {
+        Instance.MineClickData?.Invoke(data);
     }
 
     public static void DoRefreshMineData(S2CHoleList data)
     {
+        Instance.RefreshMineData?.Invoke(data);
     }
 
     /// <summary>
-    /// The farm hooks mirror the farm delegates one for one; none of them raises its delegate.
+    /// The farm hooks mirror the farm delegates one for one, each raising its event.
     /// </summary>
     public static void DoGetFarmData(S2CLandList data)
     {
+        Instance.GetFarmData?.Invoke(data);
     }
 
     public static void DoFarmBuyLandData(S2CLandList data)
     {
+        Instance.FarmBuyLandData?.Invoke(data);
     }
 
     public static void DoGetFarmSeedsData(S2CSeedsList data)
     {
+        Instance.GetFarmSeedsData?.Invoke(data);
     }
 
     public static void DoFarmSowSeedData(S2CLandList data)
     {
+        Instance.FarmSowSeedData?.Invoke(data);
     }
 
     public static void DoFarmBuySeedsData(S2CSeedsList data)
     {
+        Instance.FarmBuySeedsData?.Invoke(data);
     }
 
     public static void DoFarmBuyTimeData(S2CLandList data)
     {
+        Instance.FarmBuyTimeData?.Invoke(data);
     }
 
     public static void DoFarmHarvestData(S2CLandList data)
     {
+        Instance.FarmHarvestData?.Invoke(data);
     }
 
     public static void DoRefreshTotleFlower(int count)
     {
+        Instance.RefreshTotleFlower?.Invoke(count);
     }
 
     public static void DoRefreshFlowerSel(int data)
     {
+        Instance.RefreshFlowerSel?.Invoke(data);
     }
 
     public static void DoKingUpdatePrestige(int prestige)
     {
+        Instance.KingUpdatePrestige?.Invoke(prestige);
     } //更新王城荣誉值
 
     //王城资源管理
     public static void DoKingUpdateFood(int food)
     {
+        Instance.KingUpdateFood?.Invoke(food);
     }
 
     public static void DoKingUpdateStone(int stone)
     {
+        Instance.KingUpdateStone?.Invoke(stone);
     }
 
     public static void DoCloseKingManage()
     {
+        Instance.CloseKingManage?.Invoke();
     }
 
     public static void DoFlowerEffectDel()
     {
+        Instance.FlowerEffectDel?.Invoke();
     }
 
     public static void DoPetQualSave()
     {
+        Instance.PetQualSave?.Invoke();
     }
 
     public static void DoJoinBattleNum()
     {
+        Instance.JoinBattleNum?.Invoke();
     } //帮会报名人数
 
     public static void DoRefreshBattleMemberList()
     {
+        Instance.RefreshBattleMemberList?.Invoke();
     } //更新报名成员列表
 
     public static void DoRefreshJoinGangCell(Int64 id)
     {
+        Instance.RefreshJoinGangCell?.Invoke(id);
     }
 
     public static void DoLevelupForCommentInGameHall()
@@ -1099,53 +1170,65 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoUpdateKingPowerInfo()
     {
+        Instance.UpdateKingPowerInfo?.Invoke();
     }
 
     public static void DoObtainFlowerAwardSucc()
     {
+        Instance.ObtainFlowerAwardSucc?.Invoke();
     }
 
     //帮会竞价
     public static void DoUpdateKingPowerBidList()
     {
+        Instance.UpdateKingPowerBidList?.Invoke();
     }
 
     //帮会争霸
     public static void DoKingPowerJoinList(List<PBPowerRole> list)
     {
+        Instance.KingPowerJoinList?.Invoke(list);
     }
 
     public static void DoKingPowerVSList(S2CKingPowerVSList vslist)
     {
+        Instance.KingPowerVSList?.Invoke(vslist);
     }
 
     public static void DoKingPowerGangList(List<PBUnionGangInfo> infos)
     {
+        Instance.KingPowerGangList?.Invoke(infos);
     }
 
     public static void DoViewJoinFighterSet(bool flag)
     {
+        Instance.ViewJoinFighterSet?.Invoke(flag);
     }
 
     public static void DoHideJoinFighterSet()
     {
+        Instance.HideJoinFighterSet?.Invoke();
     }
 
     //Pet 
     public static void DoPetSkillRefresh(int slot)
     {
+        Instance.PetSkillRefresh?.Invoke(slot);
     }
 
     public static void DoResetPetSkillList()
     {
+        Instance.ResetPetSkillList?.Invoke();
     }
 
     public static void DoPetSkillLock()
     {
+        Instance.PetSkillLock?.Invoke();
     }
 
     public static void DoRefreshLockBtn(bool isLock)
     {
+        Instance.RefreshLockBtn?.Invoke(isLock);
     }
 
     /// <summary>
@@ -1153,47 +1236,57 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoRuneLock()
     {
+        Instance.RuneLock?.Invoke();
     }
 
     //选择精灵回调
     public static void DoSelectFairyCell(int fairyID)
     {
+        Instance.SelectFairyCell?.Invoke(fairyID);
     }
 
     public static void DoUnionPray(int award)
     {
+        Instance.UnionPray?.Invoke(award);
     }
 
     //选择宝石回调
     public static void DoSelectGemCell(int gemID)
     {
+        Instance.SelectGemCell?.Invoke(gemID);
     }
 
     /// <summary>
-    /// Parameter list matches OnChooseUnionFighter; the body is empty.
+    /// Parameter list matches OnChooseUnionFighter.
     /// </summary>
     public static void DoChooseUnionFighter(int unionID)
     {
+        Instance.ChooseUnionFighter?.Invoke(unionID);
     }
 
     public static void DoUpdateKingDomName(String name)
     {
+        Instance.UpdateKingDomName?.Invoke(name);
     }
 
     public static void DoUpdateKingDomIntro(String intro)
     {
+        Instance.UpdateKingDomIntro?.Invoke(intro);
     }
 
     public static void DoUpdateKingDomLobby()
     {
+        Instance.UpdateKingDomLobby?.Invoke();
     }
 
     public static void DoUpdateKingPowerSupport()
     {
+        Instance.UpdateKingPowerSupport?.Invoke();
     }
 
     public static void DoShowTigerVipCost(int blue, int red)
     {
+        Instance.ShowTigerVipCost?.Invoke(blue, red);
     }
 
     /// <summary>
@@ -1201,102 +1294,125 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGetActiveYearData(C2SActivityApplyContent data)
     {
+        Instance.GetActiveYearData?.Invoke(data);
     }
 
     public static void DoGetActiveYearApplay(int data)
     {
+        Instance.GetActiveYearApplay?.Invoke(data);
     }
 
     public static void DoUpdateKingPowerTime(int t)
     {
+        Instance.UpdateKingPowerTime?.Invoke(t);
     }
 
     public static void DoRefreshPetSkillPassUI()
     {
+        Instance.RefreshPetSkillPassUI?.Invoke();
     }
 
     public static void DoGangPassiveSkillUpdateSucc(int skillID, int skillLevel)
     {
+        Instance.GangPassiveSkillUpdateSucc?.Invoke(skillID, skillLevel);
     }
 
     public static void DoPveAward(S2CGangPveAward award)
     {
+        Instance.PveAward?.Invoke(award);
     }
 
     public static void DoGangPveRankList(S2CGangPveRankList list)
     {
+        Instance.GangPveRankList?.Invoke(list);
     }
 
     public static void DoPetToolTips()
     {
+        Instance.PetToolTips?.Invoke();
     }
 
     public static void DoKingGVEUpdate()
     {
+        Instance.KingGVEUpdate?.Invoke();
     }
 
     public static void DoKingGVERankUpdate(S2CKingGveRank ranks)
     {
+        Instance.KingGVERankUpdate?.Invoke(ranks);
     }
 
     public static void DoUseLuckyStone(int num)
     {
+        Instance.UseLuckyStone?.Invoke(num);
     }
 
     public static void DoNewYearSignSucc(int index)
     {
+        Instance.NewYearSignSucc?.Invoke(index);
     }
 
     public static void DoSevenDayAwardSucc(int index)
     {
+        Instance.SevenDayAwardSucc?.Invoke(index);
     }
 
     public static void DoLevelAwardSucc(int index)
     {
+        Instance.LevelAwardSucc?.Invoke(index);
     }
 
     /// <summary>
-    /// DoCircleEffectStart and DoCircleEffectEnd match OnCircleEffectStart and OnCircleEffectEnd,
-    /// and both bodies are empty.
+    /// DoCircleEffectStart and DoCircleEffectEnd match OnCircleEffectStart and OnCircleEffectEnd.
     /// </summary>
     public static void DoCircleEffectStart(int type)
     {
+        Instance.CircleEffectStart?.Invoke(type);
     }
 
     public static void DoCircleEffectEnd(int type)
     {
+        Instance.CircleEffectEnd?.Invoke(type);
     }
 
     public static void DoLanternChangeSucc(int index)
     {
+        Instance.LanternChangeSucc?.Invoke(index);
     }
 
     public static void DoNewYearFire()
     {
+        Instance.NewYearFire?.Invoke();
     }
 
     public static void DoRefreshPetSkillActiveUI(int type)
     {
+        Instance.RefreshPetSkillActiveUI?.Invoke(type);
     }
 
     public static void DoNewYearLantern(List<PBNewYearGift> lanterns)
     {
+        Instance.NewYearLantern?.Invoke(lanterns);
     }
 
     public static void DoNewTigerObtainSucc(int index)
     {
+        Instance.NewTigerObtainSucc?.Invoke(index);
     }
 
     public static void DoFinishPetSkillActiveAnim()
     {
+        Instance.FinishPetSkillActiveAnim?.Invoke();
     }
 
     public static void DoChangeToSmallRing(PBRing ring)
     {
+        Instance.ChangeToSmallRing?.Invoke(ring);
     }
 
     public static void DoRefreshMagicRing()
     {
+        Instance.RefreshMagicRing?.Invoke();
     }
 
     /// <summary>
@@ -1308,196 +1424,238 @@ public partial class Client : Singleton<Client>
 
     public static void DoGemPutIn(CItem item)
     {
+        Instance.GemPutIn?.Invoke(item);
     }
 
     #region 符灵新玩法
 
     public static void DoPutInSpriteItem(int itemIndex, long itemID)
     {
+        Instance.PutInSpriteItem?.Invoke(itemIndex, itemID);
     }
 
     public static void DoRemoveFromSpriteItem(long itemID, int slot)
     {
+        Instance.RemoveFromSpriteItem?.Invoke(itemID, slot);
     }
     #endregion
 
     public static void DoTotemMergeSuccess(int itemID, int count)
     {
+        Instance.TotemMergeSuccess?.Invoke(itemID, count);
     }
 
     public static void DoTotemElementUpdate(int type, int count)
     {
+        Instance.TotemElementUpdate?.Invoke(type, count);
     }
 
     public static void DoTotemActiveSuccess()
     {
+        Instance.TotemActiveSuccess?.Invoke();
     }
 
     public static void DoTotemActiveFailed()
     {
+        Instance.TotemActiveFailed?.Invoke();
     }
 
     public static void DoRefreshTotemInfo(int totemID)
     {
+        Instance.RefreshTotemInfo?.Invoke(totemID);
     }
 
     public static void DoRingBreakGemSuc()
     {
+        Instance.RingBreakGemSuc?.Invoke();
     }
 
     /// <summary>
-    /// isCrt and exp are passed alongside the ring; the empty body uses none of them.
+    /// isCrt and exp are passed alongside the ring.
     /// </summary>
     public static void DoUpdateSmallRing(PBRing ring, bool isCrt, int exp)
     {
+        Instance.UpdateSmallRing?.Invoke(ring, isCrt, exp);
     }
 
     public static void DoChangeShape()
     {
+        Instance.changeShape?.Invoke();
     }
 
     public static void DoGhostBreak()
     {
+        Instance.GhostBreakSuccess?.Invoke();
     }
 
     /// <summary>
-    /// Name lacks the Do prefix; its body is empty and raises nothing.
+    /// Name lacks the Do prefix; it raises GoToRefreshUI.
     /// </summary>
     public static void BreakSuccessRefressUI()
     {
+        Instance.GoToRefreshUI?.Invoke();
     }
 
     public static void DoGhostReset()
     {
+        Instance.GhostResetSuccess?.Invoke();
     }
 
     public static void DoHeroTowerEnterRoom()
     {
+        Instance.HeroTowerEnterTeam?.Invoke();
     }
 
     /// <summary>
-    /// Parameter list matches OnHeroTowerInvite; the body is empty.
+    /// Parameter list matches OnHeroTowerInvite.
     /// </summary>
     public static void DoHeroTowerInvite(S2CHeroTowerInvite invite)
     {
+        Instance.HeroTowerInvite?.Invoke(invite);
     }
 
     public static void DoHeroTowerCancelBatch()
     {
+        Instance.HeroTowerCancelBatch?.Invoke();
     }
 
     public static void DoRecordCheat()
     {
+        Instance.RecordCheat?.Invoke();
     }
 
     public static void DoBuyBackItem()
     {
+        Instance.BuyBackItem?.Invoke();
     }
 
     public static void DoCrystalChange(int partID)
     {
+        Instance.CrystalChange?.Invoke(partID);
     }
 
     public static void DoGvGRank(GvGRank rank)
     {
+        Instance.GvGRank?.Invoke(rank);
     }
 
     public static void DoKingZhanGeRole(S2CZhangeRankRole role)
     {
+        Instance.KingZhanGeRole?.Invoke(role);
     }
 
     public static void DoElementStudySuccess()
     {
+        Instance.ElementStudySuccess?.Invoke();
     }
 
     public static void DoElementSaveSuccess()
     {
+        Instance.ElementSaveSuccess?.Invoke();
     }
 
     public static void DoElementDeploySuccess()
     {
+        Instance.ElementDeploySuccess?.Invoke();
     }
 
     //礼包码
     public static void DoGiftInfo(S2CGiftInfo info)
     {
+        Instance.GiftInfo?.Invoke(info);
     }
 
     public static void DoGiftAwardList(S2CGiftAwardList list)
     {
+        Instance.GiftAwardList?.Invoke(list);
     }
 
     public static void DoAwardGet(S2CGiftAwardGetSuc award)
     {
+        Instance.GiftAwardGet?.Invoke(award);
     }
 
     //名人堂膜拜
     public static void DoFamousPeopleWorship(int whichWorship)
     {
+        Instance.OnFameousPeopleWorshipSuccess?.Invoke(whichWorship);
     }
 
     #region 金矿系统
 
     /// <summary>
     /// The gold mine hooks in this region mirror the OnGoldMine and OnGoldFight delegates in their
-    /// parameters; every body is empty.
+    /// parameters and raise the OnMine* events.
     /// </summary>
     public static void DoGoldMineInfoGet(S2CGodmineInfo list)
     {
+        Instance.OnMineInfoGet?.Invoke(list);
     }
 
     public static void DoMineOccupaySuc(int mineid)
     {
+        Instance.OnMineOccupay?.Invoke(mineid);
     }
 
     public static void DoMineGiveUpSuc(int mineid)
     {
+        Instance.OnMineGiveUp?.Invoke(mineid);
     }
 
     public static void DoMineRewardSuc(S2CGodmineAward money)
     {
+        Instance.OnMineReward?.Invoke(money);
     }
 
     public static void DoMineLogSuc(S2CGodmineLog Log)
     {
+        Instance.OnMineLog?.Invoke(Log);
     }
 
     /// <summary>
-    /// Parameter list matches OnGoldFightPvPEnd, but the body is empty and calls no handler.
+    /// Parameter list matches OnGoldFightPvPEnd; it raises OnGoldFightPvPAsyncEnd.
     /// </summary>
     public static void DoGoldFightPvPEnd(int res)
     {
+        Instance.OnGoldFightPvPAsyncEnd?.Invoke(res);
     }
 
     public static void DoRefreshDragonMoney()
     {
+        Instance.refreshdragonmoney?.Invoke();
     } //副本的币
     #endregion
 
     public static void DoTiliBuy()
     {
+        Instance.Ontilibuy?.Invoke();
     } //体力购买成功
 
     public static void DoDragonShopListSet()
     {
+        Instance.OnDragonShopItemsGet?.Invoke();
     } //更新副本金币商店列表
 
     public static void DoDragonDecomposeSuc()
     {
+        Instance.Ondragondecomposesuc?.Invoke();
     } //龙剑分解成功
 
     #region 斗神殿的绿色对象和限时奖励倒计时相关
 
     public static void DoPowerAutoCancel()
     { //宠物自动战斗停止
+        Instance.PowerAutoCancel?.Invoke();
     }
 
     public static void DoPetShopListSet()
     {
+        Instance.PetShopItemsGet?.Invoke();
     }
 
     public static void DoRefreshPetMoney()
     {
+        Instance.RefreshPetMoney?.Invoke();
     }
 
     #endregion
@@ -1506,6 +1664,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoRefreshSecondPet()
     {
+        Instance.RefreshSecondPet?.Invoke();
     }
 
     #endregion
@@ -1514,6 +1673,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoKingShopBreaken()
     {
+        Instance.KingShopBreaken?.Invoke();
     }
 
     #endregion
@@ -1522,6 +1682,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoUnderstandStone(int slot, int understand)
     {
+        Instance.UnderstandStone?.Invoke(slot, understand);
     }
 
     #endregion
@@ -1529,18 +1690,21 @@ public partial class Client : Singleton<Client>
     #region 砸蛋
 
     /// <summary>
-    /// Parameters match OnEggInfo, OnEggDig and OnEggActivityShow in turn; the bodies are empty.
+    /// Parameters match OnEggInfo, OnEggDig and OnEggActivityShow in turn.
     /// </summary>
     public static void DoEggInfo(S2CEggInfo info)
     {
+        Instance.EggInfo?.Invoke(info);
     }
 
     public static void DoEggDig(S2CEggDig dig)
     {
+        Instance.EggDig?.Invoke(dig);
     }
 
     public static void DoEggActivityShow(int show)
     {
+        Instance.EggActivityShow?.Invoke(show);
     }
     #endregion
 
@@ -1548,18 +1712,22 @@ public partial class Client : Singleton<Client>
 
     public static void DoWorldWarBetInfo(S2CWorldWarBetInfo info)
     {
+        Instance.WorldWarBetInfo?.Invoke(info);
     }
 
     public static void DoWorldWarBetAwardList()
     {
+        Instance.WorldWarBetAwardList?.Invoke();
     }
 
     public static void DoWorldWarBetAwardSuc(S2CWorldWarBetAwardSuc suc)
     {
+        Instance.WorldWarBetAwardSuc?.Invoke(suc);
     }
 
     public static void DoTransProfessionActive(int profession)
     {
+        Instance.TransProfessionActive?.Invoke(profession);
     }
 
     /// <summary>
@@ -1568,110 +1736,145 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoTransProfessionList(int times, List<PBOccupation> lists)
     {
+        Instance.TransProfessionList?.Invoke(times, lists);
     }
     #endregion
 
     public static void DoGangWinRewardList(List<PBRoleAward> rewards)
     {
+        Instance.GangWinRewardList?.Invoke(rewards);
     }
 
     public static void DoHitRewardObtainSuc(PBRoleAward roleaward)
     {
+        Instance.GangRewardObtain?.Invoke(roleaward);
     }
 
     public static void DoWeekRewardList(S2CWeekAwardList list)
     {
+        Instance.WeekRewardList?.Invoke(list);
     }
 
     public static void DoWeekAwardObtainSuc(PBRoleAward roleaward)
     {
+        Instance.WeekAwardObtain?.Invoke(roleaward);
     }
 
     public static void DoCashRankAward(string content)
     {
+        Instance.CashRankAward?.Invoke(content);
     }
 
     /// <summary>
     /// Unlike the other hooks it has no Do prefix, and its parameter list matches
-    /// OnGetLocalServerTime. Its body is empty.
+    /// OnGetLocalServerTime; it raises GetServerTime.
     /// </summary>
     public static void GetLocalServerTime(string timeStr)
     {
-
+        Instance.GetServerTime?.Invoke(timeStr);
     }
 
     public static void DoGoldPlating()
     {
+        Instance.GoldPlating?.Invoke();
     }
 
     public static void DoAddEmotion(string emotionName)
     {
+        Instance.AddEmotion?.Invoke(emotionName);
     }
 
     public static void DoGetPVESceneID(int sceneID)
     {
+        Instance.GetPVESceneID?.Invoke(sceneID);
     }
 
     public static void DoPVEQuickNotRoom(int sceneID)
     {
+        Instance.PVEQuickNotRoom?.Invoke(sceneID);
     }
 
     public static void DoRefreshPVPRankList()
     {
+        Instance.RefreshPVPRankList?.Invoke();
     }
 
     public static void DoVoiceChatUploadFinish(string recodeid, int len)
     {
+        Instance.VoiceChatUploadFinish?.Invoke(recodeid, len);
     }
 
     public static void DoDragonActiveSucc(int dragonID)
     {
+        Instance.DragonActiveSucc?.Invoke(dragonID);
     }
 
     public static void DoDragonTrainSucc(int stone)
     {
+        Instance.DragonTrainSucc?.Invoke(stone);
     }
 
     public static void DoDragonEquipComposeSucc(int itemID)
     {
+        Instance.DragonEquipComposeSucc?.Invoke(itemID);
     }
 
     public static void DoDragonEquipPutOnSucc(int itemID)
     {
+        Instance.DragonEquipPutOnSucc?.Invoke(itemID);
     }
 
     public static void DoDragonEquipLevelUpSucc(int dragonID)
     {
+        Instance.DragonEquipLevelUpSucc?.Invoke(dragonID);
     }
 
     public static void DoDragonCoinChange()
     {
+        Instance.DragonCoinChange?.Invoke();
     }
 
     public static void DoSelectActivityCell(int aid)
     {
+        Instance.SelectActivityCell?.Invoke(aid);
     }
 
     public static void DoSelectDragonSkill(int sid)
     {
+        Instance.SelectDragonSkill?.Invoke(sid);
     }
 
     public static void DoGangPVEHangSucc()
     {
+        Instance.GangPVEHangSucc?.Invoke();
     }
 
     public static void DoGangPVEHangRest()
     {
+        Instance.GangPVEHangRestSucc?.Invoke();
     }
     public static void DoCryStalLock()
     {
+        Instance.CryStalLock?.Invoke();
     }
 
     public static void DoShowEquip()
     {
+        Instance.ShowEquip?.Invoke();
     }
 
     public static void DoHeroTowerOnLinePlayer()
     {
+        Instance.HeroTowerOnlinePlayer?.Invoke();
+    }
+
+    /// <summary>
+    /// Raised by CNetWorkGlobal.ProcessMessages when the connection to the server is lost.
+    /// </summary>
+    public event OnDisconnect Disconnect;
+
+    public static void DoDisconnect()
+    {
+        Instance.Disconnect?.Invoke();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using net;
 using net_protocol;
 
 using UnityEngine;
@@ -80,6 +79,9 @@ public partial class Client : Singleton<Client>
     public delegate void OnRefreshPetUI();
     public delegate void OnRefreshSecondPet();
     public delegate void OnPetToolTips();
+    public delegate void OnItemToolTips();
+    public delegate void OnLoginAwardToolTips();
+    public delegate void OnShopItemToolTips();
     public delegate void OnSelectPetItem(int petID);
     public delegate void OnLeaveHall();
     public delegate void OnMagicItemDrag();

@@ -4,13 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using net;
-using net_game;
 using net_protocol;
-using DataCenter;
-using Protocol;
-using Gameframe.Native;
-using Follow;
 
 /////////////////////////////////////////////////////////////////////////////
 public enum ClientCheatType
@@ -38,7 +32,6 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static int awardNumber = 2;//默认显示两个奖励
 
-    public delegate void OnMusicBack(string musicName);
     public static  bool isOpenAttackAreaView = false;
     public    event OnMusicBack MusicBack
     {
@@ -46,28 +39,27 @@ public partial class Client : Singleton<Client>
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-        
+            m_OnMusicBack += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          
+            m_OnMusicBack -= value;
         }
     }
 
-	public delegate void OnMusicEffect(string musicName);
 	public event OnMusicEffect MusicEffect
 	{
 		// Synchronized accessors lock on this instance for each add or remove.
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		add
 		{
-
+			m_OnMusicEffect += value;
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		remove
 		{
-
+			m_OnMusicEffect -= value;
 		}
 	}
 
@@ -333,7 +325,7 @@ public partial class Client : Singleton<Client>
 
         // BundleManager is created only in Init, so GetBundleManager returns null before Init has
         // run.
-        m_BundleManager = new BundleManager();
+        m_BundleManager = new GameObject("BundleManager").AddComponent<BundleManager>();
 
         m_ClientInfoData = new CClientInfo();
         // The item collector is cleared here and not recreated, so references held elsewhere stay
@@ -442,14 +434,14 @@ public partial class Client : Singleton<Client>
         m_BuyBackManager.UnInit();
         m_PVPRankManager.UnInit();
         m_CashAwardManager.UnInit();
-        m_PvstrideMgr.Init();
+        m_PvstrideMgr.UnInit();
         m_GWBatleMgr.UnInit();
         m_MagicBoxMgr.UnInit();
         m_GodWeaponManager.UnInit();
         m_GoddessManager.UnInit();
         m_ShopMgr.UnInit();
         m_StroeHouseManager.Uninit();
-        m_PvPStrideRankManager.Init();
+        m_PvPStrideRankManager.UnInit();
         m_GuardianShipManager.UnInit();
         m_ConvoySM.UnInit();
         m_GoldFightingManager.Uninit();
@@ -467,6 +459,30 @@ public partial class Client : Singleton<Client>
 
         m_DragonManager.UnInit ();
         m_SecuritySystem.UnInit();
+    }
+
+    /// <summary>
+    /// Client keeps no lottery state of its own: the lottery-market counts come in the day-count
+    /// lists, which the server sends after login.
+    /// </summary>
+    void InitLotteryState()
+    {
+    }
+
+    void UninitDayCountList()
+    {
+        m_DayCountList.Clear();
+        m_DailyCountList.Clear();
+        mDataCountList.Clear();
+        m_HeroDayCountList.Clear();
+    }
+
+    /// <summary>
+    /// Handles SYSTEM_EVENT_EXIT_GAME: leaving the game quits the application.
+    /// </summary>
+    void LoginSDK360(params object[] args)
+    {
+        Application.Quit();
     }
    
     public CFriendManager GetFriendMgr()
@@ -502,6 +518,11 @@ public partial class Client : Singleton<Client>
     public CNetWorkGlobal GetNetWorkGlobal()
     {
         return m_NetWorkGlobal;
+    }
+
+    public CClientInfo GetClientInfo()
+    {
+        return m_ClientInfoData;
     }
 
     /////////////////////////////////////////////////////////////////////////////
@@ -839,7 +860,7 @@ public partial class Client : Singleton<Client>
             // throws.
             uint.TryParse(shorteptArray[0], out uiType);
             EnterTabType tabType = (EnterTabType)int.Parse(shorteptArray[1]);
-            UIManager.ShowTipPanel(msgArray[5], (int)uiType, tabType);
+            UIMgr.ShowTipPanel(msgArray[5], (int)uiType, tabType);
         }
         //名城战入口会出现的状态，直接删除，不显示
         if (type == (int)UIMsgCmdData.GANGATTACK_CITY_ICO || type == (int)UIMsgCmdData.GANGDEFFENCE_CITY_ICO)
@@ -861,7 +882,7 @@ public partial class Client : Singleton<Client>
     public bool ShowSaleGift = false;
 
     //协议处理
-    void _OnPingTimeResp(object network, PlayerExpansion proto)
+    public void _OnPingTimeResp(object network, S2CPingTimeResp proto)
     {
 
         // The event is queued before the timing fields are touched. Handlers that run later in
@@ -1446,10 +1467,10 @@ public partial class Client : Singleton<Client>
 
         // Null checks let Update run before these subsystems exist. Their order fixes this per
         // frame: timers, then CAT, then queued events, then the network tick, then TimeHandle.
-        if (TimeManager!=null)
+        if (TimeManager.Instance!=null)
         {
             // The first argument is passed as 0 and the elapsed frame time as the second.
-            TimeManager.Update(0,UnityEngine.Time.deltaTime);
+            TimeManager.Instance.Update(0,UnityEngine.Time.deltaTime);
         }
 
         CATMgr catMgr = CATMgr.Instance;
@@ -1476,6 +1497,28 @@ public partial class Client : Singleton<Client>
 		// equal the current frame's value.
 		CStoreHouseItemManager.lastFrameDeltaTime = CStoreHouseItemManager.deltaTime;        
 		CStoreHouseItemManager.deltaTime = UnityEngine.Time.deltaTime;
+    }
+
+    /// <summary>
+    /// Hands the messages that the network thread received to their handlers, in this thread.
+    /// </summary>
+    void NetLinkTickHandler()
+    {
+        if (GetNetWorkGlobal() != null)
+        {
+            GetNetWorkGlobal().ProcessMessages();
+        }
+    }
+
+    /// <summary>
+    /// Drives the server-time estimate, which asks the server for its time every 30 seconds.
+    /// </summary>
+    void TimeHandle()
+    {
+        if (m_ClientInfoData != null)
+        {
+            m_ClientInfoData.Update();
+        }
     }
 
     public void LoadGameData()

@@ -27,9 +27,10 @@ public class CClientSendMessage
        NetMsg msg = new NetMsg();
 		msg.head = sender.InitHead(sender.m_nPlayerID, sender.m_nSessionID);
 		C2SGetServerTimeReq netobj = new C2SGetServerTimeReq();
+		netobj.client_time = GemTime.Instance.GetTicksLongMills();
 		msg.body = sender.ProtoBufSerialize<C2SGetServerTimeReq>(netobj);
 		// The response is handled by FServerTime.HandleGetServerTimeResp, which works out the
-		// round trip from req_tick.
+		// round trip from the client_time the server echoes.
 		sender.Send((int)CMD.C2S_GET_SERVER_TIME_REQ, msg);
     }
 	public static void SendEquipChooseForChangeShape(int id)
@@ -125,10 +126,10 @@ public class CClientSendMessage
 	{
 		NetMsg msg = new NetMsg ();
 		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
-		C2SItemElementStudy netobj = new C2SItemElementStudy ();
-		netobj.cost_id = costOption;
-		netobj.itemtype = damordef;
-		msg.body = sender.ProtoBufSerialize<C2SItemElementStudy> (netobj);
+		C2SElementStudy netobj = new C2SElementStudy ();
+		netobj.cost_type = costOption;
+		netobj.study_type = damordef;
+		msg.body = sender.ProtoBufSerialize<C2SElementStudy> (netobj);
 		sender.Send ((int)CMD.C2S_ELEMENT_STUDY_REQ, msg);
 	}
 	//元素保存
@@ -180,11 +181,11 @@ public class CClientSendMessage
 	{
 		NetMsg msg = new NetMsg ();
 		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
-		C2SCrossSeverGetReward netobj = new C2SCrossSeverGetReward ();
-		netobj.activity = activityid;
-		netobj.typ = type;
-		netobj.reward_id = awardid;
-		msg.body = sender.ProtoBufSerialize<C2SCrossSeverGetReward> (netobj);
+		C2SGiftAwardGet netobj = new C2SGiftAwardGet ();
+		netobj.activityId = activityid;
+		netobj.activityType = type;
+		netobj.awardId = awardid;
+		msg.body = sender.ProtoBufSerialize<C2SGiftAwardGet> (netobj);
 		sender.Send ((int)CMD.C2S_CROSS_GET_AWARDS, msg);
 	}
 
@@ -209,16 +210,16 @@ public class CClientSendMessage
 	}
 
 	/// <summary>
-	/// type goes into mineid and param goes into enemyid.
+	/// type goes into occupyType and param into param.
 	/// </summary>
 	public static void SendGoldMineOccupay(int type,long param)
 	{
 		NetMsg msg = new NetMsg ();
 		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
-		C2SOccupyMine netobj = new C2SOccupyMine ();
-		netobj.mineid = type;
-		netobj.enemyid = param;
-		msg.body = sender.ProtoBufSerialize<C2SOccupyMine> (netobj);
+		C2SGodmineOccupy netobj = new C2SGodmineOccupy ();
+		netobj.occupyType = type;
+		netobj.param = param;
+		msg.body = sender.ProtoBufSerialize<C2SGodmineOccupy> (netobj);
 		sender.Send ((int)CMD.C2S_OCCUPY_MINE, msg);
 	}
 
@@ -549,9 +550,9 @@ public class CClientSendMessage
 	{
 		NetMsg msg = new NetMsg ();
 		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
-		C2SPCUnderstandStone netobj = new C2SPCUnderstandStone ();
-		netobj.petid = petId; netobj.slot = slot;netobj.inst_item_id = instItemId;
-		msg.body = sender.ProtoBufSerialize<C2SPCUnderstandStone> (netobj);
+		C2SUseUnderstandStone netobj = new C2SUseUnderstandStone ();
+		netobj.petId = petId; netobj.slot = slot;netobj.instItemId = instItemId;
+		msg.body = sender.ProtoBufSerialize<C2SUseUnderstandStone> (netobj);
 		sender.Send ((int)CMD.C2S_UNDERSTAND_STONE, msg);
 	}
 
@@ -580,10 +581,10 @@ public class CClientSendMessage
 	{
 		NetMsg msg = new NetMsg ();
 		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
-		C2SBet netobj = new C2SBet ();
-		netobj.rolepid = roleid;
-		netobj.betid = betid;
-		msg.body = sender.ProtoBufSerialize<C2SBet> (netobj);
+		C2SWorldWarBet netobj = new C2SWorldWarBet ();
+		netobj.roleId = roleid;
+		netobj.betId = betid;
+		msg.body = sender.ProtoBufSerialize<C2SWorldWarBet> (netobj);
 		sender.Send ((int)CMD.C2S_BET, msg);
 	}
 
@@ -642,6 +643,55 @@ public class CClientSendMessage
 		netobj.award = award;
 		msg.body = sender.ProtoBufSerialize<C2SOnlineObtainAward> (netobj);
 		sender.Send ((int)CMD.C2S_GET_WEEK_MONTH_AWARD, msg);
+	}
+
+	// 界面自己填好的请求
+	public static void Send<T>(CMD cmd, T netobj)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		msg.body = sender.ProtoBufSerialize<T> (netobj);
+		sender.Send ((int)cmd, msg);
+	}
+	//自己联盟的信息
+	public static void SendSelfUnionInfo(long gangID)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		PBLong netobj = new PBLong ();
+		netobj.long_value = gangID;
+		msg.body = sender.ProtoBufSerialize<PBLong> (netobj);
+		sender.Send ((int)CMD.C2S_KING_SELF_UNION_INFO, msg);
+	}
+	//联盟公告
+	public static void SendSetGangUnionIntro(string intro)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		PBString netobj = new PBString ();
+		netobj.str_value = intro;
+		msg.body = sender.ProtoBufSerialize<PBString> (netobj);
+		sender.Send ((int)CMD.C2S_KING_SET_UNION_INTRO, msg);
+	}
+	//王国地图
+	public static void SendWorldMapInfo(int kingdomID)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		PBInt netobj = new PBInt ();
+		netobj.int_value = kingdomID;
+		msg.body = sender.ProtoBufSerialize<PBInt> (netobj);
+		sender.Send ((int)CMD.C2S_KING_WORLD_MAP_INFO, msg);
+	}
+	//充值奖励信息, 回复是S2CRechargeInfo
+	public static void SendGetCashAwardInfo(int type)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		PBInt netobj = new PBInt ();
+		netobj.int_value = type;
+		msg.body = sender.ProtoBufSerialize<PBInt> (netobj);
+		sender.Send ((int)CMD.C2S_GET_CASH_AWARD_INFO, msg);
 	}
 
 }
@@ -799,9 +849,9 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 
 	void CommandTishi(string command,string[] command_params)
 	{
-		NcNetTest.Test();
+		CClientSendMessage.RequestLocalServerTime();
 
-		HintMgr.ShowHint("Cmd tishi show");
+		UIMgr.Instance.OpenMessageBox("Cmd tishi show", false);
 	}
 
 

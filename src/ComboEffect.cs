@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using WPFramework.Resource;
 /// <summary>
 /// 连击效果
 /// 

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
-using Galvavo.NetEvent;
 using net_protocol;
 using System.Collections.Generic;
-using TA;
 
 public class ConvoyLogController : MonoBehaviour {
 	public LKUITableView ghostTableView;

@@ -44,6 +44,13 @@ public class ConvoySystem
 	/// </summary>
 	public void Init()
 	{
+		m_iConvoyObject = 0;
+		m_bEnterBattle = false;
+	}
+
+	public void UnInit()
+	{
+		Init();
 	}
 
 }

@@ -1,3 +1,6 @@
+using System.Reflection;
+using UnityEngine;
+
 //整体管理数据库
 public class CDataMgr : Singleton<CDataMgr>
 {
@@ -476,13 +479,27 @@ public class CDataMgr : Singleton<CDataMgr>
 
 	public void InitText()
 	{
-
-
+		TextAsset text = Resources.Load("Config/Language") as TextAsset;
+		if (text != null)
+			InnerLocalization.Instance.ChangedLanguage(text.bytes);
 	}
 
+	/// <summary>
+	/// Each table named by a property below is read from Assets/Resources/Data/&lt;name&gt;; a table whose
+	/// file is absent stays null.
+	/// </summary>
 	public void Init()
 	{
-
+		InitText();
+		foreach (PropertyInfo table in typeof(CDataMgr).GetProperties(BindingFlags.Public | BindingFlags.Static))
+		{
+			TextAsset asset = table.PropertyType == typeof(WDBData) ? Resources.Load("Data/" + table.Name) as TextAsset : null;
+			if (asset == null)
+				continue;
+			WDBData db = new WDBData();
+			db.LoadNDB(asset.bytes, null);
+			table.SetValue(null, db);
+		}
 	}
 
 	public void Clear()
@@ -493,9 +510,10 @@ public class CDataMgr : Singleton<CDataMgr>
     #region 属性方法
     public static WDBData Text
     {
+        get { return Instance.m_DB_Text; }
         set
         {
-
+            Instance.m_DB_Text = value;
         }
     }
 
@@ -503,7 +521,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Compensate = value;
         }
     }
 
@@ -511,7 +529,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_LargesseScene = value;
         }
     }
 
@@ -519,7 +537,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Franchise = value;
         }
     }
 
@@ -527,7 +545,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_VipAward = value;
         }
     }
 
@@ -535,7 +553,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_LoginAward = value;
         }
     }
 
@@ -543,7 +561,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Shop = value;
         }
     }
 
@@ -551,7 +569,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Vip = value;
         }
     }
 
@@ -559,7 +577,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Gift = value;
         }
     }
 
@@ -567,7 +585,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_GiftDay = value;
         }
     }
 
@@ -575,15 +593,16 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_GiftLevel = value;
         }
     }
 
     public static WDBData Item
     {
+        get { return Instance.m_DB_Item; }
         set
         {
-
+            Instance.m_DB_Item = value;
         }
     }
 
@@ -591,7 +610,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-            
+            Instance.m_DB_Equip = value;
         }
     }
 
@@ -599,7 +618,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Gem = value;
         }
     }
 
@@ -607,7 +626,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Achi = value;
 		}
 	}
 
@@ -615,7 +634,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Players = value;
 		}
 	}
 
@@ -623,7 +642,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Actor = value;
 		}
 	}
 
@@ -632,7 +651,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Attacks = value;
 		}
 	}
 
@@ -640,7 +659,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Deaths = value;
 		}
     }
 
@@ -648,7 +667,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_MEmitters = value;
         }
     }
 
@@ -656,7 +675,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_MBullets = value;
 		}
     }
 
@@ -664,7 +683,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Skills = value;
         }
     }
 
@@ -672,7 +691,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_SkillInitiatives = value;
         }
     }
 
@@ -680,7 +699,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_SkillPassives = value;
         }
     }
 
@@ -688,7 +707,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Monsters = value;
 		}
     }
 
@@ -696,7 +715,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_MonsterValue = value;
         }
     }
 
@@ -704,14 +723,14 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_MonsterAIs = value;
 		}
 	}
 	public static WDBData AttackAreas
 	{
 		set
 		{
-			
+			Instance.m_DB_AttackAreas = value;
 		}
 	}
 
@@ -719,28 +738,28 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Effects = value;
 		}
 	}
 	public static WDBData EquipCraft
 	{
 		set
 		{
-
+			Instance.m_DB_EquipCraft = value;
 		}
 	}
 	public static WDBData EquipOrange
 	{
 		set
 		{
-
+			Instance.m_DB_EquipOrange = value;
 		}
 	}
 	public static WDBData Trade20
 	{
 		set
 		{
-			
+			Instance.m_DB_Trade20 = value;
 		}
 	}
 
@@ -748,7 +767,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Cost = value;
 		}
     }
 
@@ -756,7 +775,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_PublicEffect = value;
         }
     }
 
@@ -764,7 +783,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_MBuffers = value;
 		}
 	}
 
@@ -772,7 +791,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Fairys = value;
         }
     }
 
@@ -780,15 +799,16 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Battle = value;
         }
     }
 
     public static WDBData GameScene
     {
+        get { return Instance.m_DB_GameScene; }
         set
         {
-
+            Instance.m_DB_GameScene = value;
         }
     }
 
@@ -796,7 +816,7 @@ public class CDataMgr : Singleton<CDataMgr>
     {
         set
         {
-
+            Instance.m_DB_Exp = value;
         }
     }
 
@@ -804,7 +824,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Quest = value;
 		}
 	}
 
@@ -812,7 +832,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_NPC = value;
 		}
 	}
 
@@ -820,7 +840,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_ActivityNpc = value;
 		}
 	}
 
@@ -828,7 +848,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Dialog = value;
 		}
 	}
 
@@ -836,7 +856,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_GSMaterial = value;
 		}
 	}
 
@@ -844,7 +864,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_Numen = value;
 		}
 	}
 
@@ -852,7 +872,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_Angel = value;
 		}
 	}
 
@@ -860,14 +880,14 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_GodPower = value;
 		}
 	}
 	public static WDBData GodResonate
 	{
 		set
 		{
-
+			Instance.m_DB_GodResonate = value;
 		}
 	}
 
@@ -875,42 +895,42 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_ButonOpen = value;
 		}
 	}
 	public static WDBData Guide
 	{
 		set
 		{
-
+			Instance.m_DB_Guide = value;
 		}
 	}
 	public static WDBData PopUp
 	{
 		set
 		{
-
+			Instance.m_DB_PopUp = value;
 		}
 	}
 	public static WDBData Star
 	{
 		set
 		{
-
+			Instance.m_DB_Star = value;
 		}
 	}
 	public static WDBData StarAward
 	{
 		set
 		{
-
+			Instance.m_DB_StarAward = value;
 		}
 	}
 	public static WDBData MCross
 	{
 		set
 		{
-
+			Instance.m_DB_ModelCross = value;
 		}
 	}
 
@@ -918,14 +938,14 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_Knight = value;
 		}
 	}
 	public static WDBData ArenaAward
 	{
 		set
 		{
-
+			Instance.m_DB_ArenaAward = value;
 		}
 	}
 	
@@ -933,28 +953,28 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Hint = value;
 		}
 	}
 	public static WDBData LoadingText
 	{
 		set
 		{
-			
+			Instance.m_DB_LoadingText = value;
 		}
 	}
     public static WDBData City
     {
         set
         {
-            
+            Instance.m_DB_City = value;
         }
     }
 	public static WDBData SoulCity
 	{
 		set
 		{
-			
+			Instance.m_DB_SoulCity = value;
 		}
 	}
 
@@ -962,7 +982,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_CityTrigger = value;
 		}
 	}
 
@@ -970,28 +990,28 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_Alchemy = value;
 		}
 	}
 	public static WDBData DialyLoginAward
 	{
 		set
 		{
-			
+			Instance.m_DB_DialyLoginAward = value;
 		}
 	}
 	public static WDBData MonsterSpeeks
 	{
 		set
 		{
-
+			Instance.m_DB_MonsterSpeek = value;
 		}
 	}
 	public static WDBData GuideHint
 	{
 		set
 		{
-
+			Instance.m_DB_GuideHint = value;
 		}
 	}
 	
@@ -1000,14 +1020,14 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_MEvents = value;
 		}
 	}
 	public static WDBData MMove
 	{
 		set
 		{
-
+			Instance.m_DB_MMove = value;
 		}
 	}
 
@@ -1015,7 +1035,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_RuneSuit = value;
 		}
 	}
 	
@@ -1023,21 +1043,21 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Rune = value;
 		}
 	}
 	public static WDBData Runecord
 	{
 		set
 		{
-			
+			Instance.m_DB_Runecord = value;
 		}
 	}
 	public static WDBData RuneEffect
 	{
 		set
 		{
-			
+			Instance.m_DB_RuneEffect = value;
 		}
 	}
 
@@ -1045,35 +1065,35 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Tower = value;
 		}
 	}
 	public static WDBData Activity
 	{
 		set
 		{
-			
+			Instance.m_DB_Activity = value;
 		}
 	}
 	public static WDBData GangLevelExp
 	{
 		set
 		{
-			
+			Instance.m_DB_GangLevelExp = value;
 		}
 	}
 	public static WDBData GangBuildDesc
 	{
 		set
 		{
-			
+			Instance.m_DB_GangBuildDesc = value;
 		}
 	}
 	public static WDBData GangBuild
 	{
 		set
 		{
-			
+			Instance.m_DB_GangBuild = value;
 		}
 	}
 
@@ -1082,7 +1102,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Treasure = value;
 		}
 	}
 
@@ -1090,7 +1110,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TreasureNew = value;
 		}
 	}
 	//摇摇乐
@@ -1098,7 +1118,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TigerMachine = value;
 		}
 	}
 
@@ -1106,7 +1126,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Rank = value;
 		}
 	}
 	//战后奖励
@@ -1114,7 +1134,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_BattleAward = value;
 		}
 	}
 	//场景战力值数据
@@ -1122,7 +1142,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_SceneValue = value;
 		}
 	}
 
@@ -1130,7 +1150,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-
+			Instance.m_DB_GangTower = value;
 		}
 	}
 
@@ -1138,7 +1158,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodExChange = value;
 		}
 	}	
 
@@ -1146,7 +1166,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodCraft = value;
 		}
 	}
 
@@ -1154,7 +1174,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Support = value;
 		}
 	}
 
@@ -1162,7 +1182,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodNumen = value;
 		}
 	}
 
@@ -1171,7 +1191,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ghost = value;
 		}
 	}
 
@@ -1179,7 +1199,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-				
+			Instance.m_DB_GhostLevel = value;
 		}
 	}
 
@@ -1187,35 +1207,35 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GhostAttaches = value;
 		}
 	}
 	public static WDBData GhostQuality
 	{
 		set
 		{
-					
+			Instance.m_DB_GhostQuality = value;
 		}
 	}
 	public static WDBData GhostColor
 	{
 		set
 		{
-						
+			Instance.m_DB_GhostColor = value;
 		}
 	}
 	public static WDBData GhostCard
 	{
 		set
 		{
-			
+			Instance.m_DB_GhostCard = value;
 		}
 	}
 	public static WDBData GhostBreak
 	{
 		set
 		{
-			
+			Instance.m_DB_GhostBreak = value;
 		}
 	}
 	//配置
@@ -1223,7 +1243,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GhostConfig = value;
 		}
 	}
 
@@ -1232,7 +1252,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ItemFunction = value;
 		}
 	}
 	//增加称号table
@@ -1240,7 +1260,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Title = value;
 		}
 	}
 
@@ -1248,7 +1268,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ChallengeQuest = value;
 		}
 	}
 	//塔罗牌 翻牌子
@@ -1256,7 +1276,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Tarot = value;
 		}
 	}
 	//帮助界面
@@ -1264,7 +1284,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Help = value;
 		}
 	}
 
@@ -1272,7 +1292,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GemPhysics = value;
 		}
 	}
 
@@ -1281,7 +1301,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PvsModel = value;
 		}
 	}
 
@@ -1289,7 +1309,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ChallengeScene = value;
 		}
 	}
 
@@ -1297,7 +1317,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Barier = value;
 		}
 	}
 
@@ -1305,7 +1325,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_BarierArrow = value;
 		}
 	}
 
@@ -1313,7 +1333,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_MagicBox = value;
 		}
 	}
 
@@ -1321,7 +1341,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodWeapon = value;
 		}
 	}
 
@@ -1329,7 +1349,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodGongMing = value;
 		}
 	}
 
@@ -1338,7 +1358,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodSoulAttr = value;
 		}
 	}
 	//神魂类型
@@ -1346,7 +1366,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodSoulElement = value;
 		}
 	}
 	//神魂类型
@@ -1354,7 +1374,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodErare = value;
 		}
 	}
 	//pvs排名对应奖励
@@ -1362,7 +1382,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PvsRank = value;
 		}
 	}
 
@@ -1370,7 +1390,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_RuneResonate = value;
 		}
 	}
 
@@ -1379,7 +1399,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PvsBuyTime = value;
 		}
 	}
 	//PVS说明
@@ -1387,7 +1407,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PV_introduce = value;
 		}
 	}
 	//押镖
@@ -1396,7 +1416,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Convoy = value;
 		}
 	}
 
@@ -1404,7 +1424,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoyExplain = value;
 		}
 	}
 
@@ -1412,7 +1432,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoyPeople = value;
 		}
 	}
 
@@ -1420,7 +1440,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoyWay = value;
 		}
 	}
 
@@ -1428,7 +1448,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoyBirth = value;
 		}
 	}
 
@@ -1436,7 +1456,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoyExpend = value;
 		}
 	}
 	// 英灵神殿称号
@@ -1444,7 +1464,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PlayerTitle = value;
 		}
 	}
 
@@ -1452,7 +1472,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingVirtue = value;
 		}
 	}
 
@@ -1460,7 +1480,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingWing = value;
 		}
 	}
 
@@ -1468,7 +1488,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingVirtueLevel = value;
 		}
 	}
 
@@ -1476,7 +1496,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingHell = value;
 		}
 	}
 
@@ -1484,7 +1504,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingBattle = value;
 		}
 	}
 
@@ -1492,7 +1512,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Goddess = value;
 		}
 	}
 
@@ -1500,7 +1520,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingHeaven = value;
 		}
 	}
 
@@ -1508,7 +1528,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingConfig = value;
 		}
 	}
 
@@ -1516,7 +1536,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingTimeCost = value;
 		}
 	}
 
@@ -1524,7 +1544,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingIntroduce = value;
 		}
 	}
 
@@ -1532,7 +1552,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PV_Part = value;
 		}
 	}
 
@@ -1540,7 +1560,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WingPercent = value;
 		}
 	}
 
@@ -1548,7 +1568,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Enchant_Power = value;
 		}
 	}
 
@@ -1556,7 +1576,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Enchant_Exp = value;
 		}
 	}
 
@@ -1564,7 +1584,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Enchant_Progress = value;
 		}
 	}
 
@@ -1572,7 +1592,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgRes = value;
 		}
 	}
 
@@ -1580,7 +1600,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvGLand = value;
 		}
 	}
 
@@ -1588,7 +1608,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvGFace = value;
 		}
 	}
 
@@ -1596,7 +1616,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvGConfig = value;
 		}
 	}
 
@@ -1605,7 +1625,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Enchant_Craft = value;
 		}
 	}
 
@@ -1613,7 +1633,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ShopHG = value;
 		}
 	}
 
@@ -1621,7 +1641,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_pet = value;
 		}
 	}
 
@@ -1629,7 +1649,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_traintype = value;
 		}
 	}
 
@@ -1637,7 +1657,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_train = value;
 		}
 	}
 
@@ -1645,7 +1665,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_FlowerExp = value;
 		}
 	}
 
@@ -1653,7 +1673,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_FlowerNum = value;
 		}
 	}
 
@@ -1661,7 +1681,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_FlowerLevel = value;
 		}
 	}
 
@@ -1669,7 +1689,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_FlowerExpend = value;
 		}
 	}
 
@@ -1677,7 +1697,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_config = value;
 		}
 	}
 
@@ -1685,7 +1705,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet = value;
 		}
 	}
 	
@@ -1693,7 +1713,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_quality = value;
 		}
 	}
 
@@ -1701,7 +1721,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_level = value;
 		}
 	}
 
@@ -1709,7 +1729,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Pet_skill = value;
 		}
 	}
 
@@ -1717,7 +1737,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Skill_hole = value;
 		}
 	}
 
@@ -1725,7 +1745,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Skill_lock = value;
 		}
 	}
 
@@ -1733,7 +1753,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgStone = value;
 		}
 	}
 
@@ -1741,7 +1761,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgStonePlace = value;
 		}
 	}
 
@@ -1749,7 +1769,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgFood = value;
 		}
 	}
 
@@ -1757,7 +1777,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgEarth = value;
 		}
 	}
 
@@ -1765,7 +1785,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgIntroduce = value;
 		}
 	}
 
@@ -1773,7 +1793,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TalkTime = value;
 		}
 	}
 
@@ -1781,7 +1801,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ElementEffect = value;
 		}
 	}
 
@@ -1789,7 +1809,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GodSplit = value;
 		}
 	}
 
@@ -1797,7 +1817,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgPower = value;
 		}
 	}
 
@@ -1805,7 +1825,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_KninhtageBuff = value;
 		}
 	}
 
@@ -1813,7 +1833,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_KninhtageUse = value;
 		}
 	}
 
@@ -1821,7 +1841,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_KninhtageScene = value;
 		}
 	}
 
@@ -1832,7 +1852,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_SkillPercent = value;
 		}
 	}
 
@@ -1840,7 +1860,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Sign = value;
 		}
 	}
 
@@ -1848,7 +1868,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Lantern = value;
 		}
 	}
 
@@ -1856,7 +1876,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_SkillProbability = value;
 		}
 	}
 
@@ -1864,7 +1884,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_SignTime = value;
 		}
 	}
 
@@ -1872,7 +1892,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_NewTiger = value;
 		}
 	}
 
@@ -1880,7 +1900,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_WishPercent = value;
 		}
 	}
 
@@ -1888,7 +1908,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgPrice = value;
 		}
 	}
 
@@ -1896,7 +1916,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgBuilding = value;
 		}
 	}
 
@@ -1904,7 +1924,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgSoldier = value;
 		}
 	}
 
@@ -1912,7 +1932,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgBoat = value;
 		}
 	}
 
@@ -1920,7 +1940,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GvgCity = value;
 		}
 	}
 
@@ -1928,7 +1948,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ring = value;
 		}
 	}
 
@@ -1936,7 +1956,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Totem = value;
 		}
 	}
 
@@ -1944,7 +1964,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ring_Element = value;
 		}
 	}
 
@@ -1952,7 +1972,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TotemType = value;
 		}
 	}
 
@@ -1960,7 +1980,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ring_Gem = value;
 		}
 	}
 
@@ -1968,7 +1988,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ring_Resonate = value;
 		}
 	}
 
@@ -1976,7 +1996,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_Ring_Config = value;
 		}
 	}
 
@@ -1984,98 +2004,98 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TotemConfig = value;
 		}
 	}
 	public static WDBData TotemMoney
 	{
 		set
 		{
-			
+			Instance.m_DB_TotemMoney = value;
 		}
 	}
 	public static WDBData TransferActivate
 	{
 		set
 		{
-			
+			Instance.m_DB_TransferActivate = value;
 		}
 	}
 	public static WDBData TransferSkill
 	{
 		set
 		{
-			
+			Instance.m_DB_TransferSkill = value;
 		}
 	}
 	public static WDBData TransferDeploy
 	{
 		set
 		{
-			
+			Instance.m_DB_TransferDeploy = value;
 		}
 	}
 	public static WDBData TransferNew
 	{
 		set
 		{
-			
+			Instance.m_DB_TransferNew = value;
 		}
 	}
 	public static WDBData Renovate_Config
 	{
 		set
 		{
-			
+			Instance.m_DB_Renovate_Config = value;
 		}
 	}
 	public static WDBData WeekMoney
 	{
 		set
 		{
-			
+			Instance.m_DB_WeekMoney = value;
 		}
 	}
 	public static WDBData CraftResonate
 	{
 		set
 		{
-			
+			Instance.m_DB_CraftResonate = value;
 		}
 	}
 	public static WDBData Dragon
 	{
 		set
 		{
-			
+			Instance.m_DB_Dragon = value;
 		}
 	}
 	public static WDBData DragonEquip
 	{
 		set
 		{
-			
+			Instance.m_DB_DragonEquip = value;
 		}
 	}
 	public static WDBData DragonEquipMaker
 	{
 		set
 		{
-			
+			Instance.m_DB_DragonEquipMaker = value;
 		}
 	}
 	public static WDBData DragonLock
 	{
 		set
 		{
-			
+			Instance.m_DB_DragonLock = value;
 		}
 	}
 	public static WDBData DragonResGet
 	{
 		set
 		{
-			
+			Instance.m_DB_DragonResGet = value;
 		}
 	}
 	//万仙阵 配置
@@ -2083,7 +2103,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PushTowerConfig = value;
 		}
 	}
 	//万仙塔
@@ -2091,7 +2111,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_HeroTowerConfig = value;
 		}
 	}
 	//万仙塔数据
@@ -2099,7 +2119,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PushTowerAward = value;
 		}
 	}
 	//活动时间
@@ -2107,7 +2127,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ActivityTime = value;
 		}
 	}
 
@@ -2115,7 +2135,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_KninhtageHook = value;
 		}
 	}
 
@@ -2123,7 +2143,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ConvoySneakCost = value;
 		}
 	}
 
@@ -2132,7 +2152,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ElementStudy = value;
 		}
 	}
 	//元素研究
@@ -2140,15 +2160,16 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_ElementStudyCost = value;
 		}
 	}
 
 	public static WDBData GameConfig
 	{
+		get { return Instance.m_DB_GameConfig; }
 		set
 		{
-			
+			Instance.m_DB_GameConfig = value;
 		}
 	}
 
@@ -2156,7 +2177,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GoldMine = value;
 		}
 	}
 
@@ -2164,7 +2185,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GoldMineConfig = value;
 		}
 	}
 
@@ -2172,7 +2193,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_DragonShop = value;
 		}
 	}
 	//跨服
@@ -2180,7 +2201,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_TimesReward = value;
 		}
 	}
 
@@ -2188,7 +2209,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_MultiSceneReward = value;
 		}
 	}
 
@@ -2196,7 +2217,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GVG_NumAward = value;
 		}
 	}
 
@@ -2204,7 +2225,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GVG_PersonAward = value;
 		}
 	}
 
@@ -2212,7 +2233,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_GVG_GroupAward = value;
 		}
 	}
 	//宠物商店
@@ -2220,7 +2241,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_PetShop = value;
 		}
 	}
 	//等级限制
@@ -2228,7 +2249,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	{
 		set
 		{
-			
+			Instance.m_DB_LvRange = value;
 		}
 	}
     #endregion

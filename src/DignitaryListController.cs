@@ -22,4 +22,17 @@ public partial class DignitaryListController : MonoBehaviour, ILKUITableViewData
     void RefreshUI(List<PBPowerRole> list)
 	{
 	}
+
+	public int NumberOfRowsForTableView(LKUITableView tableView)
+	{
+		return (null == roleList) ? 0 : roleList.Count;
+	}
+
+	public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+	{
+		LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+		PBPowerRole role = roleList[index];
+		cell.GetComponentInChildren<DignitaryCellController>().SetData(role.unionId, role.type, role.serverName, role.roleName, role.unionName);
+		return cell;
+	}
 }

@@ -240,6 +240,7 @@ public enum E_PVE_STATE
 	E_PVE_STATE_NONE,
 	E_PVE_STATE_TOWER,
 	E_PVE_STATE_GANG,
+	CANNOT_SWEEP,		//不能扫荡
 }
 
 public enum ItemFunctionType
@@ -997,6 +998,20 @@ public struct SafeInteger
     private int mValue;
 
     const int Mask = 218959117;
+
+    public SafeInteger(int value)
+    {
+        mValue = value ^ Mask;
+    }
+
+    /// <summary>
+    /// Kept XOR-ed with Mask in memory; read and written in the clear.
+    /// </summary>
+    public int Value
+    {
+        get { return mValue ^ Mask; }
+        set { mValue = value ^ Mask; }
+    }
 }
 
 public enum SDKPayType

@@ -1,5 +1,4 @@
 using UnityEngine;
-using WPFramework.Resource;
 
 public class EffectNode
 {

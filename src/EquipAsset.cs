@@ -1,5 +1,4 @@
 using UnityEngine;
-using WPFramework.Resource;
 using EasyMotion2D;
 using Sprite = EasyMotion2D.Sprite;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using NetWork;
 using net_protocol;
 
 /// <summary>
@@ -105,14 +104,14 @@ public class EquipGild : MonoBehaviour
     private void OnOpenSelectEquip()
     {
         // Create a select equipment popup
-        UIManager.gUIManager.OpenUI(ResourceManager.UI_MENU_EQUIPSELECT);
+        UIMgr.Instance.ShowWin<SelectEquip>(UIEnumWIN.EQUIP_SELECT_WIN);
         // Set selection mode
         ListItemPage.bIsOpenSelectEquip = true;
 
         // Hidden rather than removed, so OnClose in SelectEquip can show this layer again with its
         // state intact.
-        UIManager.gUIManager.UnShow_ListItemClassic_UI(ResourceManager.UI_MENU_EQUIPGILD);    // Hiding layer of this layer
-        UIManager.gUIManager.UnShow_ListItemPage();    // Hiding layer of sub layers
+        UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.EQUIP_GILD_WIN);    // Hiding layer of this layer
+        UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.LIST_ITEM_PAGE_WIN);    // Hiding layer of sub layers
     }
 
     // Click on the golden drum button
@@ -137,9 +136,9 @@ public class EquipGild : MonoBehaviour
     {
         // The previous list is shown before this screen is removed, so no frame passes with
         // neither visible.
-        UIManager.gUIManager.Show_ListItemClassic_UI(ResourceManager.UI_MENU_EQUIPGILD_SDLIST);
-        UIManager.gUIManager.RemoveSameUI(ResourceManager.UI_MENU_EQUIPGILD);
-        UIManager.gUIManager.Show_ListItemPage();
+        UIMgr.Instance.ShowWin(UIEnumWIN.EQUIP_GILD_SDLIST_WIN);
+        UIMgr.Instance.DestroyWin(UIEnumWIN.EQUIP_GILD_WIN);
+        UIMgr.Instance.ShowWin<ListItemPage>(UIEnumWIN.LIST_ITEM_PAGE_WIN);
     }
 
     private void OnOpenResonate()

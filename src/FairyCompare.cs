@@ -9,4 +9,12 @@ public class FairyCompare : IComparer
 	public FairyCompare()
 	{
 	}
+
+	/// <summary>
+	/// Fairies by the level they need, lowest first.
+	/// </summary>
+	public int Compare(object x, object y)
+	{
+		return ((CFairy)x).m_LevelLimit.CompareTo(((CFairy)y).m_LevelLimit);
+	}
 }

@@ -31,6 +31,17 @@ public class FairyManager
 	{
 	}
 
+	/// <summary>
+	/// Creates the fairy tables empty; Init(sprites) fills them from the server.
+	/// </summary>
+	public void Init()
+	{
+		m_Fairys = new Dictionary<int, CFairy>();
+		m_ColorList = new ArrayList();
+		OpenFairy = new ArrayList();
+		fairyList = new List<int>();
+	}
+
 	List<int> fairyList;
 
 	public List<int> FairyList

@@ -44,6 +44,12 @@ public class FairyTotemManager
 	{
 	}
 
+	public void Init()
+	{
+		starList = new List<FairyTotemStar>();
+		totemBuffers = new Dictionary<int, List<FairyTotemBuffer>>();
+	}
+
 	/// <summary>
 	/// rate is passed on to initStarList as the point rate.
 	/// </summary>

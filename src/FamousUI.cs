@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class FamousUI : MonoBehaviour
 {
-    public UIPageControllerEx m_pageController;
+    public UIPageController m_pageController;
     public GameObject m_PreButton;
     public GameObject m_NextButton;
     public GameObject m_pagePrefab;

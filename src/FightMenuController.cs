@@ -25,4 +25,17 @@ public partial class FightMenuController : MonoBehaviour, ILKUITableViewDataSour
     void RefreshUI(net_protocol.S2CKingPowerVSList list)
 	{
 	}
+
+	public int NumberOfRowsForTableView(LKUITableView tableView)
+	{
+		return (null == leftGangs || null == rightGangs) ? 0 : Mathf.Min(leftGangs.Count, rightGangs.Count);
+	}
+
+	public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+	{
+		// One row per pairing, so a side's extra gangs are not shown.
+		LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+		cell.GetComponentInChildren<FightMenuCellController>().SetData(index + 1, leftGangs[index], rightGangs[index]);
+		return cell;
+	}
 }

@@ -1,4 +1,3 @@
-using GameResource;
 using net_protocol;
 using System.Collections.Generic;
 using UnityEngine;

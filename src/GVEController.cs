@@ -1,5 +1,4 @@
 using UnityEngine;
-using Galvavo.NetEvent;
 
 public class GVEController : MonoBehaviour {
 	public UILabel m_attackLabel;

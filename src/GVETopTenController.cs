@@ -59,7 +59,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 	/// </summary>
 	void OnDisable()
 	{
-		MsgRecver.onGVERank = null;
+		Client.Instance.KingGVERankUpdate -= RefreshUI;
 	}
 	
 	/// <summary>
@@ -72,14 +72,14 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 			return;
 
 		m_personKills.text = ranks.roleRankSelf.ToString();
-		m_personOrders.text = GameStrings.Get( "KING_GVE_OBTAIN_RANK", ranks.roleRankSelf );
+		m_personOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.roleRankSelf );
 		m_unionKills.text = ranks.unionRankSelf.ToString();
 		
 		// A union rank of zero or below is treated as not being in a union.
 		if( ranks.unionRankSelf > 0 )
-			m_unionOrders.text = GameStrings.Get( "KING_GVE_OBTAIN_RANK", ranks.unionRankSelf );
+			m_unionOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.unionRankSelf );
 		else
-			m_unionOrders.text = GameStrings.Get("KING_GVE_NOT_IN_UNION");
+			m_unionOrders.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_IN_UNION");
 
 
 
@@ -108,14 +108,14 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 
 
 		// Looked up by name in the scene; throws if either object is missing or inactive.
-		GameObject.Find("Label_RemainTimeNum").GetComponent<UILabel>().text = GameStrings.Get("KING_LIVE_TIME");
+		GameObject.Find("Label_RemainTimeNum").GetComponent<UILabel>().text = InnerLocalization.Instance.GetText("KING_LIVE_TIME");
 		NGUITools.SetActive(GameObject.Find("KnightKillRank_Time"), false);
 
 		// Only the personal list decides visibility here, even if the union tab is the one
 		// showing.
 		if( ranks.roleRanks.Count == 0 )
 		{
-			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tipsLabel.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_ON_RANK");
 			m_tableView.gameObject.SetActive( false );
 		}
 		else
@@ -123,7 +123,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 			m_tipsLabel.text = "";
 			m_tableView.gameObject.SetActive( true );
 			m_tableView.dataSource = this;
-			m_tableView.reloadData();
+			m_tableView.ReloadData();
 		}
 	}
 	/// <summary>
@@ -134,7 +134,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 		isPersonShow = true;
 		if( personList == null || personList.Count == 0 )
 		{
-			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tipsLabel.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_ON_RANK");
 			m_tableView.gameObject.SetActive( false );
 		}
 		else
@@ -142,9 +142,9 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 			m_tipsLabel.text = "";
 			m_tableView.gameObject.SetActive( true );
 			m_tableView.dataSource = this;
-			m_tableView.reloadData();
+			m_tableView.ReloadData();
 		}
-		m_headNameLabel.text = GameStrings.Get("KING_GVE_SCORE");
+		m_headNameLabel.text = InnerLocalization.Instance.GetText("KING_GVE_SCORE");
 
 	}
 	/// <summary>
@@ -156,7 +156,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 		isPersonShow = false;
 		if( unionList == null || unionList.Count == 0 )
 		{
-			m_tipsLabel.text = GameStrings.Get("KING_GVE_NOT_ON_RANK");
+			m_tipsLabel.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_ON_RANK");
 			m_tableView.gameObject.SetActive( false );
 		}
 		else
@@ -164,9 +164,9 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 			m_tipsLabel.text = "";
 			m_tableView.gameObject.SetActive( true );
 			m_tableView.dataSource = this;
-			m_tableView.reloadData();
+			m_tableView.ReloadData();
 		}
-		m_headNameLabel.text = GameStrings.Get("KING_GVE_SCORE");
+		m_headNameLabel.text = InnerLocalization.Instance.GetText("KING_GVE_SCORE");
 
 	}
 	/// <summary>
@@ -194,5 +194,18 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 	void OnObtainAward()
 	{
 		GameDataMgr.singleton.OnDoObtainGVEAwardCmd();
+	}
+
+	public int NumberOfRowsForTableView(LKUITableView tableView)
+	{
+		return (isPersonShow ? personList : unionList).Count;
+	}
+
+	public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+	{
+		LKUITableViewCell cell = tableView.DequeueCell(m_tableCellPrefab);
+		KingGVERankMember member = (isPersonShow ? personList : unionList)[index];
+		cell.GetComponentInChildren<GVETopTenCellController>().SetData(member.roleID, member.unionID, member.rankOrder, member.rankName, member.killNumber);
+		return cell;
 	}
 }

@@ -1,18 +1,4 @@
 using UnityEngine;
-using Games.LogicObj;
-using DataTable;
-using Games.GlobeDefine;
-using fogs.proto.msg;
-using net.cellcloud.common;
-using net.cellcloud.core;
-using UdpConnectorCallback;
-using MessageCent;
-using TimeCent;
-using Games.Events;
-using Games.GangBattle;
-using Games.Actor;
-using Games.ControlBase;
-using Games.BiologyBase;
 public class GVGBattleControl : CityControl
 {
 	/// <summary>

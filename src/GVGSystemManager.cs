@@ -148,6 +148,27 @@ public class GVGSystemManager
 	{
 	}
 
+	public void Init()
+	{
+		mCityModels = new Dictionary<int, ModelGvgResCity>();
+		m_unionList = new Dictionary<int, PBUnion>();
+		m_AllKingdom = new List<PBKingdom>();
+		m_shopItems = new List<PBKingShopItem>();
+		m_gangMemberList = new List<PBKingGangRole>();
+		m_joinBattleList = new List<PBKingBattleSet>();
+		m_hitrewarditem = new List<HitRewardItem>();
+		m_peronrewarditem = new List<HitRewardItem>();
+		m_unionrewarditem = new List<HitRewardItem>();
+		m_MyUnion = null;
+		m_MyKingDom = null;
+		m_CurGang = null;
+	}
+
+	public void Uninit()
+	{
+		Init();
+	}
+
 	public void DestroyResCity()
 	{
 	}

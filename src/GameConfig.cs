@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Mm;
 
 /// <summary>
 /// Column positions in the achievement sheet. Each member is a zero-based index into a loaded row;

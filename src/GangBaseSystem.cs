@@ -39,6 +39,15 @@ public class GangBaseSystem
 	}
 
 	/// <summary>
+	/// Creates the player tables empty; Client.Init calls it for each gang system.
+	/// </summary>
+	public void Init()
+	{
+		mPlayerInfos = new Dictionary<long, CPlayInfo>();
+		mRoomPlayerList = new List<PBRoomPlayer>();
+	}
+
+	/// <summary>
 	/// 设置公会ID
 	/// </summary>
 	/// <value>The gang I.</value>

@@ -1,11 +1,4 @@
-using Games.LogicObj;
-using Games.Events;
-using DataTable;
-using Games.GlobeDefine;
 using UnityEngine;
-using proto.kingbattle;
-using net.cellcloud.core;
-using Games.ControlBase;
 public class GangBattleControl : CityControl
 {
 	/// <summary>

@@ -1,4 +1,3 @@
-using GameResource;
 using net_protocol;
 using System.Collections;
 
@@ -53,6 +52,14 @@ public class GangCityManager
 
     public void Init()
     {
+        mTerritoryList = null;
+        mGangCityList = new ArrayList();
+        mCurBidPrice = 0;
+    }
+
+    public void UnInit()
+    {
+        Init();
     }
 
     public int CurBidPrice

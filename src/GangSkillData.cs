@@ -1,5 +1,4 @@
 using UnityEngine;
-using WProtoBuf;
 using net_protocol;
 
 public class GangSkillData : DBProtoBase

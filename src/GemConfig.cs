@@ -15,9 +15,18 @@ public class GemConfig
 	}
 	
 	//加载并读取
+	/// <summary>
+	/// texts holds one name=value line per setting.
+	/// </summary>
 	public void Load(string texts)
 	{
-		
+		m_Data = texts;
+		foreach (string line in texts.Split('\n'))
+		{
+			int eq = line.IndexOf('=');
+			if (eq > 0)
+				SetString(line.Substring(0, eq).Trim(), line.Substring(eq + 1).Trim());
+		}
 	}
 
 	/// <summary>

@@ -21,6 +21,21 @@ public class GemStoneManager
 	{
 	}
 
+	/// <summary>
+	/// Starts with no equipment, compose item or gem chosen.
+	/// </summary>
+	public void Init()
+	{
+		mCurEqipItemID = 0;
+		mComposeItem = null;
+		mComposeItem1 = null;
+		mComposeItem2 = null;
+		mLayinIndex = 0;
+		mChangeID = 0;
+		mChangeLongID = 0;
+		mSelectGem = 0;
+	}
+
 	public long CurEqipItemID
 	{
 		set

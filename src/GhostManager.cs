@@ -19,6 +19,20 @@ public class GhostManager
 	{
 	}
 
+	public void Init()
+	{
+		m_MasterEquipItemID = 0;
+		m_SlaveEquipItemID = 0;
+		m_CurEquipItemID = 0;
+		m_ViewItemID = 0;
+		m_DisPlaySoul = 0;
+	}
+
+	public void UnInit()
+	{
+		Init();
+	}
+
 	public long CurEquipItemID
 	{
 		set

@@ -1,9 +1,6 @@
 using UnityEngine;
 using ProtoBuf;
-using Galvavo.NetEvent;
 using net_protocol;
-using Coffee.Gameplay.External;
-using Coffee.Gameplay;  
 
 public class GmInfoController : MonoBehaviour {
 

@@ -14,9 +14,9 @@ public class GmInfoWeiXing : MonoBehaviour {
         // An empty or missing key falls back to the "Kakao" prefix, so the label never shows the
         // bare suffix alone.
         if (!string.IsNullOrEmpty(companyName))
-            this.lbl_weixin.text = companyName+TA.LanguageDataManager.GetValue(650);
+            this.lbl_weixin.text = companyName+CDataMgr.Text.GetStrByID(650, CClientTextTableField.m_nText);
         else 
-            this.lbl_weixin.text = "Kakao" + TA.LanguageDataManager.GetValue(650);
+            this.lbl_weixin.text = "Kakao" + CDataMgr.Text.GetStrByID(650, CClientTextTableField.m_nText);
 	}
 
 }

@@ -1,7 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using Galvavo.NetEvent;
-using Language;
 using System.Collections.Generic;
 
 public class GmRelationUIController : MonoBehaviour {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using Galvavo.NetEvent;
 
 public class GoddessAwardController : MonoBehaviour {
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Galvavo.NetEvent;
 using System.Collections.Generic;
 using net_protocol;
 

@@ -20,6 +20,19 @@ public class GoddessManager {
 	public void RestAwardData(int gid, int day)
 	{
 	}
+
+	public void Init()
+	{
+		m_dailyAwards = new List<S2CLakessDailyAwards>();
+		goddessIDs = new List<int>();
+		m_getAward = false;
+		isPrayed = false;
+	}
+
+	public void UnInit()
+	{
+		Init();
+	}
 	/// <summary>
 	/// Public flag that the view reads and writes directly, outside the CanGetAward setter.
 	/// </summary>

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using net_protocol;
-using WPFramework.Resource;
-using WPFramework.Data;
-using WPFramework.Debug;
 
 
 
@@ -23,10 +20,10 @@ public class GoldFightingController : MonoBehaviour
 
     public UITexture m_tBackground;
 
-    public UIRadioButton m_rCommonArea;
+    public UICheckBox_Ex m_rCommonArea;
     public GoldAreaController m_gCommonArea;
 
-    public UIRadioButton m_rSeniorArea;
+    public UICheckBox_Ex m_rSeniorArea;
     public GoldAreaController m_gSeniorArea;
 
     public GameObject m_gComPages;

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using WPFramework.Debug;
 using net_protocol;
 
 

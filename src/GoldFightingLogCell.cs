@@ -1,7 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using WPFramework.Resource;
-using WPFramework.Debug;
 
 public class GoldFightingLogCell : MonoBehaviour
 {

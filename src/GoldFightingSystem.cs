@@ -1,7 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using WPFramework.Resource;
-using UIAsset;
 
 
 
@@ -122,7 +120,14 @@ public class GoldFightingSystem
     #region 初始化金矿的信息
     public void Init()
     {
-       
+        m_bEnterPVPBattle = false;
+        m_OccupyState = new OccupyState();
     }
     #endregion
+
+    public void Uninit()
+    {
+        m_bEnterPVPBattle = false;
+        m_OccupyState = null;
+    }
 }

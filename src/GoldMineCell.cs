@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using WPFramework.Resource;
-using WPFramework.Debug;
 using net_protocol;
 
 

@@ -1,8 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using WPFramework.Resource;
-using WPFramework.Data;
-using WPFramework.Debug;
 
 
 

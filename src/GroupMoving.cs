@@ -1,5 +1,4 @@
 using System;
-using KakaoSampleCode;
 using UnityEngine;
 using System.Collections.Generic;
 using net_protocol;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using net_protocol;
 using System.Collections.Generic;
-using Galvavo.NetEvent;
-using TA;
 
 public class GuardianShipController : MonoBehaviour {
 	

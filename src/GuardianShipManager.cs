@@ -7,6 +7,8 @@ public class GuardianShipManager {
 
 	public void Init() {
 	}
+	public void UnInit() {
+	}
 	private void GetAnalyzeWayPoint() {
 	}
 	private void GetAllBirthPoint() {

@@ -10,7 +10,7 @@ public partial class GvGAllianceApplyController : MonoBehaviour, ILKUITableViewD
     void OnEnable()
     {
         m_tableView.dataSource = this;
-        m_tableView.reloadData();
+        m_tableView.ReloadData();
 
         RefreshUI();
     }
@@ -21,5 +21,18 @@ public partial class GvGAllianceApplyController : MonoBehaviour, ILKUITableViewD
 
     void RefreshUI()
     {
+    }
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == applyList) ? 0 : applyList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        net_protocol.PBUnionApply apply = applyList[index];
+        cell.GetComponentInChildren<GvGAllianceApplyInfoUI>().SetData(apply.gang_name, apply.gang_id, apply.server_name, apply.gang_level, apply.gang_prestige);
+        return cell;
     }
 }

@@ -30,9 +30,7 @@ public class GvGAllianceApplyInfoUI : MonoBehaviour
         C2SKingApplyProcess apply = new C2SKingApplyProcess();
         apply.applyID = m_applyGangID;
         apply.isAgree = true;
-        // The reply is awaited on the matching S2C index.
-        GameNetMgr.singleton.getSocket().RequestNet(ProtoIndexes.C2S_KING_APPLY_PROCESS
-                , ProtoIndexes.S2C_KING_APPLY_PROCESS, Net.GetBytes<C2SKingApplyProcess>(apply), 0);
+        CClientSendMessage.Send(CMD.C2S_KING_APPLY_PROCESS, apply);
         
     }
 
@@ -47,7 +45,6 @@ public class GvGAllianceApplyInfoUI : MonoBehaviour
 		C2SKingApplyProcess apply = new C2SKingApplyProcess();
         apply.applyID = m_applyGangID;
         apply.isAgree = false;
-        GameNetMgr.singleton.getSocket().RequestNet(ProtoIndexes.C2S_KING_APPLY_PROCESS
-                , ProtoIndexes.S2C_KING_APPLY_PROCESS, Net.GetBytes<C2SKingApplyProcess>(apply), 0);
+        CClientSendMessage.Send(CMD.C2S_KING_APPLY_PROCESS, apply);
 	}
 }

@@ -125,4 +125,12 @@ public partial class GvGAllianceController : MonoBehaviour
     {
         CloseAllUI();
     }
+
+    void OnDragStart()
+    {
+    }
+
+    void OnDragEnd()
+    {
+    }
 }

@@ -6,7 +6,7 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
 {
     public GameObject m_create;
     public UILabel m_newAllianceName;
-    public GangTableView m_tableView;
+    public LKUITableView m_tableView;
     public GameObject m_cellInfoPerfab;
     public GameObject m_createBtn;
     public GameObject m_joinBtn;
@@ -38,7 +38,7 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
 		m_CurUnionID = 0;
 
         m_tableView.dataSource = this;
-        m_tableView.reloadData();
+        m_tableView.ReloadData();
 
         RefreshUI();
     }
@@ -57,8 +57,8 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
     void OnCreateAlliance()
     {
 		m_create.SetActive(true);
-		m_createCondition1.text = GameStrings.Get("KING_ALLIANCE_CREATE_CONDITION1");
-		m_createCondition2.text = GameStrings.Get("KING_ALLIANCE_CREATE_CONDITION2");
+		m_createCondition1.text = InnerLocalization.Instance.GetText("KING_ALLIANCE_CREATE_CONDITION1");
+		m_createCondition2.text = InnerLocalization.Instance.GetText("KING_ALLIANCE_CREATE_CONDITION2");
     }
     void OnSearchAlliance()
     {
@@ -86,5 +86,17 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
     void SetCurUnionID(int unionID)
     {
         m_CurUnionID = unionID;
+    }
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return unionList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellInfoPerfab);
+        cell.GetComponentInChildren<GvGAllianceCellInfoUI>().SetData(unionList[index], index, unionList[index].id == m_CurUnionID);
+        return cell;
     }
 }

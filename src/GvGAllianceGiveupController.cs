@@ -23,4 +23,16 @@ public partial class GvGAllianceGiveupController : MonoBehaviour, ILKUITableView
     {
     }
 
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == memberList) ? 0 : memberList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        PBUnionMember member = memberList[index];
+        cell.GetComponentInChildren<GvGAllianceGiveupInfoUI>().SetData(member.gang_name, member.gang_id, member.union_job);
+        return cell;
+    }
 }

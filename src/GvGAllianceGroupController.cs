@@ -29,5 +29,16 @@ public partial class GvGAllianceGroupController : MonoBehaviour, ILKUITableViewD
     {
     }
 
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == memberList) ? 0 : memberList.Count;
+    }
 
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        PBUnionMember member = memberList[index];
+        cell.GetComponentInChildren<GvGAllianceGroupInfoUI>().SetData(member.gang_name, member.gang_id, member.union_job);
+        return cell;
+    }
 }

@@ -29,13 +29,13 @@ public class GvGAllianceGroupInfoUI : MonoBehaviour
         switch (job)
         {
             case (int)MemberJob.Master:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE1");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE1");
                 break;
             case (int)MemberJob.AssMaster:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE2");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE2");
                 break;
             case (int)MemberJob.Member:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE3");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE3");
                 break;
         }
     }

@@ -53,8 +53,8 @@ public partial class GvGAllianceMainUI : MonoBehaviour, ILKUITableViewDataSource
     void SetPop()
     {
         m_ChooseBtn.ClearList();
-        m_ChooseBtn.AddPopItem(GameStrings.Get("KING_UNION_APPLY_FLAG_NODATA"));
-        m_ChooseBtn.AddPopItem(GameStrings.Get("KING_MBR_DETAIL"));
+        m_ChooseBtn.AddPopItem(InnerLocalization.Instance.GetText("KING_UNION_APPLY_FLAG_NODATA"));
+        m_ChooseBtn.AddPopItem(InnerLocalization.Instance.GetText("KING_MBR_DETAIL"));
         m_ChooseBtn.SetDefaultIndex(1);
     }
     void RefreshUI()
@@ -93,7 +93,7 @@ public partial class GvGAllianceMainUI : MonoBehaviour, ILKUITableViewDataSource
         {
             if (m_callboard.text.Equals(before_callboard) == false)
             {
-                NetSender.Instance.SendSetGangUnionIntro(m_callboard.text);
+                CClientSendMessage.SendSetGangUnionIntro(m_callboard.text);
             }
         }
     }
@@ -128,4 +128,16 @@ public partial class GvGAllianceMainUI : MonoBehaviour, ILKUITableViewDataSource
 	void ConfirmCallback4()
 	{
 	}
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == memberList) ? 0 : memberList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_memberPerfab);
+        cell.GetComponentInChildren<GvGAllianceMemberInfoUI>().SetData(memberList[index]);
+        return cell;
+    }
 }

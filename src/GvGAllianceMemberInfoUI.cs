@@ -45,13 +45,13 @@ public class GvGAllianceMemberInfoUI : MonoBehaviour
 			// Uses Chairman, ViceChairman and Normal, not the Master values the other rows use;
 			// unknown values leave the label unchanged.
 			case (int)MemberJob.Chairman:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE1");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE1");
                 break;
             case (int)MemberJob.ViceChairman:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE2");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE2");
                 break;
             case (int)MemberJob.Normal:
-                lblJob.text = GameStrings.Get("KING_MBR_TITLE3");
+                lblJob.text = InnerLocalization.Instance.GetText("KING_MBR_TITLE3");
                 break;
         }
     }

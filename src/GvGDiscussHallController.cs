@@ -72,4 +72,17 @@ public partial class GvGDiscussHallController : MonoBehaviour, ILKUITableViewDat
 	void ConfirmCallback3()
 	{
 	}
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == memberList) ? 0 : memberList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPerfab);
+        PBPowerRole role = memberList[index];
+        cell.GetComponentInChildren<GvGKingMemberCellController>().SetData(role.roleName, role.serverName, role.unionName, role.type);
+        return cell;
+    }
 }

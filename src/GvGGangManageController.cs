@@ -5,9 +5,9 @@ using UnityEngine;
 /// </summary>
 public class GvGGangManageController : MonoBehaviour {
 	
-	public UIRadioButton RadioApply;
-	public UIRadioButton RadioGroup;
-	public UIRadioButton RadioGiveup;
+	public UICheckBox_Ex RadioApply;
+	public UICheckBox_Ex RadioGroup;
+	public UICheckBox_Ex RadioGiveup;
 	
 	public GameObject ApplyUI;
 	public GameObject GroupUI;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using VelneVia;
 /// <summary>
 /// Island button; its label may hold an ID until renamed.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using VelneVia;
 using ProtoBuf;
 
 public partial class GvGKingDomUI : MonoBehaviour
@@ -65,5 +64,13 @@ public partial class GvGKingDomUI : MonoBehaviour
     {
         UIDragable.DragStartHanlder -= OnDragStart;
         UIDragable.DragEndHanlder -= OnDragEnd;
+    }
+
+    void OnDragStart()
+    {
+    }
+
+    void OnDragEnd()
+    {
     }
 }

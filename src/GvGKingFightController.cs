@@ -66,17 +66,11 @@ public partial class GvGKingFightController : MonoBehaviour
 
 		DefaultState();
 
-		// Replaces the shared waiting callback, so any earlier handler is dropped.
-		LKGame.WaittingDelegate = (msgID, isWaitting) => {
-
-			if( msgID == ProtoIndexes.S2C_KING_POWER_MATERIAL_DETAIL ) {
+		// Replaces the handler of this id, so any earlier one is dropped; it runs when the reply arrives.
+		Client.Instance.GetClientHandle().Register((int)CMD.S2C_KING_POWER_MATERIAL_DETAIL, msg => {
 						Debug.Log("------加载完成GvGKR_POWER_MATERIAL_DETAIL----");
-						// Acts only when waiting ends, not when it begins.
-						if (!isWaitting) {
 	                            GvGKR_POWER_MATERIAL_DETAIL(m_curKingInfo);
-	                        }
-	                }
-		};
+		});
 
 		// 刷新支持流程统计信息	
 		RefreshSupportUI();

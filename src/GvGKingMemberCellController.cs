@@ -16,7 +16,7 @@ public class GvGKingMemberCellController : MonoBehaviour {
 		m_unionName.text = unionName;
 
 		// 由上层设定laber，不用元老院的设定方式
-		m_jobName.text = GameStrings.Get( "KING_MEMBERITEN_JOB_MEMBERS" , type );
+		m_jobName.text = InnerLocalization.Instance.GetText( "KING_MEMBERITEN_JOB_MEMBERS" , type );
 		
 	}
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using VelneVia;
 
 /// <summary>
 /// Switches between the GvG pages and the PvP view.

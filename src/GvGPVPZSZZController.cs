@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using VelneVia;
-using EasyMotion2D;
 using net_protocol;
 /// <summary>
 /// PvP waiting room: seats, players and the search timer.

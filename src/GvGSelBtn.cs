@@ -23,7 +23,7 @@ public partial class GvGSelBtn : MonoBehaviour {
 
         // Name must be a numeric scene ID; the displayed name comes from the scene table.
         int id = Name.ToInt();
-        string text_name = GameDataMgr.g_WDBReader.GetStrByID("t_scene" , id , GameConst.UI_SCENE_NAME_INDEX);
+        string text_name = CDataMgr.GameScene.GetStrByID(id, WDB_GameSceneField.Name);
 
         
         lbl_name.text = text_name;
@@ -76,6 +76,17 @@ public partial class GvGSelBtn : MonoBehaviour {
             }
         }
 	}
+
+    /// <summary>
+    /// Runs the click handler once the tween has finished.
+    /// </summary>
+    void ExecuteAction()
+    {
+        if (mHandle != null)
+        {
+            mHandle(UID);
+        }
+    }
 
     void OnPress( bool isPressed )
     {

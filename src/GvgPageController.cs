@@ -2,7 +2,7 @@ using UnityEngine;
 using net_protocol;
 public partial class GvgPageController : MonoBehaviour {
 
-    public UIPageControllerEx PageContro;
+    public UIPageController PageContro;
     public GameObject PagePrafab_1;
     public GameObject PagePrafab_2;
     public GameObject PreBtn;
@@ -113,4 +113,17 @@ public partial class GvgPageController : MonoBehaviour {
 	void OnChatBtn()
 	{
 	}
+
+    /// <summary>
+    /// A dragged panel keeps the touch, so the pages do not swipe under it.
+    /// </summary>
+    void OnDragStart()
+    {
+        PageContro.SetTouchable(false);
+    }
+
+    void OnDragEnd()
+    {
+        PageContro.SetTouchable(true);
+    }
 }

@@ -10,4 +10,12 @@ public class HelpInfoCompare : IComparer<HelpInfo>
 	public HelpInfoCompare()
 	{
 	}
+
+	/// <summary>
+	/// By level, lowest first.
+	/// </summary>
+	public int Compare(HelpInfo x, HelpInfo y)
+	{
+		return x.Lv.CompareTo(y.Lv);
+	}
 }

@@ -14,6 +14,6 @@ public class HelpRuleController : MonoBehaviour
 		// Falls back to 1001 when the config key is missing.
 		int kingID = ID.LoadSingleInt32("config.kingpower.kingDomID" , 1001);
 		LordManager.singleton.LordInfo2.kp_card_king_domain_id = kingID;
-		VelneVia.NetSender.Instance.SendWorldMapInfo(  LordManager.singleton.LordInfo2.kp_card_king_domain_id );
+		CClientSendMessage.SendWorldMapInfo(  LordManager.singleton.LordInfo2.kp_card_king_domain_id );
     }
 }

@@ -1,7 +1,5 @@
 using UnityEngine;
-using Helper;
 using System.Collections.Generic;
-using net.jalviria.everfantasy.tips;
 
 public class HelpUIControlerNew : MonoBehaviour {
 

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 using net_protocol;
 
 public class HeroResult : MonoBehaviour {

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 using net_protocol;
 
 

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Games.LogicObj;
-using DataTable;
 public class HeroTowerInfo
 {
 	/// <summary>

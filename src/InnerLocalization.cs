@@ -18,6 +18,27 @@ public class InnerLocalization : Singleton<InnerLocalization> {
 
 	public event OnInnerLocalization innerLocalizionListenner;
 
+	/// <summary>
+	/// txtBytes is UTF-8 text, one KEY=value line per text.
+	/// </summary>
 	public void ChangedLanguage(byte[] txtBytes) {
+		mLocalizationTextsDic = new Dictionary<string, string>();
+		foreach (string line in System.Text.Encoding.UTF8.GetString(txtBytes).Split('\n')) {
+			int eq = line.IndexOf('=');
+			if (eq > 0)
+				mLocalizationTextsDic[line.Substring(0, eq)] = line.Substring(eq + 1).TrimEnd('\r');
+		}
+		if (innerLocalizionListenner != null)
+			innerLocalizionListenner();
+	}
+
+	/// <summary>
+	/// The text for key, formatted with args; a key with no text comes back as itself.
+	/// </summary>
+	public string GetText(string key, params object[] args) {
+		string text;
+		if (!mLocalizationTextsDic.TryGetValue(key, out text))
+			text = key;
+		return args.Length == 0 ? text : string.Format(text, args);
 	}
 }

@@ -1,7 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using WellFired;
-using Helper;
 
 public class JiShaAwardItem : MonoBehaviour
 {

@@ -23,4 +23,17 @@ public partial class JoinFightController : MonoBehaviour, ILKUITableViewDataSour
     void OnCloseJoinFighter()
 	{
 	}
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == infoList) ? 0 : infoList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_cellPrefab);
+        PBUnionGangInfo info = infoList[index];
+        cell.GetComponentInChildren<JoinFightCellController>().SetData(info.serverName, info.gangId, info.gangName, info.index);
+        return cell;
+    }
 }

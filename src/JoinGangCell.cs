@@ -31,7 +31,7 @@ public class JoinGangCell : MonoBehaviour
 		// No notice is sent before SetCell has given a member.
 		if( member != null )
 		{
-			LKGame.NotifyDelegate("LKGVE_Notify_JionGangPlayer_Selected", member.roleID);
+			Client.DoRefreshJoinGangCell(member.roleID);
 		}
     }
 

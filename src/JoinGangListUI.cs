@@ -11,12 +11,11 @@ public class JoinGangListUI : MonoBehaviour {
 
     void OnEnable()
     {
-		LKGame.WaittingDelegate("LK_MSGID_KING_JOIN_BATTLE_SET", true);
 		C2SKingJoinBattleSet send = new C2SKingJoinBattleSet();
-		// A gang ID of zero or less sends nothing, so the waiting flag stays set.
+		// A gang ID of zero or less sends nothing.
 		if( PlayerDataMgr.singleton.PlayerInfoEx.gangID > 0 ) {
 			send.gangID = PlayerDataMgr.singleton.PlayerInfoEx.gangID;
-			NetSender.Instance.send(ProtoIndexes.C2S_KING_JOIN_BATTLE_SET, send);
+			CClientSendMessage.Send(CMD.C2S_KING_JOIN_BATTLE_SET, send);
 		}
     }
 

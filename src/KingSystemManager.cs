@@ -1,10 +1,7 @@
 using System;
 using net_protocol;
 using UnityEngine;
-using Helper;
 using System.Collections.Generic;
-using WellFired;
-using net_audio;
 
 public class KingBattleParticipants
 {

@@ -10,7 +10,19 @@ public class LKUITableViewCell : MonoBehaviour {
 
 	public Vector3 localPostionInTableView {
 		set {
+			transform.localPosition = value;
 		}
+	}
+
+	public int index {
+		get { return cellIndex; }
+	}
+
+	/// <summary>
+	/// The table the cell sits in.
+	/// </summary>
+	public LKUITableView GetDataSource() {
+		return GetComponentInParent<LKUITableView>();
 	}
 
 	void OnEnable() {

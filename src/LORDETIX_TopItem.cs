@@ -44,4 +44,11 @@ public class CRankPve
 
 public partial class PveRankCompare : IComparer
 {
+    /// <summary>
+    /// The highest floor reached first.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return ((CRankPve)y).highestFloor.CompareTo(((CRankPve)x).highestFloor);
+    }
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using WPFramework.Resource;
 using EasyMotion2D;
 using net_protocol;
 

@@ -1,4 +1,3 @@
-using KakaoSampleCode;
 using UnityEngine;
 using net_protocol;
 

@@ -1,23 +1,17 @@
 using System;
 
-using BestHTTP;
-using SLua;
 
 
 
 using UnityEngine;
 
-using Ionic.Zip;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-using WPDebug;
-
-using myWPcloud;
 
 
-using WPPLugin;
+
 
 
 

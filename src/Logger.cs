@@ -1,24 +1,18 @@
 using System;
 using System.IO;
 
-using BestHTTP;
-using SLua;
 
 
 
 using UnityEngine;
 
-using Ionic.Zip;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-using WPDebug;
-
-using myWPcloud;
 
 
-using WPPLugin;
+
 
 
 public class Logger
@@ -42,5 +36,18 @@ public class Logger
 
     public void Close()
     {
+    }
+
+    /// <summary>
+    /// The message and then the values, one after another, to the engine's console.
+    /// </summary>
+    public static void Debug(string message, params object[] values)
+    {
+        UnityEngine.Debug.Log(message + string.Concat(values));
+    }
+
+    public static void Error(string message, params object[] values)
+    {
+        UnityEngine.Debug.LogError(message + string.Concat(values));
     }
 }

@@ -61,4 +61,21 @@ public class MagicBoxMgr
     public void InitData (net_protocol.PBPandoraBoxSmelt data)
     {
     }
+
+    public void Init()
+    {
+        magicData = new List<ST_MagicItem>();
+        mAddTimes = 0;
+        mAddDiomind = 0;
+        mComposeItemId = 0;
+        ComposeItemCount = 0;
+        ComposeStr = null;
+        CurDragPos = -1;
+        bShowTips = false;
+    }
+
+    public void UnInit()
+    {
+        Init();
+    }
 }

@@ -14,6 +14,17 @@ public class MagicRingManager
         
     }
     List<PBRing> m_RingList;
+
+    public void Init()
+    {
+        m_RingList = new List<PBRing>();
+    }
+
+    public void UnInit()
+    {
+        Init();
+    }
+
     public List<PBRing> RingList
     {
         set

@@ -45,7 +45,7 @@ public class MemberCell : MonoBehaviour
     {
         if (member != null)
         {
-            LKGame.NotifyDelegate("LKKing_Notify_PressMember", member.roleID);
+            Client.DoChooseUnionMember(member.roleID);
         }
     }
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using OrangeFramework.Kernel.Charge;
 using net_protocol;
 
 #region << 玩家属性 >>
@@ -746,9 +745,9 @@ public class ModelPlayer : ModelBase
 		int iDragonNum = (int)attr.dragonKing;
 
 		// SoulSystem may not exist yet, so the style is pushed only when an instance is present.
-		if(null != SoulSystem.instance)
+		if(null != Client.Instance.GetSoulMgr())
 		{
-			SoulSystem.instance.DragonStyle = iDragonNum;
+			Client.Instance.GetSoulMgr().DragonStyle = iDragonNum;
 		}
 
 		// Only dragonKing 2 picks the 223 look; every other value, 0 included, gets 213.

@@ -1,6 +1,4 @@
-using EasyMotion2D;
 using UnityEngine;
-using WPFramework.Resource;
 
 public class NearRange : MonoBehaviour 
 {

@@ -1,7 +1,4 @@
-using KakaoSampleCode;
 using UnityEngine;
-using Kakao.Story;
-using KakaoProtocol;
 using net_protocol;
 
 public class NewTigerController : MonoBehaviour

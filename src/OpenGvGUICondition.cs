@@ -1,10 +1,9 @@
 using UnityEngine;
 using net_protocol;
-using VelneVia;
 using ProtoBuf;
-using KBEngine;
 
 public partial class OpenGvGUICondition : MonoBehaviour {
+    GameObject maskLayer;
     
 	virtual public void CheckUIStatus()
 	{

@@ -7,28 +7,27 @@ using VelneVia;
 /// </summary>
 public class OpenGvGUICondition_KingUnion : OpenGvGUICondition {
 	void LoadPrefabOver (GameObject go) {
-		// Removed when the prefab finishes loading, so the filter only covers the load window.
-		NetDispath.RemovePckFilter(this.HandlePck);
+		// Removed when the prefab finishes loading, so the handler only covers the load window.
+		Client.Instance.GetClientHandle().Unregister((int)CMD.S2C_ROLE_INFO);
 		WaitUICloseOver();
 	}
 
 	override public void CheckUIStatus()
 	{
-		// Filter added before loading starts so a role-info packet during the load is not missed.
-		NetDispath.AddPckFilter(this.HandlePck);
+		// Added before loading starts so a role-info packet during the load is not missed.
+		Client.Instance.GetClientHandle().Register((int)CMD.S2C_ROLE_INFO, pkt => HandlePck(pkt));
 
 		CResLoader.LoadPrefabs("Interface/UnionWinner", LoadPrefabOver);
 		base.CheckUIStatus();
 	}
 
-	public bool HandlePck(KaBoomPacket pkt)
+	public bool HandlePck(CNetRecvMsg pkt)
 	{
-		// Returning true lets the packet pass on; false appears to stop it, shown only for level
-		// 10 and above.
-		if( pkt.PacketID() != ProtoIndexes.S2C_ROLE_INFO )
+		// false when the own-union request was sent, which is only for level 10 and above.
+		if( pkt.m_nMsgID != (int)CMD.S2C_ROLE_INFO )
 			return true;
 		if (LordManager.singleton.LordInfo2.level >= 10) {
-			NetSender.Instance.SendSelfUnionInfo(LordManager.singleton.KingGVEInfo.selfGVEInfo.gangID);
+			CClientSendMessage.SendSelfUnionInfo(LordManager.singleton.KingGVEInfo.selfGVEInfo.gangID);
 			return false;
 		} else {
 			return true;

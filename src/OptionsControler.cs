@@ -107,6 +107,6 @@ public class OptionsControler : MonoBehaviour
     {
         // msg must be a decimal integer string. Convert.ToInt32 throws on anything else, and the
         // same value is passed both as text and as a number.
-        DataManager.Singleton.DataRecord.Record_RegisterAcount(msg, Convert.ToInt32(msg));
+        DataRecord.Instance.Record_RegisterAcount(msg, Convert.ToInt32(msg));
     }
 }

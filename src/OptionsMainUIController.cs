@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System;
 
 public partial class OptionsMainUIController : MonoBehaviour
@@ -75,15 +74,15 @@ public partial class OptionsMainUIController : MonoBehaviour
         }
         else
         {
-            serverTimeLabel.Text = CClient.Instance.CurrentTime;
-            localServerTime = CClient.Instance.CurrentTime;
+            serverTimeLabel.Text = Client.Instance.CurrentTime;
+            localServerTime = Client.Instance.CurrentTime;
             TickLocalServerTime();
         }
 
         // 违剧隐藏
         if (GameManager.gmApp != null)
         {
-            UIProxy.Singleton.SetUIShow(GameManager.gmApp.m_MainUIController.m_moreUIState.FangweiBtn, false);
+            UIMgr.Instance.SetUIShow(GameManager.gmApp.m_MainUIController.m_moreUIState.FangweiBtn, false);
         }
     }
 

@@ -1,9 +1,5 @@
 using UnityEngine;
-using Helper;
 using System.Collections.Generic;
-using Skill;
-using WellFired;
-using net.jalviria.everfantasy.tips;
 
 public class OrangeEquipManager : GangBaseSystem
 {
@@ -37,6 +33,12 @@ public class OrangeEquipManager : GangBaseSystem
     public void DoItemClick(long equipid)
     {
  
+    }
+
+    public void UnInit()
+    {
+        m_bInitItem = false;
+        mCurItem = null;
     }
 
     public CItem CurItem

@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using Galvavo.NetEvent;
 
 public class PeopleCellController : MonoBehaviour {
 	public UITexture m_logo;
@@ -11,7 +10,7 @@ public class PeopleCellController : MonoBehaviour {
 	public UILabel m_costFree;
 	public GameObject m_costPrice;
 	public GameObject m_costSp;
-	public UIRadioButton[] RadButtons;
+	public UICheckBox_Ex[] RadButtons;
 
 	private int m_peopleID;
 	private GameObject m_convoyParent;

@@ -1,7 +1,5 @@
 using UnityEngine;
-using Galvavo.NetEvent;
 using net_protocol;
-using Language;
 
 
 public class PeopleFlagController : MonoBehaviour {

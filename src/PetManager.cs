@@ -8,13 +8,13 @@ public class PetManager
     int m_SlaveEquipItemID;
     int m_ViewItemID;
     int m_DisPlayPet;
-    List<Pet> m_PetList;
+    List<S2CPet> m_PetList;
     List<PBPetTraining> m_TrainList;
     int m_PetSkillActiveSelect;
     /// <summary>
     /// A separate list from m_PetList, despite the similar name.
     /// </summary>
-    List<Pet> m_petList;
+    List<S2CPet> m_petList;
     CItem m_curPetSkill;
     int m_selectPetSkillCell;
     //训练
@@ -54,7 +54,7 @@ public class PetManager
             
         }
     }
-    public List<Pet> PetList
+    public List<S2CPet> PetList
     {
         set
         {
@@ -78,6 +78,24 @@ public class PetManager
     public void Init(int equipID, int displayPet)
     {
        
+    }
+
+    public void Init()
+    {
+        m_PetList = new List<S2CPet>();
+        m_petList = new List<S2CPet>();
+        m_TrainList = new List<PBPetTraining>();
+        m_petTuJianList = new List<PetTuJian>();
+        m_CurEquipItemID = 0;
+        m_SlaveEquipItemID = 0;
+        m_ViewItemID = 0;
+        m_DisPlayPet = 0;
+        m_curPetSkill = null;
+    }
+
+    public void UnInit()
+    {
+        Init();
     }
     public CItem CurPetSkill
     {
@@ -106,9 +124,23 @@ public class PetManager
 }
 public partial class PetListCompare : IComparer
 {
+    /// <summary>
+    /// The higher level pet first.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return ((S2CPet)y).petLevel.CompareTo(((S2CPet)x).petLevel);
+    }
 }
 public partial class PetSkillItemCompare : IComparer
 {
+    /// <summary>
+    /// Pet skill items in bag slot order.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return ((CItem)x).m_nSlot.CompareTo(((CItem)y).m_nSlot);
+    }
 }
 public class PetTuJian
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using cn.sharesdk.unity3d;
 
 
 /// <summary>
@@ -189,7 +188,7 @@ public class PlatformSDKController : MonoBehaviour {
 	void SetMuteWithMessage(string msg)
 	{
 		OperateControl.IsMute = true;
-		UIHelp.ShowMessage(msg);
+		UIMgr.Instance.OpenMessageBox(msg, false);
 	}
 	
 	void onListFinish(string msg)//从游戏返回到Unity

@@ -2,8 +2,6 @@ using UnityEngine;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Torsavex.Plat.Client.Windows;
-using Torsavex.Plat.Client.Windows.Userdata;
-using Torsavex.Plat.Client.Windows.UISAService.Request;
 
 public class PlatformState
 {

@@ -1,17 +1,11 @@
 using System;
 
-using BestHTTP;
-using SLua;
 
 
 
 using UnityEngine;
 
-using myWPcloud;
-using WPDebug;
-using WPPLugin;
 
-using Ionic.Zip;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
@@ -19,8 +13,6 @@ using Random = UnityEngine.Random;
 
 using System;
 using UnityEngine;
-using WPPLugin;
-using WPDebug;
 
 public class PlayerPrefsEx
 {

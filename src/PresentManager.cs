@@ -12,6 +12,17 @@ public class PresentManager
     public PresentManager()
     {
     }
+
+    public void Init()
+    {
+        m_activePresentController = null;
+        m_activeFriendController = null;
+    }
+
+    public void Uninit()
+    {
+        Init();
+    }
     public void SetActiveFriendItem(FriendItemController activeFriendController)
     {
     }

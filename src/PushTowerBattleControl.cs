@@ -1,13 +1,4 @@
-using Games.LogicObj;
-using Games.Events;
-using DataTable;
-using Games.GlobeDefine;
 using UnityEngine;
-using net.cellcloud.core;
-using UdpConnectorCallback;
-using proto.pushtower;
-using fogs.proto.kekkai;
-using fogs.proto.msg;
 public class PushTowerBattleControl
 {
 	/// <summary>

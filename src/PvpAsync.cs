@@ -44,4 +44,13 @@ public class PVPAsync : MonoBehaviour, ILKUITableViewDataSourceInterface {
     private void OpenPvPAward() { }
     private void RefreshHistroyItem() { }
 
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return (null == itemList) ? 0 : itemList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        return tableView.DequeueCell(m_cellPrefab);
+    }
 }

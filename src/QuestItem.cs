@@ -128,21 +128,21 @@ public class QuestItem : MonoBehaviour
 		m_QuestName.text = m_Quest.chName;
 		
 		// Request title
-		m_RequestTitle.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_REQUEST);
+		m_RequestTitle.text = InnerLocalization.Instance.GetText("QUEST_TEXT_REQUEST");
 		
 		// Award title
-		m_AwardTitle.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_REWARD);
+		m_AwardTitle.text = InnerLocalization.Instance.GetText("QUEST_TEXT_REWARD");
 
 		string m_Text = "";
 		foreach (string key in m_Quest.conditions.Keys)
         {
 			// For the dungeon condition the value is a dungeon id, and the dungeon's name is shown
 			// in place of the key.
-			if (key.Equals(LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_CONDITION_TEXT8)))
+			if (key.Equals(InnerLocalization.Instance.GetText("QUEST_CONDITION_TEXT8")))
 			{
 				int duplicateid = m_Quest.conditions[key];
 				
-				WDBSheetLine duplicateInfo = ResourceTemplateManager.GetInstance().GetDuplicateTemplate().GetSheetLineByID(duplicateid);
+				WDBSheetLine duplicateInfo = CDataMgr.GameScene.GetSheetLineByID(duplicateid);
 				if (duplicateInfo == null)
                 {
                     continue;
@@ -180,17 +180,17 @@ public class QuestItem : MonoBehaviour
 			
         if (m_Quest.gold > 0)
         {
-            m_Text += LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_MONEY) + "*" + m_Quest.gold + ",";
+            m_Text += InnerLocalization.Instance.GetText("QUEST_TEXT_MONEY") + "*" + m_Quest.gold + ",";
         }
 
 		if (m_Quest.exp > 0)
 		{
-			m_Text += LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_EXP) + "*" + m_Quest.exp + ",";
+			m_Text += InnerLocalization.Instance.GetText("QUEST_TEXT_EXP") + "*" + m_Quest.exp + ",";
 		}
 			
         if (m_Quest.bindDiamond > 0)
         {
-            m_Text += LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_DIAMOND) + "*" + m_Quest.bindDiamond + ",";
+            m_Text += InnerLocalization.Instance.GetText("QUEST_TEXT_DIAMOND") + "*" + m_Quest.bindDiamond + ",";
         }
 
         if (m_Quest.itemId != null && m_Quest.itemId.Length > 0)
@@ -206,7 +206,7 @@ public class QuestItem : MonoBehaviour
                     continue;
                 }
 
-                WDBSheetLine item = ResourceTemplateManager.GetInstance().GetItemTemplate().GetSheetLineByID(itemId);
+                WDBSheetLine item = CDataMgr.Item.GetSheetLineByID(itemId);
 
                 if (item == null)
                 {

@@ -14,6 +14,6 @@ public class QuestList : MonoBehaviour
 	public void RepositionForDailyItem()
 	{
 		QuestUI ui = transform.parent.parent.parent.gameObject.GetComponent<QuestUI>();
-		ui.questTableView.notifyFootForDailyItem();
+		ui.questTableView.notifyFoot();
 	}
 }

@@ -2,11 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using UnityEngine;
-using WellFired;
-using Helper;
 using net_protocol;
-using Skill;
-using Interlocked;
 
 public class Quest : QuestData
 {
@@ -17,12 +13,13 @@ public class Quest : QuestData
     {
         set
         { 
-           
+           m_State = value;
+           state = (int)value;
         }
     }
     public Quest(int index)
     {
-      
+      questId = index;
     }
     public void RefreshTarget()
     {
@@ -34,11 +31,12 @@ public class Quest : QuestData
     }
     public void OnAccepted()
     {
-       
+        State = QuestState.QS_Accepted;
+        m_fTime = Time.time;
     }
     public void OnFinished()
     {
-       
+        State = QuestState.QS_Finished;
     }
 };
 
@@ -86,7 +84,17 @@ public class QuestDialogItem
 
 public partial class DailyQuestComparer : IComparer
 {
-    
+    /// <summary>
+    /// Orders daily quests by state (still to take first, taken ones last), then by id.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        Quest a = (Quest)x;
+        Quest b = (Quest)y;
+        if (a.state != b.state)
+            return a.state.CompareTo(b.state);
+        return a.questId.CompareTo(b.questId);
+    }
 }
 public class QuestManager
 {
@@ -169,16 +177,73 @@ public class QuestManager
 
     int m_Lucky; 
 
+    public delegate void QuestStarHandle(int questId, int state, int level);
+
+    /// <summary>
+    /// Raised for each daily quest when the player levels up (and, for OnTableReloadData, when the
+    /// tables are reloaded): the daily rows redraw their stars, which depend on both.
+    /// </summary>
+    public event QuestStarHandle OnLevelUpHandle;
+    public event QuestStarHandle OnTableReloadData;
+
+    /// <summary>
+    /// Kinds of condition that keep no count of their own write here.
+    /// </summary>
+    int m_NoCount;
+
+    /// <summary>
+    /// The one QuestManager, the one Client holds.
+    /// </summary>
+    public static QuestManager GetInstance()
+    {
+        return Client.Instance.GetQuestMgr();
+    }
+
     public int GuideQuestId
     {
         set
         {
-            
+            m_GuideQuestId = value;
         }
     }
     public void Clear()
     {
-       
+        m_DailyQuests.Clear();
+        m_AcceptableQuests.Clear();
+        m_AcceptedQuests.Clear();
+        m_FinishableQuests.Clear();
+        m_FinishedQuests.Clear();
+        m_CannotAcceptQuests.Clear();
+        m_Quests.Clear();
+        m_KilledMonsters.Clear();
+        m_PassedScenes.Clear();
+        m_Talk.Clear();
+        foreach (QuestConditionType type in System.Enum.GetValues(typeof(QuestConditionType)))
+            ConditionCount(type) = 0;
+        m_GuideQuestId = 0;
+    }
+
+    /// <summary>
+    /// Creates the quest sets and tables empty; Client.Init calls it before any quest arrives.
+    /// </summary>
+    public void Init()
+    {
+        m_DailyQuests = new List<int>();
+        m_AcceptableQuests = new HashSet<int>();
+        m_AcceptedQuests = new HashSet<int>();
+        m_FinishableQuests = new HashSet<int>();
+        m_FinishedQuests = new HashSet<int>();
+        m_CannotAcceptQuests = new HashSet<int>();
+        m_Temp = new List<int>();
+        m_Quests = new Dictionary<int, Quest>();
+        m_KilledMonsters = new Dictionary<int, int>();
+        m_PassedScenes = new Dictionary<int, int>();
+        m_Talk = new Dictionary<int, Dictionary<int, int>>();
+    }
+
+    public void UnInit()
+    {
+        Clear();
     }
 
     /// <summary>
@@ -186,35 +251,61 @@ public class QuestManager
     /// </summary>
     public void InitDailyQuest(List<PBQuestState> quests)
     {
-       
+        m_DailyQuests.Clear();
+        foreach (PBQuestState q in quests)
+        {
+            m_DailyQuests.Add(q.quest_id);
+            SetState(q.quest_id, q.state).level = q.level;
+        }
+        CheckDailyQuest();
     }
     public void Init(List<PBCondition> questData, List<PBQuestState> quests)
     {
-        
+        OnQuestCondition(questData);
+        OnUpdateQuestState(quests);
     }
     public void InitAllQuest(int id)
     {
-        
+        if (!m_Quests.ContainsKey(id))
+            m_Quests[id] = new Quest(id);
     }
 
     public void WriteErrorLogToLocal(string error)
     {
-       
+        Logger.Error(error);
     }
 
     private void CheckAcceptable()
     {
-        
+        foreach (int id in m_Quests.Keys)
+            CheckAcceptable(id);
     }
 
     private void CheckAcceptable(int curId)
     {
-        
+        // A main quest sits in the set of its state (QS_CanotAccept .. QS_Finished), a daily one in none.
+        bool daily = m_DailyQuests.Contains(curId);
+        int state = m_Quests[curId].state;
+        HashSet<int>[] sets = { m_CannotAcceptQuests, m_AcceptableQuests, m_AcceptedQuests, m_FinishableQuests, m_FinishedQuests };
+        for (int i = 0; i < sets.Length; i++)
+        {
+            if (!daily && state == (int)QuestState.QS_CanotAccept + i)
+                sets[i].Add(curId);
+            else
+                sets[i].Remove(curId);
+        }
     }
 
     private void CheckDailyQuest()
     {
-        
+        Quest[] quests = new Quest[m_DailyQuests.Count];
+        for (int i = 0; i < quests.Length; i++)
+            quests[i] = m_Quests[m_DailyQuests[i]];
+        System.Array.Sort(quests, new DailyQuestComparer());
+        m_DailyQuests.Clear();
+        foreach (Quest quest in quests)
+            m_DailyQuests.Add(quest.questId);
+        CheckAcceptable();
     }
 
     /// <summary>
@@ -222,11 +313,33 @@ public class QuestManager
     /// </summary>
     public void OnQuestCondition(List<PBCondition> questData)
     {
-
+        foreach (PBCondition c in questData)
+        {
+            int id = (int)c.param1;
+            switch ((QuestConditionType)c.type)
+            {
+                case QuestConditionType.QCT_KillMonster:
+                    m_KilledMonsters[id] = c.param2;
+                    break;
+                case QuestConditionType.QCT_PassScene:
+                    m_PassedScenes[id] = c.param2;
+                    break;
+                case QuestConditionType.QCT_Talk:
+                    if (!m_Talk.ContainsKey(id))
+                        m_Talk[id] = new Dictionary<int, int>();
+                    m_Talk[id][c.param2] = c.param3;
+                    break;
+                default:
+                    ConditionCount((QuestConditionType)c.type) = c.param2;
+                    break;
+            }
+        }
     }
     public void OnUpdateQuestState(List<PBQuestState> quests)
     {
-        
+        foreach (PBQuestState q in quests)
+            SetState(q.quest_id, q.state).level = q.level;
+        UpdateGuideQuest();
     }
     public void AcceptQuest(int id)
     {
@@ -237,7 +350,10 @@ public class QuestManager
     /// </summary>
     public void OnQuestAccepted(int id)
     {
-       
+        InitAllQuest(id);
+        m_Quests[id].OnAccepted();
+        CheckAcceptable(id);
+        UpdateGuideQuest();
     }
     public void FinishQuest(int id)
     {
@@ -246,7 +362,10 @@ public class QuestManager
 
     public void OnQuestFinished(int id)
     {
-        
+        InitAllQuest(id);
+        m_Quests[id].OnFinished();
+        CheckAcceptable(id);
+        UpdateGuideQuest();
     }
 
     public void AbandonDailyQuest(int id)
@@ -255,7 +374,7 @@ public class QuestManager
     }
     public void OnAbandonDailyQuest(int id)
     {
-        
+        SetState(id, (int)QuestState.QS_Acceptable);
     }
     public void RefreshDailyQuest(int id)
     {
@@ -267,7 +386,7 @@ public class QuestManager
     }
     public void OnRefreshDailyQuest(int id, int state, int level)
     {
-      
+        SetState(id, state).level = level;
     }
 
     public void FinishedDailyQuest(int id)
@@ -281,7 +400,8 @@ public class QuestManager
 
     public void OnFinishedDailyQuest(int id)
     {
-        
+        InitAllQuest(id);
+        m_Quests[id].OnFinished();
     }
     public void AcceptedDailyQuest(int id)
     {
@@ -293,7 +413,7 @@ public class QuestManager
     }
     public void OnAcceptedDailyQuest(int id, int state, int level)
     {
-        
+        SetState(id, state).level = level;
     }
 
     public void GetDailyQuestData()
@@ -302,17 +422,29 @@ public class QuestManager
     }
     public void OnGetDailyQuest( List<PBQuestState> quests)
     {
-        
+        InitDailyQuest(quests);
     }
 
     void UpdateGuideQuest()
     {
-        
+        // The guide points at the first quest to hand in, else the first taken, else the first to take.
+        foreach (HashSet<int> set in new HashSet<int>[] { m_FinishableQuests, m_AcceptedQuests, m_AcceptableQuests })
+        {
+            if (set.Count > 0)
+            {
+                m_GuideQuestId = System.Linq.Enumerable.Min(set);
+                return;
+            }
+        }
+        m_GuideQuestId = 0;
     }
 
     public void OnExpLevelChanged(bool levelup)
     {
-       
+        if (!levelup || OnLevelUpHandle == null)
+            return;
+        foreach (int id in m_DailyQuests)
+            OnLevelUpHandle(id, m_Quests[id].state, m_Quests[id].level);
     }
 
     /// <summary>
@@ -320,24 +452,193 @@ public class QuestManager
     /// </summary>
     public void BeginDailyConditionCount(QuestCondition condition)
     {
-      
+        BeginConditionCount(condition);
     }
     public void BeginConditionCount(QuestCondition condition)
     {
-        
+        // Counting starts from 0.
+        EndConditionCount(condition);
+        switch (condition.m_ConditionType)
+        {
+            case QuestConditionType.QCT_KillMonster:
+                m_KilledMonsters[condition.m_Param1] = 0;
+                break;
+            case QuestConditionType.QCT_PassScene:
+                m_PassedScenes[condition.m_Param1] = 0;
+                break;
+            case QuestConditionType.QCT_Talk:
+                m_Talk[condition.m_Param1] = new Dictionary<int, int>();
+                break;
+        }
     }
 
     public void EndConditionCount(QuestCondition condition)
     {
-        
+        switch (condition.m_ConditionType)
+        {
+            case QuestConditionType.QCT_KillMonster:
+                m_KilledMonsters.Remove(condition.m_Param1);
+                break;
+            case QuestConditionType.QCT_PassScene:
+                m_PassedScenes.Remove(condition.m_Param1);
+                break;
+            case QuestConditionType.QCT_Talk:
+                m_Talk.Remove(condition.m_Param1);
+                break;
+            default:
+                ConditionCount(condition.m_ConditionType) = 0;
+                break;
+        }
     }
 
     public int GodPowerCount
     {
         set
         {
-           
+           m_GodPowerCount = value;
         }
     }
 
+    /// <summary>
+    /// Sets a quest's state as the server gave it, making the quest if it is new.
+    /// </summary>
+    private Quest SetState(int id, int state)
+    {
+        InitAllQuest(id);
+        Quest quest = m_Quests[id];
+        quest.State = (QuestState)state;
+        CheckAcceptable(id);
+        return quest;
+    }
+
+    /// <summary>
+    /// The count kept for a kind of condition.
+    /// </summary>
+    private ref int ConditionCount(QuestConditionType type)
+    {
+        switch (type)
+        {
+            case QuestConditionType.QCT_Strengthen: return ref m_StrengthenCount;
+            case QuestConditionType.QCT_FairyDevelop: return ref m_FairyDevelopCount;
+            case QuestConditionType.QCT_PassSceneCount: return ref m_PassedSceneCount;
+            case QuestConditionType.QCT_Divine: return ref m_DivineCount;
+            case QuestConditionType.QCT_SkillUp: return ref m_SkillUpCount;
+            case QuestConditionType.QCT_FairySkillUp: return ref m_FairySkillUpCount;
+            case QuestConditionType.QCT_PassiveSkillUp: return ref m_PassiveSkillUpCount;
+            case QuestConditionType.QCT_FairyPassiveSkillUp: return ref m_FairyPassiveSkillUpCount;
+            case QuestConditionType.QCT_Equip: return ref m_EquipCount;
+            case QuestConditionType.QCT_FairyEquip: return ref m_FairyEquipCount;
+            case QuestConditionType.QCT_PVPAsync: return ref m_PvPAsyncCount;
+            case QuestConditionType.QCT_PVP: return ref m_PvPCount;
+            case QuestConditionType.QCT_PVPOrPVPAsync: return ref m_PvPOrPvPAsync;
+            case QuestConditionType.QCT_Star: return ref m_StarCount;
+            case QuestConditionType.QCT_GodPower: return ref m_GodPowerCount;
+            case QuestConditionType.QCT_Tower: return ref m_TowerCount;
+            case QuestConditionType.QCT_Rune: return ref m_RuneCount;
+            case QuestConditionType.QCT_ConsumeDiamond: return ref m_ConsumeDiamond;
+            case QuestConditionType.QCT_FeedFariy: return ref m_FeedFariyCount;
+            case QuestConditionType.QCT_PveMore: return ref m_PveMoreCount;
+            case QuestConditionType.QCT_CompleteGem: return ref m_CompleteGemCount;
+            case QuestConditionType.QCT_InlayGem: return ref m_InlayGemCount;
+            case QuestConditionType.QCT_Revenue: return ref m_RevenueCount;
+            case QuestConditionType.QCT_UpdateGhost: return ref m_UpdateGhost;
+            case QuestConditionType.QCT_FightGhost: return ref m_FightGhost;
+            case QuestConditionType.QCT_PassGodGhostScene: return ref m_PassGodGhostScene;
+            case QuestConditionType.QCT_MergeGodGhost: return ref m_MergeGodGhost;
+            case QuestConditionType.QCT_ActivityGWGC: return ref m_ActivityGWGC;
+            case QuestConditionType.QCT_OrangeCloth: return ref m_OrangeCloth;
+            case QuestConditionType.QCT_GuardianShip: return ref m_GuardianShip;
+            case QuestConditionType.QCT_Treasure: return ref m_Treasure;
+            case QuestConditionType.QCT_Flower: return ref m_Flower;
+            case QuestConditionType.QCT_MagicRing: return ref m_MagicRing;
+            case QuestConditionType.QCT_Mine: return ref m_Mine;
+            case QuestConditionType.QCT_Farm: return ref m_Farm;
+            case QuestConditionType.QCT_KnightBattle: return ref m_KnightBattle;
+            case QuestConditionType.QCT_Wing: return ref m_Wing;
+            case QuestConditionType.QCT_Tatto: return ref m_Tatto;
+            case QuestConditionType.QCT_Lucky: return ref m_Lucky;
+        }
+        return ref m_NoCount;
+    }
+
+    public bool IsDailyQuestEmpty()
+    {
+        return m_DailyQuests.Count == 0;
+    }
+
+    /// <summary>
+    /// The highest star level among today's daily quests: at 4 the rows space their stars for four.
+    /// </summary>
+    public int GetRefreshTriggerType()
+    {
+        int level = 0;
+        foreach (int id in m_DailyQuests)
+            level = Mathf.Max(level, m_Quests[id].level);
+        return level;
+    }
+
+    /// <summary>
+    /// Whether the quest's reward is earned: it can be handed in or has been.
+    /// </summary>
+    public bool HasReward(int questId)
+    {
+        Quest quest;
+        return m_Quests.TryGetValue(questId, out quest)
+            && (quest.state == (int)QuestState.QS_Finishable || quest.state == (int)QuestState.QS_Finished);
+    }
+
+    /// <summary>
+    /// Today's daily quests that are done.
+    /// </summary>
+    public int GetDailyQuestPassCount()
+    {
+        int count = 0;
+        foreach (int id in m_DailyQuests)
+        {
+            if (m_Quests[id].state == (int)QuestState.QS_Finished)
+                count++;
+        }
+        return count;
+    }
+
+    /// <summary>
+    /// Each of the day's daily quests can be taken once.
+    /// </summary>
+    public int GetDailyQuestMaxAcceptCount()
+    {
+        return m_DailyQuests.Count;
+    }
+
+    /// <summary>
+    /// One daily quest is done at a time: while one is taken and not handed in, no other can be.
+    /// </summary>
+    public bool IsDailyQuestAcceptedHasLimit()
+    {
+        foreach (int id in m_DailyQuests)
+        {
+            int state = m_Quests[id].state;
+            if (state == (int)QuestState.QS_Accepted || state == (int)QuestState.QS_Finishable)
+                return true;
+        }
+        return false;
+    }
+
+    public void PassDailyQuest(Transform trans, Quest quest)
+    {
+        AcceptedDailyQuest(quest.questId);
+    }
+
+    public void PassDailyQuestWithMoney(Transform trans, Quest quest)
+    {
+        DiamondFinishedDailyQuest(quest.questId);
+    }
+
+    /// <summary>
+    /// Refreshes every daily quest of the day.
+    /// </summary>
+    public void RefreshDailyQuest()
+    {
+        foreach (int id in m_DailyQuests)
+            RefreshDailyQuest(id);
+    }
 }

@@ -46,6 +46,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
     {
         // The window closes whenever a quest goal changes state.
         EventDispatcher.AddEventListener(QuestEvent.QUEST_GOAL_STATE_CHANGED, OnClose);
+        questTableView.dataSource = this;
     }
 
     void OnDestroy()
@@ -64,7 +65,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnClose()
     {
-        WindowManager.Instance.CloseWindow(WindowID.QuestUI);
+        UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.QUEST_WIN);
     }
 
     private void OnAcceptedActive()
@@ -179,5 +180,19 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
     private void QuestItemShrinked(LKUITableViewCell cell)
     {
 
+    }
+
+    public int NumberOfRowsForTableView(LKUITableView tableView)
+    {
+        return mCurrentQuestList.Count;
+    }
+
+    public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+    {
+        LKUITableViewCell cell = tableView.DequeueCell(m_QuestItemPreb);
+        // A row without a recorded state starts padded.
+        ItemPaddingState state = (index < mCurrentQuestItemPaddingStateList.Count) ? mCurrentQuestItemPaddingStateList[index] : ItemPaddingState.Padded;
+        cell.GetComponentInChildren<QuestItem>().InitItem(mCurrentQuestList[index], state);
+        return cell;
     }
 }

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-using WPFramework.Debug;
-using WPFramework.Data;
-using WPFramework.Resource;
 
 /// <summary>
 /// 下注界面角色出场效果类，特效播放完毕会通知指定接受目标。

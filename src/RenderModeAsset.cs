@@ -1,5 +1,4 @@
 using UnityEngine;
-using WPFramework.Resource;
 using EasyMotion2D;
 
 public class RenderModeAsset : ScriptableObject

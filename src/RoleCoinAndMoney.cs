@@ -1,8 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 
 public class RoleCoinAndMoney : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using RealGene;
 
 /// <summary>
 /// Room panel. m_bRoomer marks whether the local player owns the room, and m_iRoomId stays -1 until

@@ -113,13 +113,12 @@ public class RouletteController : MonoBehaviour
 
             // The cost row is TURNTABLE_COST_ID plus the number of free spins used. With 3 maximum
             // and 1 left, it is the id plus 2.
-            GlobeParam param = ResourceTemplateManager.GetInstance().GetGlobeParamTemplate().GetElementById((int)(BasicGlobalID.TURNTABLE_COST_ID + (maxFreeCount - curFreeCount)));
-            m_cost = int.Parse(param.param);
+            m_cost = int.Parse(CDataMgr.GameConfig.GetStrByID((int)(BasicGlobalID.TURNTABLE_COST_ID + (maxFreeCount - curFreeCount)), WDB_GameConfig.Config1));
 
             // A cost of 0 is treated as missing, and the score is not refreshed.
             if (m_cost == 0)
             {
-                LoggerHelper.Error("not find the cost!!");
+                Logger.Error("not find the cost!!");
                 return;
             }
 

@@ -12,6 +12,17 @@ public class RouletteManager
     // 成就领取
     public List<S2CRouletteLevelAwards> awardList;
 
+    public void Init()
+    {
+        MyScore = 0;
+        awardList = new List<S2CRouletteLevelAwards>();
+    }
+
+    public void Uninit()
+    {
+        Init();
+    }
+
     /// <summary>
     /// Updates the claim status for the given level.
     /// </summary>

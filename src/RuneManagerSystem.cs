@@ -1,8 +1,5 @@
-using WellFired;
 using UnityEngine;
-using Helper;
 using net_protocol;
-using net_audio;
 
 public class RuneManagerSystem 
 {

@@ -1175,7 +1175,7 @@ public class SceneControl : MonoBehaviour {
 	
 	public void LoadSceneConfig(string name)
 	{
-	
+		m_jScenes = JSONArray.CreateInstance((Resources.Load("Config/" + name) as TextAsset).text);
 	}
 	
 	private void ParseJsonDialogs(JSONArray jsonObject)

@@ -1,6 +1,4 @@
 using UnityEngine;
-using EasyMotion2D;
-using WPFramework.Resource;
 
 public class ScreenShake : MonoBehaviour
 {

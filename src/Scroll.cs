@@ -1,8 +1,4 @@
 using UnityEngine;
-using Games.GlobeDefine;
-using DataTable;
-using Games.LogicObj;
-using Games.Events;
 public class Scroll : MonoBehaviour
 {
 	/// <summary>

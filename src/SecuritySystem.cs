@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using WProtoBuf;
 using com.nucleus.security.api;
 using net_protocol;
 
@@ -9,6 +8,16 @@ using net_protocol;
 public class SecuritySystem
 {
     List<string> mArenaInfoList;
+
+    public void Init()
+    {
+        mArenaInfoList = new List<string>();
+    }
+
+    public void UnInit()
+    {
+        Init();
+    }
 
     /// <summary>
     /// Replaces any earlier list. Every ';'-separated segment is kept, including empty ones, so

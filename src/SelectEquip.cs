@@ -1,4 +1,3 @@
-using NetWork;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -65,11 +64,11 @@ public class SelectEquip : MonoBehaviour
         // The close notification goes out before the gild screen is shown again, so listeners run
         // before that layer reappears.
         MT3TLBD.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_CLOSE);
-        UIManager.gUIManager.Show_ListItemClassic_UI(ResourceManager.UI_MENU_EQUIPGILD);
+        UIMgr.Instance.ShowWin(UIEnumWIN.EQUIP_GILD_WIN);
         // Removing the select UI after re-showing the gild UI reverses the hiding done when the
         // popup opened.
-        UIManager.gUIManager.RemoveSameUI(ResourceManager.UI_MENU_EQUIPSELECT);
-        UIManager.gUIManager.Show_ListItemPage();
+        UIMgr.Instance.DestroyWin(UIEnumWIN.EQUIP_SELECT_WIN);
+        UIMgr.Instance.ShowWin<ListItemPage>(UIEnumWIN.LIST_ITEM_PAGE_WIN);
     }
 
 }

@@ -2,24 +2,18 @@ using UnityEngine;
 
 using System;
 
-using BestHTTP;
-using SLua;
 
 
 
 using UnityEngine;
 
-using Ionic.Zip;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-using WPDebug;
-
-using myWPcloud;
 
 
-using WPPLugin;
+
 
 /// <summary>
 /// 获取延时、丢包

@@ -10,4 +10,19 @@ public class Singleton<T> where T : new()
 	protected Singleton()
 	{
 	}
+
+	/// <summary>
+	/// The one T, created on first use.
+	/// </summary>
+	public static T Instance
+	{
+		get
+		{
+			if (instance == null)
+			{
+				instance = new T();
+			}
+			return instance;
+		}
+	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using WProtoBuf;
 using net_protocol;
 /// <summary>
 /// One skill entry with its id, its bar position and its level.
@@ -49,18 +48,45 @@ public class RoleSkillData : DBProtoBase
 #region SkillData比较辅助类（技能书使用）
 public partial class SkillDataCompare : IComparer
 {
+    /// <summary>
+    /// Skills by id (Index), smallest first.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return ((CSkillInfo)x).Index.CompareTo(((CSkillInfo)y).Index);
+    }
 }
 #endregion
 
 #region SkillData比较辅助类
 public partial class RoleSkillDataCompare : IComparer
 {
+    /// <summary>
+    /// Unlocked skills before locked ones, then by bar position.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        RoleSkillData a = (RoleSkillData)x;
+        RoleSkillData b = (RoleSkillData)y;
+        if (a.isLock != b.isLock)
+        {
+            return a.isLock ? 1 : -1;
+        }
+        return a.skillPos.CompareTo(b.skillPos);
+    }
 }
 #endregion
 
 #region 已激活技能排序辅助类
 public partial class RoleSkillPosCompare : IComparer
 {
+    /// <summary>
+    /// By bar position (0-4 active, 5-16 passive), smallest first.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return ((RoleSkillData)x).skillPos.CompareTo(((RoleSkillData)y).skillPos);
+    }
 }
 #endregion
 

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using WProtoBuf;
 using net_protocol;
 
 public class CNpcInfo
@@ -15,6 +14,7 @@ public class CNpcInfo
 public partial class CColorInfo
 {
     public string name;
+    public Color color;
     /// <summary>
     /// Stores a display name together with its colour.
     /// </summary>
@@ -136,6 +136,17 @@ public class SoulSystemManager
 
     public void Init()
     {
+        m_bShowNpcImg = false;
+        m_iSoulID = 0;
+        m_MonsterList = new List<COtherMonster>();
+        mSoulContract = null;
+        m_iCity = 0;
+        NpcInfo = null;
+    }
+
+    public void UnInit()
+    {
+        Init();
     }
 
 

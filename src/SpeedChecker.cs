@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.IO.Compression;
-using wp;
 using net_protocol;
 public class SpeedChecker : MonoBehaviour {
 

@@ -1,4 +1,3 @@
-using WProtoBuf;
 
 #region 信息类
 /// <summary>

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
 using net_protocol;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 
 
 /// <summary>
@@ -118,7 +115,7 @@ public class StarUI : MonoBehaviour
 
         // The connection flag is read once per enable and is not refreshed while the screen stays
         // open.
-        m_bConnect = StarManager.Instance.IsConectCons;
+        m_bConnect = Client.Instance.GetStarMgr().IsConectCons;
 		
 		mCurAnimPoint = 0;
 		lbl_Stone.text =""+ GameManager.mPlayerDataPool.Stone;
@@ -175,7 +172,7 @@ public class StarUI : MonoBehaviour
     {
 
         int type = 0;
-        int idx = StarManager.Instance.StarGetIndex(id);
+        int idx = Client.Instance.GetStarMgr().StarGetIndex(id);
         if (idx >= 0)
         {
             type = 1;
@@ -240,7 +237,7 @@ public class StarUI : MonoBehaviour
 
        StarPointUI ui = go.GetComponent<StarPointUI>();
        ui.idx = pt.idx;
-       ui.mType = StarManager.Instance.mConstellUpType;      
+       ui.mType = Client.Instance.GetStarMgr().mConstellUpType;      
       
 	               
 
@@ -272,7 +269,7 @@ public class StarUI : MonoBehaviour
         this.m_Points.Clear();//生成的粒子根据mStarpoints产生
         // This keeps a reference to the manager's list, so the Sort below also reorders
         // StarManager's own list.
-        mEnabedType = StarManager.Instance.OpenticStarlist;
+        mEnabedType = Client.Instance.GetStarMgr().OpenticStarlist;
         if (mEnabedType == null)
         {
             mEnabedType = new List<int>();
@@ -307,7 +304,7 @@ public class StarUI : MonoBehaviour
            }
 
            // Owning the star overrides the level and prerequisite checks, so it is always shown.
-           int gettype = StarManager.Instance.StarGetIndex(cons.ID);
+           int gettype = Client.Instance.GetStarMgr().StarGetIndex(cons.ID);
            StarPoint pt = new StarPoint();
            pt.Size = cons.ID;
            pt.idx = cons.Idx;
@@ -430,7 +427,7 @@ public class StarUI : MonoBehaviour
         SetLblVisible(true);
         ChangePointBoxState(StarDrawType.star_open);
         SetPagePointBeTouch();
-        lbl_ResumeStar_1.text =  StarManager.Instance.ResumeStarLabel;
+        lbl_ResumeStar_1.text =  Client.Instance.GetStarMgr().ResumeStarLabel;
 
         mUpContro.SetResanceVisible(false);
        
@@ -473,8 +470,8 @@ public class StarUI : MonoBehaviour
     /// </summary>
     private void OnUpdateStarPro()
     { 
-        lbl_Stone.text = StarManager.Instance.StoneLabel;
-        lbl_AllGet.text =   StarManager.Instance.AllSuccessLabel ;
+        lbl_Stone.text = Client.Instance.GetStarMgr().StoneLabel;
+        lbl_AllGet.text =   Client.Instance.GetStarMgr().AllSuccessLabel ;
         mUpContro.UpNextBtn.gameObject.SetActive(true);
         ChooseBottomUI(StarDrawType.star_open, false);
       

@@ -1,8 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 
 /// <summary>
 /// This controller drives the upgrade and next buttons and reports next clicks to the callback set

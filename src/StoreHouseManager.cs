@@ -32,6 +32,18 @@ public class StoreHouseManager
     {
     }
 
+    public void Init()
+    {
+        juniorBoat = new BoatStat();
+        seniorBoat = new BoatStat();
+        isEasy = false;
+    }
+
+    public void Uninit()
+    {
+        Init();
+    }
+
     public void ChangeState()
     {
         int count = 0;

@@ -1,6 +1,3 @@
-using KakaoProtocol;
-using Kakao.Story;
-using KakaoSampleCode;
 using net_protocol;
 using UnityEngine;
 using System.Collections.Generic;
@@ -116,12 +113,12 @@ public class StoreHouseUI : MonoBehaviour
     /// </summary>
     void InitBoat(int room)
     {
-        LogHelper.LogStoreHouse("InitBoat[1.5]");        
+        Logger.Debug("InitBoat[1.5]");        
     }
 
     void InitRoom(bool boatVisiable)
     {
-        LogHelper.LogStoreHouse("InitRoom[1.5]");
+        Logger.Debug("InitRoom[1.5]");
     }
      
     private void BuildSpriteList_jump()
@@ -226,7 +223,7 @@ public class StoreHouseUI : MonoBehaviour
 
     void SetVisiableBoat(bool visiable)
     {
-        LogHelper.LogStoreHouse("SetVisiableBoat[1.5]");
+        Logger.Debug("SetVisiableBoat[1.5]");
     }
 
     //飘到体力值时，如果失败了就把下一个隐藏
@@ -238,7 +235,7 @@ public class StoreHouseUI : MonoBehaviour
     void GreenTipsAward()
     {
         //通过list来获得船要靠哪
-        LogHelper.LogStoreHouse("GreenTipsAward[1.5]");
+        Logger.Debug("GreenTipsAward[1.5]");
     }
 
     void OnViewLog()

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using net_protocol;
-using Kakao.Story;
-using KakaoSampleCode;
-using KakaoProtocol;
 
 /// <summary>
 /// 自动战斗后的物品的显示

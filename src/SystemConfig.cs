@@ -8,7 +8,32 @@ public class SystemConfig
 
     }
 
-    public void Init() { }
+    /// <summary>
+    /// Reads the settings back from PlayerPrefs, where Save wrote them.
+    /// </summary>
+    public void Init()
+    {
+        mVolume = PlayerPrefs.GetFloat("Volume", mVolume);
+        mBackMusic = PlayerPrefs.GetFloat("BackMusic", mBackMusic);
+        mHidePlayers = PlayerPrefs.GetInt("HidePlayers", 0) == 1;
+        mMute = PlayerPrefs.GetInt("Mute", 0) == 1;
+        mShake = PlayerPrefs.GetInt("Shake", 0) == 1;
+    }
+
+    public void Save()
+    {
+        PlayerPrefs.SetFloat("Volume", mVolume);
+        PlayerPrefs.SetFloat("BackMusic", mBackMusic);
+        PlayerPrefs.SetInt("HidePlayers", mHidePlayers ? 1 : 0);
+        PlayerPrefs.SetInt("Mute", mMute ? 1 : 0);
+        PlayerPrefs.SetInt("Shake", mShake ? 1 : 0);
+        PlayerPrefs.Save();
+    }
+
+    /// <summary>
+    /// Seconds between ping checks.
+    /// </summary>
+    public float m_pingCheckInterval;
 
     /// <summary>
     /// Volume levels start from the platform defaults until Init or the setters change them.
@@ -19,17 +44,20 @@ public class SystemConfig
 
     public float Volume
 	{
-	   set {}
+	   get { return mVolume; }
+	   set { mVolume = value; }
 	}
 	
 	 public float Backmusic
 	{
-	     set {}
+	     get { return mBackMusic; }
+	     set { mBackMusic = value; }
 	}
 	 
 	 public bool HidePlayers
 	{
-	   set {}
+	   get { return mHidePlayers; }
+	   set { mHidePlayers = value; }
 	}
 
     private bool mMute = false;
@@ -38,11 +66,12 @@ public class SystemConfig
 
     public bool Mute
     {
-        set { }
+        get { return mMute; }
+        set { mMute = value; }
     }
 
     public bool Shake
     {
-        set { }
+        set { mShake = value; }
     }
 }

@@ -1,9 +1,5 @@
-using KakaoSampleCode;
-using Seven7Z;
 using UnityEngine;
 using net_protocol;
-using Kakao.Story;
-using KakaoProtocol;
 
 /// <summary>
 /// 设置

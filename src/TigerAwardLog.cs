@@ -1,8 +1,5 @@
-using KakaoSampleCode;
 using UnityEngine;
 using System.Collections.Generic;
-using Kakao.Story;
-using KakaoProtocol;
 using net_protocol;
 
 //老虎机日志

@@ -1,4 +1,5 @@
 using UnityEngine;
+using net_protocol;
 
 public partial class TigerVipStart : MonoBehaviour {
 	/// <summary>
@@ -11,6 +12,8 @@ public partial class TigerVipStart : MonoBehaviour {
 	private int stopCount = 0;
 	private int beginCount = 0;
 	private int playNum = 5;
+	private int blueNumber;
+	private int redNumber;
 
 	public TigerMachine Target = null;
 	public Collider m_Block;
@@ -19,10 +22,10 @@ public partial class TigerVipStart : MonoBehaviour {
 	{
 		// Handles the reply to the request sent from OnEnable. A non-empty tip shows the server's
 		// message first, then waits for the StartCo sequence before refreshing the cost labels.
-		NetConnection.Instance.addResponeHandler((int)S2CProtocol.s2c_tiger_me, (object state, MsgDataStream stream) =>
+		Client.Instance.GetClientHandle().Register((int)net_protocol.CMD.S2C_TIGER_ME, (CNetRecvMsg stream) =>
 		{
 			S2CMillionActivityMe pro = new S2CMillionActivityMe();
-			pro.process(stream);
+			pro.process(stream.m_DataMsg);
 
 			string tip = PeerBoard.GetInstance().GetTipString((int)pro.msg);
 			if (!string.IsNullOrEmpty(tip))
@@ -47,10 +50,10 @@ public partial class TigerVipStart : MonoBehaviour {
 
 		// Handles a play result. Tip text takes priority; otherwise a non-negative tigerStatus
 		// starts the spin and a negative one changes nothing.
-		NetConnection.Instance.addResponeHandler((int)S2CProtocol.s2c_tiger_play, (object state, MsgDataStream stream) =>
+		Client.Instance.GetClientHandle().Register((int)net_protocol.CMD.S2C_TIGER_PLAY, (CNetRecvMsg stream) =>
 		{
 			S2CMillionActivityPlay pro = new S2CMillionActivityPlay();
-			pro.process(stream);
+			pro.process(stream.m_DataMsg);
 			
 			string tip = PeerBoard.GetInstance().GetTipString((int)pro.msg);
 			if (!string.IsNullOrEmpty(tip)) {
@@ -70,8 +73,8 @@ public partial class TigerVipStart : MonoBehaviour {
 	/// </summary>
 	void OnDestroy()
 	{
-		NetConnection.Instance.removeResponeHandler((int)S2CProtocol.s2c_tiger_me);
-		NetConnection.Instance.removeResponeHandler((int)S2CProtocol.s2c_tiger_play);
+		Client.Instance.GetClientHandle().Unregister((int)net_protocol.CMD.S2C_TIGER_ME);
+		Client.Instance.GetClientHandle().Unregister((int)net_protocol.CMD.S2C_TIGER_PLAY);
 	}
 
 	/// <summary>
@@ -86,7 +89,7 @@ public partial class TigerVipStart : MonoBehaviour {
 
 		SetTigerUI(false);
 		CS2STigerProTocol protocol = new CS2STigerProTocol();
-		NetConnection.Instance.sendTigerProtocol (protocol);
+		CClientSendMessage.Send (net_protocol.CMD.C2S_TIGER_ME, protocol);
 	}
 	
 	/// <summary>
@@ -147,11 +150,11 @@ public partial class TigerVipStart : MonoBehaviour {
 
 		// Shows the free uses left, e.g. 3 free with beginCount 1 shows 2. The label is hidden
 		// once none are left.
-		label.text = string.Format(FastTextMgr.GetString("{0}"), freeCount - beginCount);
+		label.text = string.Format(InnerLocalization.Instance.GetText("{0}"), freeCount - beginCount);
 		label.enabled = beginCount < freeCount;
 		
 		label = UIMgr.Instance.FindComp ("btn_start/lbl_money", transform).GetComponent<UILabel>();
-		label.text = string.Format(FastTextMgr.GetString("{0}"), myBlueNumber);
+		label.text = string.Format(InnerLocalization.Instance.GetText("{0}"), myBlueNumber);
 		if (myBlueNumber <= 0) {
 			label.enabled = false;
 		}
@@ -161,7 +164,7 @@ public partial class TigerVipStart : MonoBehaviour {
 		}
 
 		label = UIMgr.Instance.FindComp ("btn_start/lbl_money_01", transform).GetComponent<UILabel>();
-		label.text = string.Format(FastTextMgr.GetString("{0}"), myRedNumber);
+		label.text = string.Format(InnerLocalization.Instance.GetText("{0}"), myRedNumber);
 		if (myRedNumber <= 0) {
 			label.enabled = false;
 		}
@@ -180,7 +183,7 @@ public partial class TigerVipStart : MonoBehaviour {
 			return;
 		}
 		
-		string itext = string.Format("{0}[55cf4e]X{1}", FastTextMgr.GetItemName(type), count);
+		string itext = string.Format("{0}[55cf4e]X{1}", CDataMgr.Item.GetStrByID(type, CItemTableField.ItemName), count);
 		if (isContinue) {
 			miwScrollText str = new miwScrollText();
 			
@@ -198,7 +201,7 @@ public partial class TigerVipStart : MonoBehaviour {
 			UIMgr.Instance.AddChatMessage (et_chat_channelid.eCCI_System, str);
 		}
 
-		string sText = string.Format(FastTextMgr.GetString("UITigerStart1"), itext);
+		string sText = string.Format(InnerLocalization.Instance.GetText("UITigerStart1"), itext);
 		UIMgr.Instance.OpenMessageBox(sText, false);
 	}
 	
@@ -228,13 +231,13 @@ public partial class TigerVipStart : MonoBehaviour {
 			myRedNumber = redNumber;
 		}
 		if (myBlueNumber > 0)
-			laLabel.text = string.Format(FastTextMgr.GetString("{0}"), myBlueNumber);
+			laLabel.text = string.Format(InnerLocalization.Instance.GetText("{0}"), myBlueNumber);
 		else
 			laLabel.text = "";
 
 		UILabel laLabel_01 = UIMgr.Instance.FindComp("btn_start/lbl_money_01").GetComponent<UILabel>();
 		if (myRedNumber > 0 ) {
-			laLabel_01.text = string.Format(FastTextMgr.GetString("{0}"), myRedNumber);
+			laLabel_01.text = string.Format(InnerLocalization.Instance.GetText("{0}"), myRedNumber);
 		}
 		else {
 			laLabel_01.text = "";
@@ -242,12 +245,21 @@ public partial class TigerVipStart : MonoBehaviour {
 
 		callback back = delegate(int index) {
 			CS2CTigerPlayProtocol protocol = new CS2CTigerPlayProtocol();
-			NetConnection.Instance.sendTigerPlayProtocol(protocol);
+			CClientSendMessage.Send(net_protocol.CMD.C2S_TIGER_PLAY, protocol);
 
 			UIMgr.Instance.PlayButtonAmimation("ui_button_02/ui_button_002");
 		};
 
 		StartCoroutine (processCallback(1.0f, back));
+	}
+
+	/// <summary>
+	/// Waits delay seconds, then runs back.
+	/// </summary>
+	System.Collections.IEnumerator processCallback(float delay, callback back)
+	{
+		yield return new WaitForSeconds(delay);
+		back(0);
 	}
 	#endregion
 }

@@ -8,6 +8,6 @@ public class ToolTips: MonoBehaviour {
 
 	public UILabel lbl_name;
 
-	public UIRadioButton[] btns;
+	public UICheckBox_Ex[] btns;
 
 }

@@ -31,7 +31,7 @@ public class Tower : MonoBehaviour
 
 	void OnClick()
 	{
-		MainUI.GetInstance ().ShowTowerEnemyUI (mTower.tower_id);
+		MainUIController.Instance.ShowTowerEnemyUI (mTower.tower_id);
 	}
 
 	void InitTower()
@@ -66,7 +66,7 @@ public class Tower : MonoBehaviour
 
 		// The tower is hidden when there is no protocol or its level is 0 or less; it is grayed
 		// when that level is below the tower's required level.
-		TowerProtocol pro = TowerMgr.GetProtocolById (mTower.tower_id);
+		TowerProtocol pro = Client.Instance.GetTowerMgr().GetProtocolById (mTower.tower_id);
 		if (null != pro) {
 			if (pro.Level <= 0) {
 				this.gameObject.SetActive (false);

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using net_protocol;
 
 public partial class TowerAward : MonoBehaviour {
 	public delegate void AwardDestroy();
@@ -125,9 +126,9 @@ public partial class TowerAward : MonoBehaviour {
 		
 		for(int ii=0; ii<aw.items.Length; ii++){
 			if(aw.items[ii].itemId == 1){
-				gold = Math.FormatNumber(aw.items[ii].count);
+				gold = aw.items[ii].count.ToString("N0");
 			}else if(aw.items[ii].itemId == 3){
-				exp = Math.FormatNumber(aw.items[ii].count);
+				exp = aw.items[ii].count.ToString("N0");
 			}else{
 				if(string.IsNullOrEmpty(item))
 				{
@@ -159,14 +160,23 @@ public partial class TowerAward : MonoBehaviour {
 			MessageBox.OnOK okfunc = delegate() {
 				CS2TaskKeepKillProtocol protocol = new CS2TaskKeepKillProtocol ();
 				protocol.flag = 0;
-				NetConnection.Instance.sendTaskKeepKillProtocol (protocol);
+				CClientSendMessage.Send (CMD.C2S_TASK_KEEP_KILL, protocol);
 			};
 			
-			MessageBox mbox = UIMgr.Instance.OpenMessageBox (FastTextMgr.GetString("GO_ON_KILL"), true);
+			MessageBox mbox = UIMgr.Instance.OpenMessageBox (InnerLocalization.Instance.GetText("GO_ON_KILL"), true);
 			mbox.SetOnOK (okfunc);
 		};
 
 		StartCoroutine (processCallback(2.0f, back));
+	}
+
+	/// <summary>
+	/// Waits delay seconds, then runs back.
+	/// </summary>
+	System.Collections.IEnumerator processCallback(float delay, TigerVipStart.callback back)
+	{
+		yield return new WaitForSeconds(delay);
+		back(0);
 	}
 	#endregion
 }

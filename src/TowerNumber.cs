@@ -11,7 +11,7 @@ public class TowerNumber : MonoBehaviour {
 	void Awake()
 	{
 		mCurNumberLable = GetComponent<UILabel>();
-		mCurTowerNumber = TowerMgr.GetCurOpenNum();
+		mCurTowerNumber = Client.Instance.GetTowerMgr().GetCurOpenNum();
 		mCurNumberLable.text = string.Format("{0}", mCurTowerNumber);
 	}
 	

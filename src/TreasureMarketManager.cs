@@ -1,5 +1,4 @@
 using System.Collections;
-using Helper;
 using net_protocol;
 
 public class TreasureItem
@@ -25,7 +24,20 @@ public class TreasureMarketManager
 
     private void clear()
     {
-       
+        m_ItemList.Clear();
+        m_ServerRefreshTime = 0;
+        mustUpdate = true;
+    }
+
+    public void InitList()
+    {
+        m_ItemList = new ArrayList();
+        clear();
+    }
+
+    public void UninitList()
+    {
+        clear();
     }
 
     public void parseString(string data)

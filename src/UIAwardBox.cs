@@ -49,7 +49,7 @@ public class UIAwardBox : MonoBehaviour {
 		if (tick_time > 0.0f){
 			// The value is rounded, so 2.4 seconds shows 2.
 			int leftsec = Mathf.RoundToInt(tick_time);
-			m_labelAutoCloseDesc.text = string.Format(FastTextMgr.GetString("UIAwardBox01") ,leftsec);
+			m_labelAutoCloseDesc.text = string.Format(InnerLocalization.Instance.GetText("UIAwardBox01") ,leftsec);
 		}
 	}
 

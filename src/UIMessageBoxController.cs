@@ -47,10 +47,10 @@ public class UIMessageBoxController : MonoBehaviour {
 			};
 		}
 		else {
-			SetButtonEvent(m_CancelBtn, OnClickOK, FastTextMgr.GetString("UIMessageBoxController07"));
+			SetButtonEvent(m_CancelBtn, OnClickOK, InnerLocalization.Instance.GetText("UIMessageBoxController07"));
 		}
 		
-		SetButtonEvent(m_CancelBtn, OnClickCancel, FastTextMgr.GetString("UIMessageBoxController08"));
+		SetButtonEvent(m_CancelBtn, OnClickCancel, InnerLocalization.Instance.GetText("UIMessageBoxController08"));
 		if (null != CheckBox) {
 			UIEventListener.Get(CheckBox).onClick = delegate(GameObject go) {
 				OnCheck();

@@ -11,6 +11,10 @@ public partial class UIUnformScaleForScreen : MonoBehaviour {
 	public UnformScaleDirection scaleDirection;
 	
 	Camera uiCamera;
+
+	UIWidget widget {
+		get { return GetComponent<UIWidget>(); }
+	}
 	void OnEnable(){
 		if(!uiCamera) uiCamera = GameObject.FindGameObjectWithTag(UiCameraTag.Tag).camera;
 		

@@ -22,6 +22,17 @@ public class VipManager
 	{
 	}
 	
+	/// <summary>
+	/// The perks of the level VipLevelUpdate last chose.
+	/// </summary>
+	public VipData CurVip
+	{
+		get
+		{
+			return m_curVip;
+		}
+	}
+	
 	public int CurCost
 	{
 		set
@@ -41,13 +52,13 @@ public class VipManager
 		// VipLevelUpdate then throws NullReferenceException.
 		if (node == null)
 		{
-			GameDebug.LogError(" XMLNode node == null !");
+			Logger.Error(" XMLNode node == null !");
 			return;
 		}
 		
 		if ((node.GetALL() == null) || (node.GetALL().Length <= 0))
 		{
-			GameDebug.LogError("XMLNode node == null || node.GetALL().Length <= 0");
+			Logger.Error("XMLNode node == null || node.GetALL().Length <= 0");
 			return;
 		}
 
@@ -61,7 +72,7 @@ public class VipManager
 			XMLNode tmpNode = node.GetNodeList("Vip", i);
 			if (tmpNode == null)
 			{
-				GD.Error("tmpNode is null, i = ", i);
+				Logger.Error("tmpNode is null, i = ", i);
 				continue;
 			}
 			
@@ -72,7 +83,7 @@ public class VipManager
 			// is skipped too, so Add never sees a duplicate key.
 			if((level - 1) != leveltmp)
 			{
-				GD.Error("vip Level is error ,..", level.ToString());
+				Logger.Error("vip Level is error ,..", level.ToString());
 				continue;		
 			}
 

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
 using UnityEngine;
 /// <summary>
 /// WDB相关代码实现
@@ -10,6 +13,14 @@ WDB结构:包括NDB头，列结构定义字段，索引集，数据
  列结构定义字段：byte [1个标记量]byte [列数]{列结构类型,int [nameSize]标记每列大小，char [nameSize]标记列名} (1个标记量是0-1之间的用于标识数据内有无字符串的量，若无则为0，若有则为1。列结构类型：int为1，float为2，long为4，GUID为8，string为32，char [GUID数据大小]为33)
  索引集：一组数据，为int[],此组的长度为记录的长度
  数据：全部数据，根据列结构定义元组进行格式化 格式：字符串在前 数据在后 数据中有=为字符串索引（指在字符串中的存放位置）不是=后面是内容
+ */
+/* Byte layout the loader reads (little-endian), where the note leaves it open:
+ header: the 3 mark chars, read as one value equal to WDBConst.HeadMark for "WDB", then the ushort (read, not used);
+ columns: byte string flag, byte column count, per column: byte type, int nameSize, nameSize bytes UTF-8 name (the alias);
+ index set: int record count, then one int row id per record, in record order;
+ data: if the string flag is 1, int string-area size and the area of NUL-terminated UTF-8 strings; then the records,
+ fixed-size, cells in column order: int 4, float 4, long 8, GUID 16, string 4 (the "=" index: byte offset into the string area), 33 16 chars.
+ LoadNDB(ndb, tbl): tbl, when given, holds the index set and data as a file of their own; null means they follow the columns in ndb.
  */
 /// <summary>
 /// 守护
@@ -1885,9 +1896,18 @@ public class WDBSheetLine
 	/// One table row's values, one per column and indexed by the column constants above.
 	/// </summary>
 	public object[] m_Line;
+	/// <summary>
+	/// The table's column names (aliases) to column positions.
+	/// </summary>
+	internal Dictionary<string, int> m_FieldName;
 	
 	public WDBSheetLine()
 	{
+	}
+
+	public string GetFieldValueByAlias(string alias)
+	{
+		return Convert.ToString(m_Line[m_FieldName[alias]], CultureInfo.InvariantCulture);
 	}
 
 }
@@ -1931,6 +1951,8 @@ public class WDBData
 	
 	public void Init()
 	{
+		mFieldName = new Dictionary<string, int>();
+		mIndex = new Dictionary<int, int>();
 	}
 
 	/// <summary>
@@ -1938,6 +1960,74 @@ public class WDBData
 	/// </summary>
 	public void LoadNDB( byte[] ndb, byte[] tbl)//减小内存拷贝
 	{
+		Init();
+		mHeader = new WDBHeader(ndb);
+		if (mHeader.m_Mark != WDBConst.HeadMark)
+			throw new InvalidDataException("not a WDB table");
+		int pos = WDBHeader.Size;
+		bool hasString = ndb[pos++] == 1;
+		int count = ndb[pos++];
+		mFieldType = new int[count];
+		mFieldOffsets = new int[count + 1];	// the last one is the record size
+		for (int i = 0; i < count; ++i)
+		{
+			mFieldType[i] = ndb[pos++];
+			int nameSize = BitConverter.ToInt32(ndb, pos);
+			mFieldName[Encoding.UTF8.GetString(ndb, pos + 4, nameSize)] = i;
+			pos += 4 + nameSize;
+			mFieldOffsets[i + 1] = mFieldOffsets[i] + FieldSize(mFieldType[i]);
+		}
+		mData = tbl ?? ndb;
+		if (tbl != null)
+			pos = 0;
+		int records = BitConverter.ToInt32(mData, pos);
+		for (int i = 0; i < records; ++i)
+			mIndex[BitConverter.ToInt32(mData, pos + 4 + i * 4)] = i;
+		pos += 4 + records * 4;
+		mStringOffset = pos + 4;
+		mDataOffset = hasString ? mStringOffset + BitConverter.ToInt32(mData, pos) : pos;
+	}
+
+	/// <summary>
+	/// The row with this id, read from the data; null when the index has no such id.
+	/// </summary>
+	public WDBSheetLine GetSheetLineByID(int id)
+	{
+		int record;
+		if (!mIndex.TryGetValue(id, out record))
+			return null;
+		WDBSheetLine line = new WDBSheetLine();
+		line.m_FieldName = mFieldName;
+		line.m_Line = new object[mFieldType.Length];
+		int pos = mDataOffset + record * mFieldOffsets[mFieldType.Length];
+		for (int i = 0; i < mFieldType.Length; ++i)
+			line.m_Line[i] = ReadField(mFieldType[i], pos + mFieldOffsets[i]);
+		return line;
+	}
+
+	public string GetStrByID(int id, int column)
+	{
+		return Convert.ToString(GetSheetLineByID(id).m_Line[column], CultureInfo.InvariantCulture);
+	}
+
+	static int FieldSize(int type)
+	{
+		return type == 4 ? 8 : type == 8 || type == 33 ? 16 : 4;
+	}
+
+	object ReadField(int type, int pos)
+	{
+		switch (type)
+		{
+			case 1: return BitConverter.ToInt32(mData, pos);
+			case 2: return BitConverter.ToSingle(mData, pos);
+			case 4: return BitConverter.ToInt64(mData, pos);
+			case 8: return new Guid(new ReadOnlySpan<byte>(mData, pos, 16));
+			case 32:
+				int start = mStringOffset + BitConverter.ToInt32(mData, pos);
+				return Encoding.UTF8.GetString(mData, start, Array.IndexOf(mData, (byte)0, start) - start);
+			default: return Encoding.UTF8.GetString(mData, pos, 16).TrimEnd('\0');
+		}
 	}
 
 }

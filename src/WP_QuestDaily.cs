@@ -129,7 +129,7 @@ public class QuestDailyItem : MonoBehaviour
         m_ActiveSprite = "Task_BC_BQ";
         m_BigSprite = "Task_Back_Green";
 
-        m_TodayCount.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_DAILY_ITEM_TEXT1);
+        m_TodayCount.text = InnerLocalization.Instance.GetText("QUEST_DAILY_ITEM_TEXT1");
         m_DiamondBtn.SetActive(true);
         m_AcceptBtn.SetActive(true);
     }
@@ -150,7 +150,7 @@ public class QuestDailyItem : MonoBehaviour
             m_DiamondBtn.SetActive(false);
 
         m_RefreshBtn.SetActive(true);
-        m_Button.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_BACK);
+        m_Button.text = InnerLocalization.Instance.GetText("QUEST_TEXT_BACK");
 
         ChangeQuestName(m_Quest.chName, false);
 
@@ -172,7 +172,7 @@ public class QuestDailyItem : MonoBehaviour
                 if (itemCount <= 0)
                     continue;
 
-                WDBSheetLine item = ResourceTemplateManager.GetInstance().GetItemTemplate().GetSheetLineByID(itemId);
+                WDBSheetLine item = CDataMgr.Item.GetSheetLineByID(itemId);
 
                 if (item == null)
                     continue;
@@ -215,7 +215,7 @@ public class QuestDailyItem : MonoBehaviour
         // as full here.
         if (QuestManager.GetInstance().GetDailyQuestPassCount() == QuestManager.GetInstance().GetDailyQuestMaxAcceptCount())
         {
-            m_TodayCount.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_FULL_TEXT);
+            m_TodayCount.text = InnerLocalization.Instance.GetText("QUEST_TEXT_FULL_TEXT");
             m_DiamondBtn.SetActive(false);
             m_AcceptBtn.SetActive(false);
             m_RefreshBtn.SetActive(false);
@@ -223,7 +223,7 @@ public class QuestDailyItem : MonoBehaviour
 
         if (QuestManager.GetInstance().IsDailyQuestAcceptedHasLimit())
         {
-            m_TodayCount.text = LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_TEXT_LIMIT_TEXT);
+            m_TodayCount.text = InnerLocalization.Instance.GetText("QUEST_TEXT_LIMIT_TEXT");
             m_DiamondBtn.SetActive(false);
             m_AcceptBtn.SetActive(false);
             m_RefreshBtn.SetActive(false);
@@ -323,7 +323,7 @@ public class QuestDailyItem : MonoBehaviour
                 // Throws if the stripped key still holds any non-digit text.
                 int conditionLimitCount = int.Parse(countString);
 
-                if (texString.Equals(LanguageTemplate.GetText(LanguageTemplate.Text.QUEST_CONDITION_TEXT6)))
+                if (texString.Equals(InnerLocalization.Instance.GetText("QUEST_CONDITION_TEXT6")))
                 {
                     // For this condition the stars count down from 6. A value of 2 gives 4 stars,
                     // and a value above 6 gives none.
@@ -664,7 +664,7 @@ public class QuestEffectPlay : MonoBehaviour
         if(this.cams != null)
         {
             cams.SetActive(vis);
-            LoggerHelper.Debug("in PlayScene,command camera is:",vis);
+            Logger.Debug("in PlayScene,command camera is:",vis);
         }
     }
     void Awake()
@@ -672,9 +672,9 @@ public class QuestEffectPlay : MonoBehaviour
         if(this.cams != null)
             this.cams.GetComponent<EventTrigger>().enabled = false;
         // cams is read here without a null check, unlike the guarded calls around it.
-        LoggerHelper.Debug("in Awake Play Effect, command window is:" + this.cams.activeSelf);
+        Logger.Debug("in Awake Play Effect, command window is:" + this.cams.activeSelf);
         setcamsVis(false);
-        LoggerHelper.Debug("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
+        Logger.Debug("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
         EventDispatcher.AddEventListener<int>(QuestEvent.UPDATE_QUEST_TYPE, PlayAcceptedEffect);
         EventDispatcher.AddEventListener<int>(QuestEvent.QUEST_GOAL_STATE_CHANGED, PlayFinishedEffect);
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Galvavo.NetEvent;
 using net_protocol;
 
 public class WeaponDetailController : MonoBehaviour {

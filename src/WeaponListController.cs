@@ -1,6 +1,4 @@
 using UnityEngine;
-using Galvavo.NetEvent;
-using Language;
 
 public class WeaponListController : MonoBehaviour {
 

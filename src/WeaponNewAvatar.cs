@@ -1,5 +1,4 @@
 using UnityEngine;
-using Galvavo.NetEvent;
 
 public class WeaponNewAvatar : MonoBehaviour {
 	private bool isOpen = false;

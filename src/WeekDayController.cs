@@ -28,4 +28,21 @@ public partial class WeekDayController : MonoBehaviour, ILKUITableViewDataSource
 
 	void OnObtainVipGift() {
 	}
+
+	/// <summary>
+	/// The week's awards, one row per day.
+	/// </summary>
+	private System.Collections.Generic.List<net_protocol.PBRoleAward> mAwards;
+
+	public int NumberOfRowsForTableView(LKUITableView tableView)
+	{
+		return (null == mAwards) ? 0 : mAwards.Count;
+	}
+
+	public LKUITableViewCell TableViewCellAtIndexPath(LKUITableView tableView, int index)
+	{
+		LKUITableViewCell cell = tableView.DequeueCell(m_CellPrefab);
+		cell.GetComponentInChildren<WeekDayCellController>().SetData(index + 1, mAwards[index]);
+		return cell;
+	}
 }

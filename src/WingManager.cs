@@ -78,6 +78,21 @@ public class WingManager
 
     }
 
+    public void Init()
+    {
+        mCurWing = null;
+        mCurWingLight = null;
+        mWingVirtueList = new ArrayList();
+        mWingMapList = new ArrayList();
+        bOutFromBattle = true;
+        TurntoPage = -1;
+    }
+
+    public void UnInit()
+    {
+        Init();
+    }
+
     /// <summary>
     /// Entry point for loading wing data for the given level.
     /// </summary>

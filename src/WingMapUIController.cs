@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class WingMapUIController : MonoBehaviour
 {
-    public UIPageControllerEx PageContro;
+    public UIPageController PageContro;
     public GameObject PagePrafab;
     public GameObject PreBtn;
     public GameObject NextBtn;

@@ -1,21 +1,15 @@
-using BestHTTP;
-using SLua;
 
 
 
 using UnityEngine;
 
-using Ionic.Zip;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-using WPDebug;
-
-using myWPcloud;
 
 
-using WPPLugin;
+
 
 using System.Collections.Generic;
 using System;

@@ -27,6 +27,7 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"session", DataFormat = DataFormat.TwosComplement)]
 			public long session
 		{
+			get { return _session; }
 			set{ _session = value; }
 		}
 		/// <summary>
@@ -36,11 +37,13 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name=@"dir", DataFormat = DataFormat.TwosComplement)]
 			public int dir
 		{
+			get { return _dir; }
 			set{ _dir = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"change_dir", DataFormat = DataFormat.TwosComplement)]
 			public int change_dir
 		{
+			get { return _change_dir; }
 			set{ _change_dir = value; }
 		}
 		/// <summary>
@@ -50,11 +53,13 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name=@"speed", DataFormat = DataFormat.FixedSize)]
 			public float speed
 		{
+			get { return _speed; }
 			set{ _speed = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name=@"dis", DataFormat = DataFormat.FixedSize)]
 			public float dis
 		{
+			get { return _dis; }
 			set{ _dis = value; }
 		}
 		/// <summary>
@@ -64,6 +69,7 @@ namespace net_protocol
 		[ProtoMember(6, IsRequired = true, Name=@"position", DataFormat = DataFormat.Default)]
 			public PBVector3 position
 		{
+			get { return _position; }
 			set{ _position = value; }
 		}
 
@@ -72,6 +78,7 @@ namespace net_protocol
     /// map to a member.
     /// </summary>
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CUnderAttackFlyNotify")]
@@ -88,16 +95,19 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"session", DataFormat = DataFormat.TwosComplement)]
 			public long session
 		{
+			get { return _session; }
 			set{ _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"dir", DataFormat = DataFormat.TwosComplement)]
 			public int dir
 		{
+			get { return _dir; }
 			set{ _dir = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"change_dir", DataFormat = DataFormat.TwosComplement)]
 			public int change_dir
 		{
+			get { return _change_dir; }
 			set{ _change_dir = value; }
 		}
 		/// <summary>
@@ -107,20 +117,24 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name=@"angle", DataFormat = DataFormat.FixedSize)]
 			public float angle
 		{
+			get { return _angle; }
 			set{ _angle = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name=@"position", DataFormat = DataFormat.Default)]
 			public PBVector3 position
 		{
+			get { return _position; }
 			set{ _position = value; }
 		}
 		[ProtoMember(6, IsRequired = true, Name=@"stop_point", DataFormat = DataFormat.Default)]
 			public PBVector3 stop_point
 		{
+			get { return _stop_point; }
 			set{ _stop_point = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CDeathNotify")]
@@ -142,28 +156,34 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"session", DataFormat = DataFormat.TwosComplement)]
 			public long session
 		{
+			get { return _session; }
 			set{ _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"attack_dir", DataFormat = DataFormat.TwosComplement)]
 			public int attack_dir
 		{
+			get { return _attack_dir; }
 			set{ _attack_dir = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"death_id", DataFormat = DataFormat.TwosComplement)]
 			public int death_id
 		{
+			get { return _death_id; }
 			set{ _death_id = value; }
 		}
 		[ProtoMember(4, IsRequired = true, Name=@"stop_point", DataFormat = DataFormat.Default)]
 			public PBVector3 stop_point
 		{
+			get { return _stop_point; }
 			set{ _stop_point = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name=@"attack_session", DataFormat = DataFormat.TwosComplement)]
 			public long attack_session
 		{
+			get { return _attack_session; }
 			set{ _attack_session = value; }
 		}
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CInterimNotify")]
@@ -178,16 +198,19 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"session", DataFormat = DataFormat.TwosComplement)]
 			public long session
 		{
+			get { return _session; }
 			set{ _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"dir", DataFormat = DataFormat.TwosComplement)]
 			public int dir
 		{
+			get { return _dir; }
 			set{ _dir = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"speed", DataFormat = DataFormat.FixedSize)]
 			public float speed
 		{
+			get { return _speed; }
 			set{ _speed = value; }
 		}
 		/// <summary>
@@ -198,10 +221,12 @@ namespace net_protocol
 			[DefaultValue(null)]
 			public PBVector3 stop_point
 		{
+			get { return _stop_point; }
 			set{ _stop_point = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CAttackFlyNotify")]
@@ -223,40 +248,48 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"attacked_session", DataFormat = DataFormat.TwosComplement)]
 			public long attacked_session
 		{
+			get { return _attacked_session; }
 			set{ _attacked_session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"attack_num", DataFormat = DataFormat.TwosComplement)]
 			public int attack_num
 		{
+			get { return _attack_num; }
 			set{ _attack_num = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"attack_dir", DataFormat = DataFormat.TwosComplement)]
 			public int attack_dir
 		{
+			get { return _attack_dir; }
 			set{ _attack_dir = value; }
 		}
 		[ProtoMember(4, IsRequired = true, Name=@"under_attack", DataFormat = DataFormat.TwosComplement)]
 			public int under_attack
 		{
+			get { return _under_attack; }
 			set{ _under_attack = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name=@"angle", DataFormat = DataFormat.FixedSize)]
 			public float angle
 		{
+			get { return _angle; }
 			set{ _angle = value; }
 		}
 		[ProtoMember(6, IsRequired = true, Name=@"effect_id", DataFormat = DataFormat.TwosComplement)]
 			public int effect_id
 		{
+			get { return _effect_id; }
 			set{ _effect_id = value; }
 		}
 		[ProtoMember(7, IsRequired = true, Name=@"stop_point", DataFormat = DataFormat.Default)]
 			public PBVector3 stop_point
 		{
+			get { return _stop_point; }
 			set{ _stop_point = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CDeathFlyNotify")]
@@ -274,39 +307,47 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"attacked_session", DataFormat = DataFormat.TwosComplement)]
 			public long attacked_session
 		{
+			get { return _attacked_session; }
 			set{ _attacked_session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"attack_num", DataFormat = DataFormat.TwosComplement)]
 			public int attack_num
 		{
+			get { return _attack_num; }
 			set{ _attack_num = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name=@"attack_dir", DataFormat = DataFormat.TwosComplement)]
 			public int attack_dir
 		{
+			get { return _attack_dir; }
 			set{ _attack_dir = value; }
 		}
 		[ProtoMember(4, IsRequired = true, Name=@"death_id", DataFormat = DataFormat.TwosComplement)]
 			public int death_id
 		{
+			get { return _death_id; }
 			set{ _death_id = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name=@"angle", DataFormat = DataFormat.FixedSize)]
 			public float angle
 		{
+			get { return _angle; }
 			set{ _angle = value; }
 		}
 		[ProtoMember(6, IsRequired = true, Name=@"effect_id", DataFormat = DataFormat.TwosComplement)]
 			public int effect_id
 		{
+			get { return _effect_id; }
 			set{ _effect_id = value; }
 		}
 		[ProtoMember(7, IsRequired = true, Name=@"stop_point", DataFormat = DataFormat.Default)]
 			public PBVector3 stop_point
 		{
+			get { return _stop_point; }
 			set{ _stop_point = value; }
 		}
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CRoomList")]
@@ -316,11 +357,17 @@ namespace net_protocol
     
     private int _index;
     private readonly List<PBPvpRoom> _rooms = new List<PBPvpRoom>();
+    [ProtoMember(2, Name=@"rooms", DataFormat = DataFormat.Default)]
+    public List<PBPvpRoom> rooms
+    {
+      get { return _rooms; }
+    }
     private int _room_type;
         
 		[ProtoMember(1, IsRequired = true, Name=@"index", DataFormat = DataFormat.TwosComplement)]
 			public int index
 		{
+			get { return _index; }
 			set{ _index = value; }
 		}
 
@@ -332,10 +379,12 @@ namespace net_protocol
 			[DefaultValue(default(int))]
 			public int room_type
 		{
+			get { return _room_type; }
 			set{ _room_type = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CRoomFastEntered")]
@@ -345,14 +394,21 @@ namespace net_protocol
 
     private PBPvpRoom _room;
     private readonly List<PBRoomPlayer> _players = new List<PBRoomPlayer>();
+    [ProtoMember(2, Name=@"players", DataFormat = DataFormat.Default)]
+    public List<PBRoomPlayer> players
+    {
+      get { return _players; }
+    }
 
 		[ProtoMember(1, IsRequired = true, Name=@"room", DataFormat = DataFormat.Default)]
 			public PBPvpRoom room
 		{
+			get { return _room; }
 			set{ _room = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CRoomPlayers")]
@@ -361,6 +417,11 @@ namespace net_protocol
     public S2CRoomPlayers() {}
     
     private readonly List<PBRoomPlayer> _players = new List<PBRoomPlayer>();
+    [ProtoMember(1, Name=@"players", DataFormat = DataFormat.Default)]
+    public List<PBRoomPlayer> players
+    {
+      get { return _players; }
+    }
     private PBRoom _room;
         
 		/// <summary>
@@ -371,10 +432,12 @@ namespace net_protocol
 			[DefaultValue(null)]
 			public PBRoom room
 		{
+			get { return _room; }
 			set{ _room = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CRoomOuted")]
@@ -387,15 +450,18 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = DataFormat.TwosComplement)]
 			public long role_id
 		{
+			get { return _role_id; }
 			set{ _role_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"master_id", DataFormat = DataFormat.TwosComplement)]
 			public long master_id
 		{
+			get { return _master_id; }
 			set{ _master_id = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"S2CPlayerDead")]
@@ -413,15 +479,18 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = DataFormat.TwosComplement)]
     public long role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
     [ProtoMember(2, IsRequired = true, Name = @"dead_type", DataFormat = DataFormat.TwosComplement)]
     public int dead_type
     {
+      get { return _dead_type; }
       set { _dead_type = value; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CSeatMoved")]
@@ -434,15 +503,18 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"player", DataFormat = DataFormat.TwosComplement)]
 			public long player
 		{
+			get { return _player; }
 			set{ _player = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name=@"seat", DataFormat = DataFormat.TwosComplement)]
 			public int seat
 		{
+			get { return _seat; }
 			set{ _seat = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CRoomPvpAwarded")]
@@ -454,10 +526,12 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"award", DataFormat = DataFormat.Default)]
 			public PBAward award
 		{
+			get { return _award; }
 			set{ _award = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CEnterPveMore")]
@@ -467,14 +541,21 @@ namespace net_protocol
     
     private int _index;
     private readonly List<PBPveRoom> _rooms = new List<PBPveRoom>();
+    [ProtoMember(2, Name=@"rooms", DataFormat = DataFormat.Default)]
+    public List<PBPveRoom> rooms
+    {
+      get { return _rooms; }
+    }
         
 		[ProtoMember(1, IsRequired = true, Name=@"index", DataFormat = DataFormat.TwosComplement)]
 			public int index
 		{
+			get { return _index; }
 			set{ _index = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CArenaOpened")]
@@ -482,8 +563,14 @@ namespace net_protocol
   {
     public S2CArenaOpened() {}
     private readonly List<PBArenaPlayer> _adversarys = new List<PBArenaPlayer>();
+    [ProtoMember(1, Name = @"adversarys", DataFormat = DataFormat.Default)]
+    public List<PBArenaPlayer> adversarys
+    {
+      get { return _adversarys; }
+    }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"S2CArenaRecord")]
@@ -491,8 +578,14 @@ namespace net_protocol
   {
     public S2CArenaRecord() {}
     private readonly List<PBArenaRecord> _arenaRecords = new List<PBArenaRecord>();
+    [ProtoMember(1, Name = @"arenaRecords", DataFormat = DataFormat.Default)]
+    public List<PBArenaRecord> arenaRecords
+    {
+      get { return _arenaRecords; }
+    }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CArenaEnded")]
@@ -504,6 +597,11 @@ namespace net_protocol
     private string _adversary;
     private int _order;
     private readonly List<PBAward> _awards = new List<PBAward>();
+    [ProtoMember(4, Name=@"awards", DataFormat = DataFormat.Default)]
+    public List<PBAward> awards
+    {
+      get { return _awards; }
+    }
     private int _before_order;
     private long _adversary_role_id;
 
@@ -515,11 +613,13 @@ namespace net_protocol
     [ProtoMember(6, IsRequired = false, Name=@"adversary_role_id", DataFormat = DataFormat.TwosComplement)]
     public long adversary_role_id
     {
+      get { return _adversary_role_id; }
       set { _adversary_role_id = value; }
     }
     [ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -529,11 +629,13 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"adversary", DataFormat = DataFormat.Default)]
     public string adversary
     {
+      get { return _adversary; }
       set { _adversary = value; }
     }
     [ProtoMember(3, IsRequired = true, Name=@"order", DataFormat = DataFormat.TwosComplement)]
     public int order
     {
+      get { return _order; }
       set { _order = value; }
     }
     /// <summary>
@@ -543,10 +645,12 @@ namespace net_protocol
     [ProtoMember(5, IsRequired = true, Name=@"before_order", DataFormat = DataFormat.TwosComplement)]
     public int before_order
     {
+      get { return _before_order; }
       set { _before_order = value; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CArenaRankAwards")]
@@ -554,8 +658,14 @@ namespace net_protocol
   {
     public S2CArenaRankAwards() {}
     private readonly List<PBAward> _award = new List<PBAward>();
+    [ProtoMember(1, Name = @"award", DataFormat = DataFormat.Default)]
+    public List<PBAward> award
+    {
+      get { return _award; }
+    }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CScenePassed")]
@@ -564,6 +674,11 @@ namespace net_protocol
     public S2CScenePassed() {}
     
     private readonly List<PBAward> _sceneAwards = new List<PBAward>();
+    [ProtoMember(1, Name = @"sceneAwards", DataFormat = DataFormat.Default)]
+    public List<PBAward> sceneAwards
+    {
+      get { return _sceneAwards; }
+    }
     /// <summary>
     /// Initialising the field to "" matches DefaultValue(""), so a freshly built message and one
     /// decoded from an absent field hold the same value.
@@ -583,12 +698,14 @@ namespace net_protocol
 		[DefaultValue("")]
 		public string openBattles
 		{
+			get { return _openBattles; }
 			set { _openBattles = value; }
 		}
 		[DefaultValue("")]
 		[ProtoMember(3, IsRequired = false, Name = @"openScenes", DataFormat = DataFormat.Default)]
 		public string openScenes
 		{
+			get { return _openScenes; }
 			set { _openScenes = value; }
 		}
 		/// <summary>
@@ -599,6 +716,7 @@ namespace net_protocol
 		[DefaultValue(default(int))]
 		public int isAwarded
 		{
+			get { return _isAwarded; }
 			set { _isAwarded = value; }
 		}
 		/// <summary>
@@ -609,6 +727,7 @@ namespace net_protocol
 		[ProtoMember(5, IsRequired = false, Name = @"pass_scene_info", DataFormat = DataFormat.Default)]
 		public PBPassSceneInfo pass_scene_info
 		{
+			get { return _pass_scene_info; }
 			set { _pass_scene_info = value; }
 		}
     /// <summary>
@@ -619,6 +738,7 @@ namespace net_protocol
     [DefaultValue(default(float))]
     public float extra
     {
+      get { return _extra; }
       set { _extra = value; }
     }
     /// <summary>
@@ -629,15 +749,18 @@ namespace net_protocol
     [DefaultValue(default(float))]
     public float sprite_exp_multiple
     {
+      get { return _sprite_exp_multiple; }
       set { _sprite_exp_multiple = value; }
     }
     [ProtoMember(8, IsRequired = false, Name = @"godweapon_pass_scene", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int godweapon_pass_scene
     {
+      get { return _godweapon_pass_scene; }
       set { _godweapon_pass_scene = value; }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name = @"S2CErrorCode")]
@@ -652,10 +775,12 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name = @"error_code", DataFormat = DataFormat.TwosComplement)]
     public int error_code
     {
+      get { return _error_code; }
       set { _error_code = value; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CAuthResp")]
@@ -665,6 +790,11 @@ namespace net_protocol
     
     private int _result;
     private readonly List<RoleAttr> _roles = new List<RoleAttr>();
+    [ProtoMember(2, Name=@"roles", DataFormat = DataFormat.Default)]
+    public List<RoleAttr> roles
+    {
+      get { return _roles; }
+    }
 
 		/// <summary>
 		/// result is required, so it is always present. When 0 is the value, it still occupies a
@@ -673,10 +803,12 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
 			public int result
 		{
+			get { return _result; }
 			set{ _result = value; }
 		}
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	[Serializable, ProtoContract(Name=@"S2CInventory")]
@@ -688,7 +820,13 @@ namespace net_protocol
     /// it is filled in place and never replaced.
     /// </summary>
     private readonly List<S2CInventoryAddItem> _items = new List<S2CInventoryAddItem>();
+    [ProtoMember(1, Name = @"items", DataFormat = DataFormat.Default)]
+    public List<S2CInventoryAddItem> items
+    {
+      get { return _items; }
+    }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

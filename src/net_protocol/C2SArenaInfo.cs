@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="type", DataFormat = DataFormat.TwosComplement)]
 		public int type
 		{
-			set {  }
+			get { return _type; }
+			set { _type = value; }
 		}
 		/// <summary>
 		/// Tags 2 and 3 are required strings, written length-prefixed even when empty.
@@ -29,12 +30,15 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="value", DataFormat = DataFormat.Default)]
 		public string value
 		{
-			set {  }
+			get { return _value; }
+			set { _value = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="name", DataFormat = DataFormat.Default)]
 		public string name
 		{
-			set {  }
+			get { return _name; }
+			set { _name = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

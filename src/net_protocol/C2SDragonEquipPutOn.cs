@@ -21,12 +21,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="dragon_id", DataFormat = DataFormat.TwosComplement)]
 		public int dragon_id
 		{
-			set {  }
+			get { return _dragon_id; }
+			set { _dragon_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="pos", DataFormat = DataFormat.TwosComplement)]
 		public int pos
 		{
-			set {  }
+			get { return _pos; }
+			set { _pos = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,12 +21,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="study_type", DataFormat = DataFormat.TwosComplement)]
 		public int study_type
 		{
-			set {  }
+			get { return _study_type; }
+			set { _study_type = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="cost_type", DataFormat = DataFormat.TwosComplement)]
 		public int cost_type
 		{
-			set {  }
+			get { return _cost_type; }
+			set { _cost_type = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="pageIndex", DataFormat = DataFormat.TwosComplement)]
 		public int pageIndex
 		{
-			set {  }
+			get { return _pageIndex; }
+			set { _pageIndex = value; }
 		}
 		/// <summary>
 		/// Tag 2 is a length-prefixed UTF-8 string. An empty string is still written, since the
@@ -30,7 +31,9 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="name", DataFormat = DataFormat.Default)]
 		public string name
 		{
-			set {  }
+			get { return _name; }
+			set { _name = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,17 +21,21 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="activityType", DataFormat = DataFormat.TwosComplement)]
 		public int activityType
 		{
-			set {  }
+			get { return _activityType; }
+			set { _activityType = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="activityId", DataFormat = DataFormat.TwosComplement)]
 		public int activityId
 		{
-			set {  }
+			get { return _activityId; }
+			set { _activityId = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="awardId", DataFormat = DataFormat.TwosComplement)]
 		public int awardId
 		{
-			set {  }
+			get { return _awardId; }
+			set { _awardId = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

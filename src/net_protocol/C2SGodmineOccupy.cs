@@ -20,12 +20,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="occupyType", DataFormat = DataFormat.TwosComplement)]
 		public int occupyType
 		{
-			set {  }
+			get { return _occupyType; }
+			set { _occupyType = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="param", DataFormat = DataFormat.TwosComplement)]
 		public long param
 		{
-			set {  }
+			get { return _param; }
+			set { _param = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

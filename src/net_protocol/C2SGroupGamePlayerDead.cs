@@ -21,12 +21,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="killer_id", DataFormat = DataFormat.TwosComplement)]
 		public long killer_id
 		{
-			set {  }
+			get { return _killer_id; }
+			set { _killer_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="dead_id", DataFormat = DataFormat.TwosComplement)]
 		public long dead_id
 		{
-			set {  }
+			get { return _dead_id; }
+			set { _dead_id = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,7 +12,13 @@ namespace net_protocol
 		/// reference never does.
 		/// </summary>
 		private readonly List<PBHeroTowerInfo> _tower_info = new List<PBHeroTowerInfo>();
+		[ProtoMember(1, Name="tower_info", DataFormat = DataFormat.Default)]
+		public List<PBHeroTowerInfo> tower_info
+		{
+			get { return _tower_info; }
+		}
 	    private IExtension extensionObject;
         public C2SHeroTowerInfo() {}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="sceneId", DataFormat = DataFormat.TwosComplement)]
 		public int sceneId
 		{
-			set {  }
+			get { return _sceneId; }
+			set { _sceneId = value; }
 		}
 		/// <summary>
 		/// Tag 2 is required, so it is written even when it is zero.
@@ -29,7 +30,9 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="roomId", DataFormat = DataFormat.TwosComplement)]
 		public int roomId
 		{
-			set {  }
+			get { return _roomId; }
+			set { _roomId = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

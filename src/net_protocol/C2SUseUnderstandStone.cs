@@ -23,12 +23,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="petId", DataFormat = DataFormat.TwosComplement)]
 		public int petId
 		{
-			set {  }
+			get { return _petId; }
+			set { _petId = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="slot", DataFormat = DataFormat.TwosComplement)]
 		public int slot
 		{
-			set {  }
+			get { return _slot; }
+			set { _slot = value; }
 		}
 		/// <summary>
 		/// Tag 3 is a long. Keep it 64-bit so that instance ids do not truncate.
@@ -36,7 +38,9 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="instItemId", DataFormat = DataFormat.TwosComplement)]
 		public long instItemId
 		{
-			set {  }
+			get { return _instItemId; }
+			set { _instItemId = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -20,12 +20,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="roleId", DataFormat = DataFormat.TwosComplement)]
 		public long roleId
 		{
-			set {  }
+			get { return _roleId; }
+			set { _roleId = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="betId", DataFormat = DataFormat.TwosComplement)]
 		public int betId
 		{
-			set {  }
+			get { return _betId; }
+			set { _betId = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

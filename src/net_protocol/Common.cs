@@ -8,9 +8,19 @@ namespace net_protocol {
     /// deserialization.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData> _ranklistHead = new global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"ranklistHead", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData> ranklistHead
+    {
+      get { return _ranklistHead; }
+    }
     
     
     private readonly global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData> _ranklistEnd = new global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"ranklistEnd", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CConsumeRankData> ranklistEnd
+    {
+      get { return _ranklistEnd; }
+    }
     
     /// <summary>
     /// Required scalars are always written, even when zero, so a zero here is a value the server
@@ -35,6 +45,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"mypoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int mypoint
     {
+      get { return _mypoint; }
       set { _mypoint = value; }
     }
 
@@ -45,14 +56,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"myidx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int myidx
     {
+      get { return _myidx; }
       set { _myidx = value; }
     }
 
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CPointAwardStatus")]
   public partial class S2CPointAwardStatus : global::ProtoBuf.IExtensible
@@ -74,6 +88,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
 
@@ -83,14 +98,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"ratio", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     public float ratio
     {
+      get { return _ratio; }
       set { _ratio = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int diamond
     {
+      get { return _diamond; }
       set { _diamond = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CPointAwardResult")]
   public partial class S2CPointAwardResult : global::ProtoBuf.IExtensible
@@ -106,14 +124,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int step
     {
+      get { return _step; }
       set { _step = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"amt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int amt
     {
+      get { return _amt; }
       set { _amt = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSoulInherit")]
   public partial class S2CSoulInherit : global::ProtoBuf.IExtensible
@@ -141,12 +162,14 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"src_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long src_item_id
     {
+      get { return _src_item_id; }
       set { _src_item_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"dest_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long dest_item_id
     {
+      get { return _dest_item_id; }
       set { _dest_item_id = value; }
     }
 
@@ -158,6 +181,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"src_soul_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int src_soul_id
     {
+      get { return _src_soul_id; }
       set { _src_soul_id = value; }
     }
 
@@ -165,9 +189,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dest_soul_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dest_soul_id
     {
+      get { return _dest_soul_id; }
       set { _dest_soul_id = value; }
     }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRuneResonanceLevel")]
   public partial class S2CRuneResonanceLevel : global::ProtoBuf.IExtensible
@@ -178,6 +204,11 @@ namespace net_protocol {
     /// message.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBRuneResonanceLevel> _rune_resonance = new global::System.Collections.Generic.List<net_protocol.PBRuneResonanceLevel>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"rune_resonance", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBRuneResonanceLevel> rune_resonance
+    {
+      get { return _rune_resonance; }
+    }
     /// <summary>
     /// Holds fields whose tags this class does not declare, so unknown data can survive a round
     /// trip instead of being dropped.
@@ -187,6 +218,7 @@ namespace net_protocol {
     public S2CRuneResonanceLevel() {
     }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangBattleSupportResult")]
   public partial class S2CGangBattleSupportResult : global::ProtoBuf.IExtensible
@@ -206,20 +238,28 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"support_gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string support_gang_name
     {
+      get { return _support_gang_name; }
       set { _support_gang_name = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"can_award", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int can_award
     {
+      get { return _can_award; }
       set { _can_award = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CConvoyPlayers")]
   public partial class S2CConvoyPlayers : global::ProtoBuf.IExtensible
   {
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBConvoyPlayer> _convoy_players = new global::System.Collections.Generic.List<net_protocol.PBConvoyPlayer>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"convoy_players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBConvoyPlayer> convoy_players
+    {
+      get { return _convoy_players; }
+    }
     
     /// <summary>
     /// The default is null, so when no player is set the field is left out of the stream entirely.
@@ -238,9 +278,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PBConvoyPlayer player
     {
+      get { return _player; }
       set { _player = value; }
     }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CConvoyDrawAward")]
   public partial class S2CConvoyDrawAward : global::ProtoBuf.IExtensible
@@ -269,18 +311,21 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int money
     {
+      get { return _money; }
       set { _money = value; }
     }
     
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"wrest_money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wrest_money
     {
+      get { return _wrest_money; }
       set { _wrest_money = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"final_money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int final_money
     {
+      get { return _final_money; }
       set { _final_money = value; }
     }
 
@@ -292,6 +337,7 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int exp
     {
+      get { return _exp; }
       set { _exp = value; }
     }
 
@@ -299,6 +345,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"wrest_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wrest_exp
     {
+      get { return _wrest_exp; }
       set { _wrest_exp = value; }
     }
 
@@ -306,9 +353,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"final_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int final_exp
     {
+      get { return _final_exp; }
       set { _final_exp = value; }
     }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CConvoyWrest")]
   public partial class S2CConvoyWrest : global::ProtoBuf.IExtensible
@@ -329,14 +378,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"convoy_obj", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int convoy_obj
     {
+      get { return _convoy_obj; }
       set { _convoy_obj = value; }
     }
     
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"player_attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PlayerAttr player_attr
     {
+      get { return _player_attr; }
       set { _player_attr = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CConvoyWrestEnd")]
   public partial class S2CConvoyWrestEnd : global::ProtoBuf.IExtensible
@@ -348,6 +400,11 @@ namespace net_protocol {
     /// An empty list writes nothing. On receipt it simply stays empty rather than becoming null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CConvoyWrestEnd() {
@@ -356,8 +413,10 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int win
     {
+      get { return _win; }
       set { _win = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CConvoyLog")]
   public partial class S2CConvoyLog : global::ProtoBuf.IExtensible
@@ -368,10 +427,16 @@ namespace net_protocol {
     /// this same instance.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBConvoyLog> _log_list = new global::System.Collections.Generic.List<net_protocol.PBConvoyLog>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"log_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBConvoyLog> log_list
+    {
+      get { return _log_list; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CConvoyLog() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CTitle")]
   public partial class S2CTitle : global::ProtoBuf.IExtensible
@@ -388,14 +453,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long title
     {
+      get { return _title; }
       set { _title = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CTitleList")]
   public partial class S2CTitleList : global::ProtoBuf.IExtensible
@@ -406,10 +474,16 @@ namespace net_protocol {
     /// title under tags 1 and 2.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.S2CTitle> _titles = new global::System.Collections.Generic.List<net_protocol.S2CTitle>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"titles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CTitle> titles
+    {
+      get { return _titles; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CTitleList() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CKoreaSnsAward")]
   public partial class S2CKoreaSnsAward : global::ProtoBuf.IExtensible
@@ -438,6 +512,7 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int nextAwardCount
     {
+      get { return _nextAwardCount; }
       set { _nextAwardCount = value; }
     }
     /// <summary>
@@ -453,24 +528,28 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int itemId
     {
+      get { return _itemId; }
       set { _itemId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int count
     {
+      get { return _count; }
       set { _count = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"sendCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sendCount
     {
+      get { return _sendCount; }
       set { _sendCount = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"next", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int next
     {
+      get { return _next; }
       set { _next = value; }
     }
 
@@ -478,8 +557,10 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"nextAwardItem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int nextAwardItem
     {
+      get { return _nextAwardItem; }
       set { _nextAwardItem = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CKoreaSnsSendList")]
   public partial class S2CKoreaSnsSendList : global::ProtoBuf.IExtensible
@@ -489,6 +570,11 @@ namespace net_protocol {
     /// Holds 64-bit user ids. Each one is a varint costing one to ten bytes.
     /// </summary>
     private readonly global::System.Collections.Generic.List<long> _sendUserId = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"sendUserId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> sendUserId
+    {
+      get { return _sendUserId; }
+    }
 
     /// <summary>
     /// Tags 2 to 5 are all optional with a default of 0. A message carrying only the id list is
@@ -498,6 +584,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"nextAwardCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int nextAwardCount
     {
+      get { return _nextAwardCount; }
       set { _nextAwardCount = value; }
     }
     private int _nextAwardCount = default(int);
@@ -511,6 +598,7 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int nextAwardItem
     {
+      get { return _nextAwardItem; }
       set { _nextAwardItem = value; }
     }
     private int _nextAwardItem = default(int);
@@ -519,6 +607,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"now", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int now
     {
+      get { return _now; }
       set { _now = value; }
     }
     private int _now = default(int);
@@ -531,8 +620,10 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int next
     {
+      get { return _next; }
       set { _next = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CLakessPrice")]
   public partial class S2CLakessPrice : global::ProtoBuf.IExtensible
@@ -553,7 +644,17 @@ namespace net_protocol {
     /// forces them to have equal lengths.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _lakessId = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"lakessId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> lakessId
+    {
+      get { return _lakessId; }
+    }
     private readonly global::System.Collections.Generic.List<int> _price = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> price
+    {
+      get { return _price; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CLakessPrice() {
@@ -562,6 +663,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"duration", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int duration
     {
+      get { return _duration; }
       set { _duration = value; }
     }
 
@@ -569,8 +671,10 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int prayed
     {
+      get { return _prayed; }
       set { _prayed = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CLakessAwardIncome")]
   public partial class S2CLakessAwardIncome : global::ProtoBuf.IExtensible
@@ -584,6 +688,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"lakessId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int lakessId
     {
+      get { return _lakessId; }
       set { _lakessId = value; }
     }
 
@@ -596,22 +701,29 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int day
     {
+      get { return _day; }
       set { _day = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CLakessDailyAwards")]
   public partial class S2CLakessDailyAwards : global::ProtoBuf.IExtensible
   {
     
     /// <summary>
-    /// Tag 1 is not declared on any member shown in this class. The lakessId, day and available
-    /// members start at tag 2.
+    /// The award list is tag 1. The lakessId, day and available members start at tag 2.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"lakessId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int lakessId
     {
+      get { return _lakessId; }
       set { _lakessId = value; }
     }
     
@@ -620,6 +732,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int day
     {
+      get { return _day; }
       set { _day = value; }
     }
     
@@ -628,6 +741,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"available", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int available
     {
+      get { return _available; }
       set { _available = value; }
     }
     
@@ -636,6 +750,7 @@ namespace net_protocol {
 
     public S2CLakessDailyAwards() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CLakessAwards")]
   public partial class S2CLakessAwards : global::ProtoBuf.IExtensible
@@ -646,10 +761,16 @@ namespace net_protocol {
     /// day and available fields.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.S2CLakessDailyAwards> _awards = new global::System.Collections.Generic.List<net_protocol.S2CLakessDailyAwards>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CLakessDailyAwards> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CLakessAwards() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CDailyAwardData")]
   public partial class S2CDailyAwardData : global::ProtoBuf.IExtensible
@@ -660,6 +781,11 @@ namespace net_protocol {
     /// </summary>
     private int _type;
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CDailyAwardData() {
@@ -668,8 +794,10 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSendMail")]
   public partial class S2CSendMail : global::ProtoBuf.IExtensible
@@ -694,26 +822,31 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string title
     {
+      get { return _title; }
       set { _title = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"body", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string body
     {
+      get { return _body; }
       set { _body = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"senderName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string senderName
     {
+      get { return _senderName; }
       set { _senderName = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWingData")]
   public partial class S2CWingData : global::ProtoBuf.IExtensible
@@ -724,8 +857,18 @@ namespace net_protocol {
     private int _godFeatherNum;
     
     private readonly global::System.Collections.Generic.List<net_protocol.Virtue> _virtueList = new global::System.Collections.Generic.List<net_protocol.Virtue>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"virtueList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.Virtue> virtueList
+    {
+      get { return _virtueList; }
+    }
     
     private readonly global::System.Collections.Generic.List<net_protocol.Hell> _hellList = new global::System.Collections.Generic.List<net_protocol.Hell>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"hellList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.Hell> hellList
+    {
+      get { return _hellList; }
+    }
     
     /// <summary>
     /// Encoded as a varint 0 or 1 under tag 5. It is required, so false is still written.
@@ -740,12 +883,14 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"isShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isShow
     {
+      get { return _isShow; }
       set { _isShow = value; }
     }
 
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"heaven", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.Heaven heaven
     {
+      get { return _heaven; }
       set { _heaven = value; }
     }
 
@@ -756,12 +901,14 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"body", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int body
     {
+      get { return _body; }
       set { _body = value; }
     }
     
     [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"weapon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int weapon
     {
+      get { return _weapon; }
       set { _weapon = value; }
     }
     private int _weapon;
@@ -769,6 +916,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"displayWingType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int displayWingType
     {
+      get { return _displayWingType; }
       set { _displayWingType = value; }
     }
     
@@ -786,14 +934,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"wingType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wingType
     {
+      get { return _wingType; }
       set { _wingType = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"godFeatherNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int godFeatherNum
     {
+      get { return _godFeatherNum; }
       set { _godFeatherNum = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Virtue")]
   public partial class Virtue : global::ProtoBuf.IExtensible
@@ -820,32 +971,38 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
+      get { return _level; }
       set { _level = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"godPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int godPoint
     {
+      get { return _godPoint; }
       set { _godPoint = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"isBless", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isBless
     {
+      get { return _isBless; }
       set { _isBless = value; }
     }
 
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Hell")]
   public partial class Hell : global::ProtoBuf.IExtensible
@@ -857,6 +1014,11 @@ namespace net_protocol {
     /// Backs tag 2 of Hell. The public members shown are id under tag 1 and status under tag 3.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.Barrier> _barrierList = new global::System.Collections.Generic.List<net_protocol.Barrier>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"barrierList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.Barrier> barrierList
+    {
+      get { return _barrierList; }
+    }
     
     private int _status;
     private global::ProtoBuf.IExtension extensionObject;
@@ -867,14 +1029,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Barrier")]
   public partial class Barrier : global::ProtoBuf.IExtensible
@@ -891,14 +1056,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CUpgradeVirtue")]
   public partial class S2CUpgradeVirtue : global::ProtoBuf.IExtensible
@@ -917,6 +1085,7 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"wingType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wingType
     {
+      get { return _wingType; }
       set { _wingType = value; }
     }
     
@@ -932,20 +1101,24 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"isSuc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isSuc
     {
+      get { return _isSuc; }
       set { _isSuc = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"virtue", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.Virtue virtue
     {
+      get { return _virtue; }
       set { _virtue = value; }
     }
     
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"godFeatherNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int godFeatherNum
     {
+      get { return _godFeatherNum; }
       set { _godFeatherNum = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CCollectGodLight")]
   public partial class S2CCollectGodLight : global::ProtoBuf.IExtensible
@@ -964,34 +1137,43 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"godFeatherNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int godFeatherNum
     {
+      get { return _godFeatherNum; }
       set { _godFeatherNum = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"isTreble", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isTreble
     {
+      get { return _isTreble; }
       set { _isTreble = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Heaven")]
   public partial class Heaven : global::ProtoBuf.IExtensible
   {
     
     /// <summary>
-    /// Backs tag 1, the only member here without a shown attribute. Required isTreble is under tag
-    /// 2.
+    /// Backs tag 1. Required isTreble is under tag 2.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.GodLight> _godLightList = new global::System.Collections.Generic.List<net_protocol.GodLight>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"godLightList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.GodLight> godLightList
+    {
+      get { return _godLightList; }
+    }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"isTreble", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isTreble
     {
+      get { return _isTreble; }
       set { _isTreble = value; }
     }
     
@@ -1000,6 +1182,7 @@ namespace net_protocol {
 
     public Heaven() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GodLight")]
   public partial class GodLight : global::ProtoBuf.IExtensible
@@ -1018,20 +1201,24 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int status
     {
+      get { return _status; }
       set { _status = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRefreshHeaven")]
   public partial class S2CRefreshHeaven : global::ProtoBuf.IExtensible
@@ -1050,18 +1237,26 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"heaven", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.Heaven heaven
     {
+      get { return _heaven; }
       set { _heaven = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CStatueList")]
   public partial class S2CStatueList : global::ProtoBuf.IExtensible
   {
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBStatue> _statue_list = new global::System.Collections.Generic.List<net_protocol.PBStatue>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"statue_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBStatue> statue_list
+    {
+      get { return _statue_list; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CStatueList() {
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CCreateUser")]
   public partial class S2CCreateUser : global::ProtoBuf.IExtensible
@@ -1079,8 +1274,10 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"user_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string user_name
     {
+      get { return _user_name; }
       set { _user_name = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CCheatCheck")]
   public partial class S2CCheatCheck : global::ProtoBuf.IExtensible
@@ -1101,14 +1298,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int interval
     {
+      get { return _interval; }
       set { _interval = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"server_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long server_time
     {
+      get { return _server_time; }
       set { _server_time = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CEnchantRefine")]
   public partial class S2CEnchantRefine : global::ProtoBuf.IExtensible
@@ -1122,6 +1322,11 @@ namespace net_protocol {
     /// </summary>
     private int _isSuc;
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
 
     public S2CEnchantRefine() {
@@ -1130,14 +1335,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"process", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int process
     {
+      get { return _process; }
       set { _process = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"isSuc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int isSuc
     {
+      get { return _isSuc; }
       set { _isSuc = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CEnchantAttr")]
   public partial class S2CEnchantAttr : global::ProtoBuf.IExtensible
@@ -1156,20 +1364,24 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"process", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int process
     {
+      get { return _process; }
       set { _process = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"enchantPower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int enchantPower
     {
+      get { return _enchantPower; }
       set { _enchantPower = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CPetList")]
   public partial class S2CPetList : global::ProtoBuf.IExtensible
@@ -1185,6 +1397,7 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int domestPetId
     {
+      get { return _domestPetId; }
       set { _domestPetId = value; }
     }
 
@@ -1192,6 +1405,7 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int domestPetState
     {
+      get { return _domestPetState; }
       set { _domestPetState = value; }
     }
     private int _domestPetState;
@@ -1200,7 +1414,17 @@ namespace net_protocol {
     /// nothing is received.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBPetTraining> _training = new global::System.Collections.Generic.List<net_protocol.PBPetTraining>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"training", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBPetTraining> training
+    {
+      get { return _training; }
+    }
     private readonly global::System.Collections.Generic.List<net_protocol.S2CPet> _pet = new global::System.Collections.Generic.List<net_protocol.S2CPet>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"pet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CPet> pet
+    {
+      get { return _pet; }
+    }
     
     private int _secondPetId;
     private global::ProtoBuf.IExtension extensionObject;
@@ -1215,7 +1439,9 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"secondPetId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int secondPetId
     {
+      get { return _secondPetId; }
       set { _secondPetId = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -27,18 +27,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="awardId", DataFormat=DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set
             {
+                _awardId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="status", DataFormat=DataFormat.TwosComplement)]
         public int status
         {
+            get { return _status; }
             set
             {
+                _status = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -48,7 +53,12 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2C7DayAwardUpdate")]
     public class S2C7DayAwardUpdate : IExtensible
     {
-        private readonly List<PBAwardElem> _elemList;
+        private readonly List<PBAwardElem> _elemList = new List<PBAwardElem>();
+        [ProtoMember(1, Name="elemList", DataFormat = DataFormat.Default)]
+        public List<PBAwardElem> elemList
+        {
+            get { return _elemList; }
+        }
         private int _awardId;
         private IExtension extensionObject;
 
@@ -63,10 +73,13 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="awardId", DataFormat=DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set
             {
+                _awardId = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -76,7 +89,12 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CLevelAwardUpdate")]
     public class S2CLevelAwardUpdate : IExtensible
     {
-        private readonly List<PBAwardElem> _elemList;
+        private readonly List<PBAwardElem> _elemList = new List<PBAwardElem>();
+        [ProtoMember(1, Name="elemList", DataFormat = DataFormat.Default)]
+        public List<PBAwardElem> elemList
+        {
+            get { return _elemList; }
+        }
         private int _awardId;
         private IExtension extensionObject;
 
@@ -90,10 +108,13 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="awardId", DataFormat=DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set
             {
+                _awardId = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -102,12 +123,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2C7DayAward")]
     public class S2C7DayAward : IExtensible
     {
-        private readonly List<PBAwardElem> _elemList;
+        private readonly List<PBAwardElem> _elemList = new List<PBAwardElem>();
+        [ProtoMember(1, Name="elemList", DataFormat = DataFormat.Default)]
+        public List<PBAwardElem> elemList
+        {
+            get { return _elemList; }
+        }
         private IExtension extensionObject;
 
         public S2C7DayAward()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -116,12 +143,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CLevelAward")]
     public class S2CLevelAward : IExtensible
     {
-        private readonly List<PBAwardElem> _elemList;
+        private readonly List<PBAwardElem> _elemList = new List<PBAwardElem>();
+        [ProtoMember(1, Name="elemList", DataFormat = DataFormat.Default)]
+        public List<PBAwardElem> elemList
+        {
+            get { return _elemList; }
+        }
         private IExtension extensionObject;
 
         public S2CLevelAward()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -145,24 +178,30 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="activityId", DataFormat=DataFormat.TwosComplement)]
         public int activityId
         {
+            get { return _activityId; }
             set
             {
+                _activityId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="fun", DataFormat=DataFormat.TwosComplement)]
         public int fun
         {
+            get { return _fun; }
             set
             {
+                _fun = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="rechargeValue", DataFormat=DataFormat.TwosComplement)]
         public int rechargeValue
         {
+            get { return _rechargeValue; }
             set
             {
+                _rechargeValue = value;
             }
         }
 
@@ -172,18 +211,23 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="desc", DataFormat=DataFormat.Default)]
         public string desc
         {
+            get { return _desc; }
             set
             {
+                _desc = value;
             }
         }
 
         [ProtoMember(5, IsRequired=true, Name="awardStatus", DataFormat=DataFormat.TwosComplement)]
         public int awardStatus
         {
+            get { return _awardStatus; }
             set
             {
+                _awardStatus = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -192,12 +236,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CRechargeAwardTip")]
     public class S2CRechargeAwardTip : IExtensible
     {
-        private readonly List<PBAward> _awards;
+        private readonly List<PBAward> _awards = new List<PBAward>();
+        [ProtoMember(1, Name="awards", DataFormat = DataFormat.Default)]
+        public List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private IExtension extensionObject;
 
         public S2CRechargeAwardTip()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -218,8 +268,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="rank", DataFormat=DataFormat.TwosComplement)]
         public int rank
         {
+            get { return _rank; }
             set
             {
+                _rank = value;
             }
         }
 
@@ -230,18 +282,23 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="user_id", DataFormat=DataFormat.TwosComplement)]
         public long user_id
         {
+            get { return _user_id; }
             set
             {
+                _user_id = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="amount", DataFormat=DataFormat.TwosComplement)]
         public int amount
         {
+            get { return _amount; }
             set
             {
+                _amount = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -251,8 +308,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CRechargeWeekRank")]
     public class S2CRechargeWeekRank : IExtensible
     {
-        private readonly List<PBRechargeRank> _curRank;
-        private readonly List<PBRechargeRank> _lastRank;
+        private readonly List<PBRechargeRank> _curRank = new List<PBRechargeRank>();
+        [ProtoMember(1, Name="curRank", DataFormat = DataFormat.Default)]
+        public List<PBRechargeRank> curRank
+        {
+            get { return _curRank; }
+        }
+        private readonly List<PBRechargeRank> _lastRank = new List<PBRechargeRank>();
+        [ProtoMember(2, Name="lastRank", DataFormat = DataFormat.Default)]
+        public List<PBRechargeRank> lastRank
+        {
+            get { return _lastRank; }
+        }
         private int _selfRank;
         private int _selfAmount;
         private int _awardStatus;
@@ -274,24 +341,30 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="selfRank", DataFormat=DataFormat.TwosComplement)]
         public int selfRank
         {
+            get { return _selfRank; }
             set
             {
+                _selfRank = value;
             }
         }
 
         [ProtoMember(4, IsRequired=true, Name="selfAmount", DataFormat=DataFormat.TwosComplement)]
         public int selfAmount
         {
+            get { return _selfAmount; }
             set
             {
+                _selfAmount = value;
             }
         }
 
         [ProtoMember(5, IsRequired=true, Name="awardStatus", DataFormat=DataFormat.TwosComplement)]
         public int awardStatus
         {
+            get { return _awardStatus; }
             set
             {
+                _awardStatus = value;
             }
         }
 
@@ -301,32 +374,40 @@ namespace net_protocol
         [ProtoMember(6, IsRequired=true, Name="curBegin", DataFormat=DataFormat.Default)]
         public string curBegin
         {
+            get { return _curBegin; }
             set
             {
+                _curBegin = value;
             }
         }
 
         [ProtoMember(7, IsRequired=true, Name="curEnd", DataFormat=DataFormat.Default)]
         public string curEnd
         {
+            get { return _curEnd; }
             set
             {
+                _curEnd = value;
             }
         }
 
         [ProtoMember(8, IsRequired=true, Name="lastBegin", DataFormat=DataFormat.Default)]
         public string lastBegin
         {
+            get { return _lastBegin; }
             set
             {
+                _lastBegin = value;
             }
         }
 
         [ProtoMember(9, IsRequired=true, Name="lastEnd", DataFormat=DataFormat.Default)]
         public string lastEnd
         {
+            get { return _lastEnd; }
             set
             {
+                _lastEnd = value;
             }
         }
 
@@ -337,18 +418,23 @@ namespace net_protocol
         [ProtoMember(10, IsRequired=true, Name="oldRank", DataFormat=DataFormat.TwosComplement)]
         public int oldRank
         {
+            get { return _oldRank; }
             set
             {
+                _oldRank = value;
             }
         }
 
         [ProtoMember(11, IsRequired=true, Name="oldAmount", DataFormat=DataFormat.TwosComplement)]
         public int oldAmount
         {
+            get { return _oldAmount; }
             set
             {
+                _oldAmount = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -376,50 +462,63 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="roleName", DataFormat=DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set
             {
+                _roleName = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="serverName", DataFormat=DataFormat.Default)]
         public string serverName
         {
+            get { return _serverName; }
             set
             {
+                _serverName = value;
             }
         }
 
         [ProtoMember(4, IsRequired=true, Name="occupation", DataFormat=DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set
             {
+                _occupation = value;
             }
         }
 
         [ProtoMember(5, IsRequired=true, Name="level", DataFormat=DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set
             {
+                _level = value;
             }
         }
 
         [ProtoMember(6, IsRequired=true, Name="winNum", DataFormat=DataFormat.TwosComplement)]
         public int winNum
         {
+            get { return _winNum; }
             set
             {
+                _winNum = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -428,12 +527,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CZhangeRank")]
     public class S2CZhangeRank : IExtensible
     {
-        private readonly List<PBZhangeRankRole> _roles;
+        private readonly List<PBZhangeRankRole> _roles = new List<PBZhangeRankRole>();
+        [ProtoMember(1, Name="roles", DataFormat = DataFormat.Default)]
+        public List<PBZhangeRankRole> roles
+        {
+            get { return _roles; }
+        }
         private IExtension extensionObject;
 
         public S2CZhangeRank()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -454,8 +559,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
@@ -465,10 +572,13 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="attr", DataFormat=DataFormat.Default)]
         public PlayerAttr attr
         {
+            get { return _attr; }
             set
             {
+                _attr = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -490,34 +600,43 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="oppoServerName", DataFormat=DataFormat.Default)]
         public string oppoServerName
         {
+            get { return _oppoServerName; }
             set
             {
+                _oppoServerName = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="oppoRoleName", DataFormat=DataFormat.Default)]
         public string oppoRoleName
         {
+            get { return _oppoRoleName; }
             set
             {
+                _oppoRoleName = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="state", DataFormat=DataFormat.TwosComplement)]
         public int state
         {
+            get { return _state; }
             set
             {
+                _state = value;
             }
         }
 
         [ProtoMember(4, IsRequired=true, Name="kingPrestige", DataFormat=DataFormat.TwosComplement)]
         public int kingPrestige
         {
+            get { return _kingPrestige; }
             set
             {
+                _kingPrestige = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -529,7 +648,12 @@ namespace net_protocol
         private int _winNum;
         private int _loseNum;
         private int _winStreak;
-        private readonly List<PBZhangeLog> _logs;
+        private readonly List<PBZhangeLog> _logs = new List<PBZhangeLog>();
+        [ProtoMember(4, Name="logs", DataFormat = DataFormat.Default)]
+        public List<PBZhangeLog> logs
+        {
+            get { return _logs; }
+        }
         private IExtension extensionObject;
 
         public S2CZhangeInfo()
@@ -539,26 +663,33 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="winNum", DataFormat=DataFormat.TwosComplement)]
         public int winNum
         {
+            get { return _winNum; }
             set
             {
+                _winNum = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="loseNum", DataFormat=DataFormat.TwosComplement)]
         public int loseNum
         {
+            get { return _loseNum; }
             set
             {
+                _loseNum = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="winStreak", DataFormat=DataFormat.TwosComplement)]
         public int winStreak
         {
+            get { return _winStreak; }
             set
             {
+                _winStreak = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -578,18 +709,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="display", DataFormat=DataFormat.TwosComplement)]
         public int display
         {
+            get { return _display; }
             set
             {
+                _display = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="fun", DataFormat=DataFormat.TwosComplement)]
         public int fun
         {
+            get { return _fun; }
             set
             {
+                _fun = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -609,18 +745,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="occupation", DataFormat=DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set
             {
+                _occupation = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="active", DataFormat=DataFormat.TwosComplement)]
         public int active
         {
+            get { return _active; }
             set
             {
+                _active = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -630,7 +771,12 @@ namespace net_protocol
     public class S2COccupationTransList : IExtensible
     {
         private int _cdRemainTime;
-        private readonly List<PBOccupation> _occupations;
+        private readonly List<PBOccupation> _occupations = new List<PBOccupation>();
+        [ProtoMember(2, Name="occupations", DataFormat = DataFormat.Default)]
+        public List<PBOccupation> occupations
+        {
+            get { return _occupations; }
+        }
         private IExtension extensionObject;
 
         public S2COccupationTransList()
@@ -640,10 +786,13 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="cdRemainTime", DataFormat=DataFormat.TwosComplement)]
         public int cdRemainTime
         {
+            get { return _cdRemainTime; }
             set
             {
+                _cdRemainTime = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -663,18 +812,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="key", DataFormat=DataFormat.TwosComplement)]
         public int key
         {
+            get { return _key; }
             set
             {
+                _key = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="value", DataFormat=DataFormat.TwosComplement)]
         public int value
         {
+            get { return _value; }
             set
             {
+                _value = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -685,12 +839,37 @@ namespace net_protocol
     public class S2COccupationTransSuc : IExtensible
     {
         private int _occupation;
-        private readonly List<PBTransEntry> _skills;
-        private readonly List<PBTransEntry> _bodySkills;
-        private readonly List<PBTransEntry> _bodyEquips;
-        private readonly List<PBTransEntry> _inventoryEquips;
+        private readonly List<PBTransEntry> _skills = new List<PBTransEntry>();
+        [ProtoMember(2, Name="skills", DataFormat = DataFormat.Default)]
+        public List<PBTransEntry> skills
+        {
+            get { return _skills; }
+        }
+        private readonly List<PBTransEntry> _bodySkills = new List<PBTransEntry>();
+        [ProtoMember(3, Name="bodySkills", DataFormat = DataFormat.Default)]
+        public List<PBTransEntry> bodySkills
+        {
+            get { return _bodySkills; }
+        }
+        private readonly List<PBTransEntry> _bodyEquips = new List<PBTransEntry>();
+        [ProtoMember(4, Name="bodyEquips", DataFormat = DataFormat.Default)]
+        public List<PBTransEntry> bodyEquips
+        {
+            get { return _bodyEquips; }
+        }
+        private readonly List<PBTransEntry> _inventoryEquips = new List<PBTransEntry>();
+        [ProtoMember(5, Name="inventoryEquips", DataFormat = DataFormat.Default)]
+        public List<PBTransEntry> inventoryEquips
+        {
+            get { return _inventoryEquips; }
+        }
         private int _upgradedOccupation;
-        private readonly List<int> _finishSecretQuest;
+        private readonly List<int> _finishSecretQuest = new List<int>();
+        [ProtoMember(7, Name="finishSecretQuest", DataFormat = DataFormat.TwosComplement)]
+        public List<int> finishSecretQuest
+        {
+            get { return _finishSecretQuest; }
+        }
         private PlayerBattleAttr _battleAttr;
         private IExtension extensionObject;
 
@@ -701,8 +880,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="occupation", DataFormat=DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set
             {
+                _occupation = value;
             }
         }
 
@@ -712,8 +893,10 @@ namespace net_protocol
         [ProtoMember(6, IsRequired=true, Name="upgradedOccupation", DataFormat=DataFormat.TwosComplement)]
         public int upgradedOccupation
         {
+            get { return _upgradedOccupation; }
             set
             {
+                _upgradedOccupation = value;
             }
         }
 
@@ -723,10 +906,13 @@ namespace net_protocol
         [ProtoMember(8, IsRequired=true, Name="battleAttr", DataFormat=DataFormat.Default)]
         public PlayerBattleAttr battleAttr
         {
+            get { return _battleAttr; }
             set
             {
+                _battleAttr = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -746,18 +932,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="occupation", DataFormat=DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set
             {
+                _occupation = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -766,12 +957,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CBuybackList")]
     public class S2CBuybackList : IExtensible
     {
-        private readonly List<PBBuyback> _buy_back;
+        private readonly List<PBBuyback> _buy_back = new List<PBBuyback>();
+        [ProtoMember(1, Name="buy_back", DataFormat = DataFormat.Default)]
+        public List<PBBuyback> buy_back
+        {
+            get { return _buy_back; }
+        }
         private IExtension extensionObject;
 
         public S2CBuybackList()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -791,18 +988,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="item_id", DataFormat=DataFormat.TwosComplement)]
         public long item_id
         {
+            get { return _item_id; }
             set
             {
+                _item_id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="item_data", DataFormat=DataFormat.Default)]
         public ItemData item_data
         {
+            get { return _item_data; }
             set
             {
+                _item_data = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -822,18 +1024,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="itemInstId", DataFormat=DataFormat.TwosComplement)]
         public long itemInstId
         {
+            get { return _itemInstId; }
             set
             {
+                _itemInstId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="newRoleName", DataFormat=DataFormat.Default)]
         public string newRoleName
         {
+            get { return _newRoleName; }
             set
             {
+                _newRoleName = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -853,18 +1060,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="roleName", DataFormat=DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set
             {
+                _roleName = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -873,12 +1085,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CArenaRankTop")]
     public class S2CArenaRankTop : IExtensible
     {
-        private readonly List<PBArenaRankRole> _roleRank;
+        private readonly List<PBArenaRankRole> _roleRank = new List<PBArenaRankRole>();
+        [ProtoMember(1, Name="roleRank", DataFormat = DataFormat.Default)]
+        public List<PBArenaRankRole> roleRank
+        {
+            get { return _roleRank; }
+        }
         private IExtension extensionObject;
 
         public S2CArenaRankTop()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -899,26 +1117,33 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="roleName", DataFormat=DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set
             {
+                _roleName = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="level", DataFormat=DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set
             {
+                _level = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -939,26 +1164,33 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="item_id", DataFormat=DataFormat.TwosComplement)]
         public long item_id
         {
+            get { return _item_id; }
             set
             {
+                _item_id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="item_slot", DataFormat=DataFormat.TwosComplement)]
         public int item_slot
         {
+            get { return _item_slot; }
             set
             {
+                _item_slot = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="item_data", DataFormat=DataFormat.Default)]
         public ItemData item_data
         {
+            get { return _item_data; }
             set
             {
+                _item_data = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -978,18 +1210,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="id", DataFormat=DataFormat.TwosComplement)]
         public int id
         {
+            get { return _id; }
             set
             {
+                _id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="left_second", DataFormat=DataFormat.TwosComplement)]
         public int left_second
         {
+            get { return _left_second; }
             set
             {
+                _left_second = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -998,12 +1235,18 @@ namespace net_protocol
     [Serializable, ProtoContract(Name="S2CActivityLeftSecond")]
     public class S2CActivityLeftSecond : IExtensible
     {
-        private readonly List<PBActivityLeftSecond> _item;
+        private readonly List<PBActivityLeftSecond> _item = new List<PBActivityLeftSecond>();
+        [ProtoMember(1, Name="item", DataFormat = DataFormat.Default)]
+        public List<PBActivityLeftSecond> item
+        {
+            get { return _item; }
+        }
         private IExtension extensionObject;
 
         public S2CActivityLeftSecond()
         {
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -1013,7 +1256,12 @@ namespace net_protocol
     public class S2CHeroTowerBattleEnd : IExtensible
     {
         private int _result;
-        private readonly List<PBHeroTowerResult> _resultList;
+        private readonly List<PBHeroTowerResult> _resultList = new List<PBHeroTowerResult>();
+        [ProtoMember(2, Name="resultList", DataFormat = DataFormat.Default)]
+        public List<PBHeroTowerResult> resultList
+        {
+            get { return _resultList; }
+        }
         private long _winBase;
         private long _loseBase;
         private IExtension extensionObject;
@@ -1025,8 +1273,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get { return _result; }
             set
             {
+                _result = value;
             }
         }
 
@@ -1037,8 +1287,10 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=false, Name="winBase", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public long winBase
         {
+            get { return _winBase; }
             set
             {
+                _winBase = value;
             }
         }
 
@@ -1049,10 +1301,13 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=false, Name="loseBase", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public long loseBase
         {
+            get { return _loseBase; }
             set
             {
+                _loseBase = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -1066,7 +1321,12 @@ namespace net_protocol
         private int _kill_count;
         private int _dead_count;
         private int _score;
-        private readonly List<PBAward> _award;
+        private readonly List<PBAward> _award = new List<PBAward>();
+        [ProtoMember(6, Name="award", DataFormat = DataFormat.Default)]
+        public List<PBAward> award
+        {
+            get { return _award; }
+        }
         private IExtension extensionObject;
 
         public PBHeroTowerResult()
@@ -1076,42 +1336,53 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="roleId", DataFormat=DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set
             {
+                _roleId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="roleName", DataFormat=DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set
             {
+                _roleName = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="kill_count", DataFormat=DataFormat.TwosComplement)]
         public int kill_count
         {
+            get { return _kill_count; }
             set
             {
+                _kill_count = value;
             }
         }
 
         [ProtoMember(4, IsRequired=true, Name="dead_count", DataFormat=DataFormat.TwosComplement)]
         public int dead_count
         {
+            get { return _dead_count; }
             set
             {
+                _dead_count = value;
             }
         }
 
         [ProtoMember(5, IsRequired=true, Name="score", DataFormat=DataFormat.TwosComplement)]
         public int score
         {
+            get { return _score; }
             set
             {
+                _score = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -1131,18 +1402,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="killer_id", DataFormat=DataFormat.TwosComplement)]
         public long killer_id
         {
+            get { return _killer_id; }
             set
             {
+                _killer_id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="dead_id", DataFormat=DataFormat.TwosComplement)]
         public long dead_id
         {
+            get { return _dead_id; }
             set
             {
+                _dead_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -1161,10 +1437,13 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="relive_time", DataFormat=DataFormat.TwosComplement)]
         public int relive_time
         {
+            get { return _relive_time; }
             set
             {
+                _relive_time = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -1184,17 +1463,22 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="kill_count", DataFormat=DataFormat.TwosComplement)]
         public int kill_count
         {
+            get { return _kill_count; }
             set
             {
+                _kill_count = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="dead_count", DataFormat=DataFormat.TwosComplement)]
         public int dead_count
         {
+            get { return _dead_count; }
             set
             {
+                _dead_count = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

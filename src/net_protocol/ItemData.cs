@@ -16,10 +16,12 @@ namespace net_protocol
 		private int _quantity;
 		private string _data;
 		private int _dietime;
-		/// <summary>
-		/// Has no ProtoMember, so rune slots are never sent or received.
-		/// </summary>
 		private readonly List<PBRuneSlot> _rune_slots = new List<PBRuneSlot>();
+		[ProtoMember(5, Name = "rune_slots", DataFormat = DataFormat.Default)]
+		public List<PBRuneSlot> rune_slots
+		{
+			get { return _rune_slots; }
+		}
 		private IExtension extensionObject;
 
 		public ItemData()

@@ -16,8 +16,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"god_weapon_id", DataFormat = DataFormat.TwosComplement)]
     public int god_weapon_id
     {
+      get { return _god_weapon_id; }
       set
       {
+        _god_weapon_id = value;
       }
     }
     private long _god_soul_item_id;
@@ -28,14 +30,17 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"god_soul_item_id", DataFormat = DataFormat.TwosComplement)]
     public long god_soul_item_id
     {
+      get { return _god_soul_item_id; }
       set
       {
+        _god_soul_item_id = value;
       }
     }
     /// <summary>
-    /// Holds unknown fields for IExtensible. It is not set by any code shown here.
+    /// Holds unknown fields for IExtensible.
     /// </summary>
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SChatMessageGM")]
@@ -49,8 +54,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"message", DataFormat = DataFormat.Default)]
     public string message
     {
+      get { return _message; }
       set
       {
+        _message = value;
       }
     }
     /// <summary>
@@ -62,11 +69,14 @@ namespace net_protocol
     [DefaultValue(default(long))]
     public long roleId
     {
+      get { return _roleId; }
       set
       {
+        _roleId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SClientTime")]
@@ -80,11 +90,14 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"client_time", DataFormat = DataFormat.FixedSize)]
     public float client_time
     {
+      get { return _client_time; }
       set
       {
+        _client_time = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SSoulInherit")]
@@ -98,19 +111,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"src_item_id", DataFormat = DataFormat.TwosComplement)]
     public long src_item_id
     {
+      get { return _src_item_id; }
       set
       {
+        _src_item_id = value;
       }
     }
     private long _dest_item_id;
     [ProtoMember(2, IsRequired = true, Name=@"dest_item_id", DataFormat = DataFormat.TwosComplement)]
     public long dest_item_id
     {
+      get { return _dest_item_id; }
       set
       {
+        _dest_item_id = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SGetWorldConsumeAward")]
@@ -124,19 +142,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"step", DataFormat = DataFormat.TwosComplement)]
     public int step
     {
+      get { return _step; }
       set
       {
+        _step = value;
       }
     }
     private int _rank;
     [ProtoMember(2, IsRequired = true, Name=@"rank", DataFormat = DataFormat.TwosComplement)]
     public int rank
     {
+      get { return _rank; }
       set
       {
+        _rank = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SConvoyWrest")]
@@ -150,19 +173,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = DataFormat.TwosComplement)]
     public long role_id
     {
+      get { return _role_id; }
       set
       {
+        _role_id = value;
       }
     }
     private int _convoy_id;
     [ProtoMember(2, IsRequired = true, Name=@"convoy_id", DataFormat = DataFormat.TwosComplement)]
     public int convoy_id
     {
+      get { return _convoy_id; }
       set
       {
+        _convoy_id = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SLakessAwardIncome")]
@@ -172,19 +200,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"lakessId", DataFormat = DataFormat.TwosComplement)]
     public int lakessId
     {
+      get { return _lakessId; }
       set
       {
+        _lakessId = value;
       }
     }
     private int _day;
     [ProtoMember(2, IsRequired = true, Name=@"day", DataFormat = DataFormat.TwosComplement)]
     public int day
     {
+      get { return _day; }
       set
       {
+        _day = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SUpgradeVirtue")]
@@ -194,8 +227,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set
       {
+        _id = value;
       }
     }
     private bool _isUseDiamond;
@@ -206,11 +241,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"isUseDiamond", DataFormat = DataFormat.Default)]
     public bool isUseDiamond
     {
+      get { return _isUseDiamond; }
       set
       {
+        _isUseDiamond = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SCollectGodLight")]
@@ -220,11 +258,14 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set
       {
+        _id = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SGodPowerCraft")]
@@ -234,8 +275,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"power_id", DataFormat = DataFormat.TwosComplement)]
     public int power_id
     {
+      get { return _power_id; }
       set
       {
+        _power_id = value;
       }
     }
     /// <summary>
@@ -246,19 +289,24 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"item1", DataFormat = DataFormat.TwosComplement)]
     public long item1
     {
+      get { return _item1; }
       set
       {
+        _item1 = value;
       }
     }
     private long _item2;
     [ProtoMember(3, IsRequired = true, Name=@"item2", DataFormat = DataFormat.TwosComplement)]
     public long item2
     {
+      get { return _item2; }
       set
       {
+        _item2 = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SEnchantEmbed")]
@@ -272,30 +320,40 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"equip_item_id", DataFormat = DataFormat.TwosComplement)]
     public long equip_item_id
     {
+      get { return _equip_item_id; }
       set
       {
+        _equip_item_id = value;
       }
     }
     private long _stone_item_id;
     [ProtoMember(2, IsRequired = true, Name=@"stone_item_id", DataFormat = DataFormat.TwosComplement)]
     public long stone_item_id
     {
+      get { return _stone_item_id; }
       set
       {
+        _stone_item_id = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetsToSell")]
   public partial class C2SPetsToSell : IExtensible
   {
     /// <summary>
-    /// No ProtoMember is attached to this list, so protobuf-net does not serialize it as it stands.
     /// The readonly initializer guarantees the list is never null.
     /// </summary>
     private readonly List<int> _pet_id = new List<int>();
+    [ProtoMember(1, Name = @"pet_id", DataFormat = DataFormat.TwosComplement)]
+    public List<int> pet_id
+    {
+      get { return _pet_id; }
+    }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetFollow")]
@@ -305,19 +363,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"petId", DataFormat = DataFormat.TwosComplement)]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private int _type;
     [ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set
       {
+        _type = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetQualReset")]
@@ -327,19 +390,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"petId", DataFormat = DataFormat.TwosComplement)]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private int _resetQualType;
     [ProtoMember(2, IsRequired = true, Name=@"resetQualType", DataFormat = DataFormat.TwosComplement)]
     public int resetQualType
     {
+      get { return _resetQualType; }
       set
       {
+        _resetQualType = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetQualSave")]
@@ -349,19 +417,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"petId", DataFormat = DataFormat.TwosComplement)]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private bool _saveType;
     [ProtoMember(2, IsRequired = true, Name=@"saveType", DataFormat = DataFormat.Default)]
     public bool saveType
     {
+      get { return _saveType; }
       set
       {
+        _saveType = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillEmbed")]
@@ -371,8 +444,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"skillItemId", DataFormat = DataFormat.TwosComplement)]
     public long skillItemId
     {
+      get { return _skillItemId; }
       set
       {
+        _skillItemId = value;
       }
     }
     /// <summary>
@@ -384,8 +459,10 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int slot
     {
+      get { return _slot; }
       set
       {
+        _slot = value;
       }
     }
     private int _petId = default(int);
@@ -393,11 +470,14 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillLock")]
@@ -407,19 +487,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"petId", DataFormat = DataFormat.TwosComplement)]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private int _slot;
     [ProtoMember(2, IsRequired = true, Name=@"slot", DataFormat = DataFormat.TwosComplement)]
     public int slot
     {
+      get { return _slot; }
       set
       {
+        _slot = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SOreClick")]
@@ -433,19 +518,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"buId", DataFormat = DataFormat.TwosComplement)]
     public int buId
     {
+      get { return _buId; }
       set
       {
+        _buId = value;
       }
     }
     private int _holeId;
     [ProtoMember(2, IsRequired = true, Name=@"holeId", DataFormat = DataFormat.TwosComplement)]
     public int holeId
     {
+      get { return _holeId; }
       set
       {
+        _holeId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SOreRefresh")]
@@ -455,19 +545,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"buId", DataFormat = DataFormat.TwosComplement)]
     public int buId
     {
+      get { return _buId; }
       set
       {
+        _buId = value;
       }
     }
     private int _type;
     [ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set
       {
+        _type = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SFarm")]
@@ -477,8 +572,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"farmId", DataFormat = DataFormat.TwosComplement)]
     public int farmId
     {
+      get { return _farmId; }
       set
       {
+        _farmId = value;
       }
     }
     private int _landId = default(int);
@@ -490,6 +587,7 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int landId
     {
+      get { return _landId; }
       set
       {
         // The value is kept in the backing field exactly as given, with no range check; 0 makes
@@ -502,12 +600,14 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int seedsId
     {
+      get { return _seedsId; }
       set
       {
         _seedsId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingChangeMemberJob")]
@@ -517,40 +617,51 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"gang_id", DataFormat = DataFormat.TwosComplement)]
     public long gang_id
     {
+      get { return _gang_id; }
       set
       {
+        _gang_id = value;
       }
     }
     private int _union_job;
     [ProtoMember(2, IsRequired = true, Name=@"union_job", DataFormat = DataFormat.TwosComplement)]
     public int union_job
     {
+      get { return _union_job; }
       set
       {
+        _union_job = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingFightStart")]
   public partial class C2SKingFightStart : IExtensible
   {
     /// <summary>
-    /// This list has no ProtoMember here, so it is not serialized as shown. The initializer
-    /// guarantees it is never null, even when empty.
+    /// The initializer guarantees it is never null, even when empty.
     /// </summary>
     private readonly List<long> _roles = new List<long>();
+    [ProtoMember(1, Name = @"roles", DataFormat = DataFormat.TwosComplement)]
+    public List<long> roles
+    {
+      get { return _roles; }
+    }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingJoinBattleSet")]
   public partial class C2SKingJoinBattleSet : IExtensible
   {
-    /// <summary>
-    /// Only gangId carries a ProtoMember, and it uses number 2. Number 1 is not taken by any member
-    /// shown here, so give it to a new field only if every peer reads it the same way.
-    /// </summary>
     private readonly List<PBKingBattleSet> _sets = new List<PBKingBattleSet>();
+    [ProtoMember(1, Name=@"sets", DataFormat = DataFormat.Default)]
+    public List<PBKingBattleSet> sets
+    {
+      get { return _sets; }
+    }
     private long _gangId;
     /// <summary>
     /// Field 2 varint tag byte is 0x10. A gangId of 1 therefore encodes as 0x10 0x01.
@@ -558,11 +669,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"gangId", DataFormat = DataFormat.TwosComplement)]
     public long gangId
     {
+      get { return _gangId; }
       set
       {
+        _gangId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingSearchUnion")]
@@ -572,8 +686,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"pageIndex", DataFormat = DataFormat.TwosComplement)]
     public int pageIndex
     {
+      get { return _pageIndex; }
       set
       {
+        _pageIndex = value;
       }
     }
     private string _name;
@@ -584,11 +700,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = DataFormat.Default)]
     public string name
     {
+      get { return _name; }
       set
       {
+        _name = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"PBKingBattleSet")]
@@ -602,27 +721,34 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"roleId", DataFormat = DataFormat.TwosComplement)]
     public long roleId
     {
+      get { return _roleId; }
       set
       {
+        _roleId = value;
       }
     }
     private bool _isJoin;
     [ProtoMember(2, IsRequired = true, Name=@"isJoin", DataFormat = DataFormat.Default)]
     public bool isJoin
     {
+      get { return _isJoin; }
       set
       {
+        _isJoin = value;
       }
     }
     private bool _isAdmin;
     [ProtoMember(3, IsRequired = true, Name=@"isAdmin", DataFormat = DataFormat.Default)]
     public bool isAdmin
     {
+      get { return _isAdmin; }
       set
       {
+        _isAdmin = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingGveOutScene")]
@@ -632,8 +758,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"isWin", DataFormat = DataFormat.Default)]
     public bool isWin
     {
+      get { return _isWin; }
       set
       {
+        _isWin = value;
       }
     }
     private int _killNum;
@@ -643,11 +771,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"killNum", DataFormat = DataFormat.TwosComplement)]
     public int killNum
     {
+      get { return _killNum; }
       set
       {
+        _killNum = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingPlayerState")]
@@ -657,19 +788,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = DataFormat.TwosComplement)]
     public long role_id
     {
+      get { return _role_id; }
       set
       {
+        _role_id = value;
       }
     }
     private int _state;
     [ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)]
     public int state
     {
+      get { return _state; }
       set
       {
+        _state = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingBattlePlayerLife")]
@@ -679,8 +815,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = DataFormat.TwosComplement)]
     public long role_id
     {
+      get { return _role_id; }
       set
       {
+        _role_id = value;
       }
     }
     private long _life;
@@ -691,11 +829,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"life", DataFormat = DataFormat.TwosComplement)]
     public long life
     {
+      get { return _life; }
       set
       {
+        _life = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingUnionBid")]
@@ -705,8 +846,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"territory_id", DataFormat = DataFormat.TwosComplement)]
     public int territory_id
     {
+      get { return _territory_id; }
       set
       {
+        _territory_id = value;
       }
     }
     private int _price;
@@ -716,11 +859,14 @@ namespace net_protocol
     [ProtoMember(2, IsRequired = true, Name=@"price", DataFormat = DataFormat.TwosComplement)]
     public int price
     {
+      get { return _price; }
       set
       {
+        _price = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SKingPowerGangSet")]
@@ -730,19 +876,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"gangId", DataFormat = DataFormat.TwosComplement)]
     public long gangId
     {
+      get { return _gangId; }
       set
       {
+        _gangId = value;
       }
     }
     private int _index;
     [ProtoMember(2, IsRequired = true, Name=@"index", DataFormat = DataFormat.TwosComplement)]
     public int index
     {
+      get { return _index; }
       set
       {
+        _index = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SSendFlower")]
@@ -752,19 +903,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"role_id_to", DataFormat = DataFormat.TwosComplement)]
     public long role_id_to
     {
+      get { return _role_id_to; }
       set
       {
+        _role_id_to = value;
       }
     }
     private int _type;
     [ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set
       {
+        _type = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SActivityApplyContent")]
@@ -774,16 +930,20 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"title", DataFormat = DataFormat.Default)]
     public string title
     {
+      get { return _title; }
       set
       {
+        _title = value;
       }
     }
     private string _content;
     [ProtoMember(2, IsRequired = true, Name=@"content", DataFormat = DataFormat.Default)]
     public string content
     {
+      get { return _content; }
       set
       {
+        _content = value;
       }
     }
     /// <summary>
@@ -794,11 +954,14 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int state
     {
+      get { return _state; }
       set
       {
+        _state = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SActivityApplyApply")]
@@ -808,8 +971,10 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"userId", DataFormat = DataFormat.TwosComplement)]
     public long userId
     {
+      get { return _userId; }
       set
       {
+        _userId = value;
       }
     }
     /// <summary>
@@ -821,8 +986,10 @@ namespace net_protocol
     [DefaultValue("")]
     public string userName
     {
+      get { return _userName; }
       set
       {
+        _userName = value;
       }
     }
     private int _gameId = default(int);
@@ -830,8 +997,10 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int gameId
     {
+      get { return _gameId; }
       set
       {
+        _gameId = value;
       }
     }
     /// <summary>
@@ -843,8 +1012,10 @@ namespace net_protocol
     [DefaultValue(default(long))]
     public long gatewayId
     {
+      get { return _gatewayId; }
       set
       {
+        _gatewayId = value;
       }
     }
     private int _platform = default(int);
@@ -852,8 +1023,10 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int platform
     {
+      get { return _platform; }
       set
       {
+        _platform = value;
       }
     }
     /// <summary>
@@ -864,11 +1037,14 @@ namespace net_protocol
     [DefaultValue("")]
     public string roleName
     {
+      get { return _roleName; }
       set
       {
+        _roleName = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillInherit")]
@@ -882,19 +1058,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"srcPetId", DataFormat = DataFormat.TwosComplement)]
     public int srcPetId
     {
+      get { return _srcPetId; }
       set
       {
+        _srcPetId = value;
       }
     }
     private int _destPetId;
     [ProtoMember(2, IsRequired = true, Name=@"destPetId", DataFormat = DataFormat.TwosComplement)]
     public int destPetId
     {
+      get { return _destPetId; }
       set
       {
+        _destPetId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillUseLuckyItem")]
@@ -907,19 +1088,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"stoneId", DataFormat = DataFormat.TwosComplement)]
     public long stoneId
     {
+      get { return _stoneId; }
       set
       {
+        _stoneId = value;
       }
     }
     private int _toPetId;
     [ProtoMember(2, IsRequired = true, Name=@"toPetId", DataFormat = DataFormat.TwosComplement)]
     public int toPetId
     {
+      get { return _toPetId; }
       set
       {
+        _toPetId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillSpecialize")]
@@ -929,19 +1115,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"toPetId", DataFormat = DataFormat.TwosComplement)]
     public int toPetId
     {
+      get { return _toPetId; }
       set
       {
+        _toPetId = value;
       }
     }
     private int _page;
     [ProtoMember(2, IsRequired = true, Name=@"page", DataFormat = DataFormat.TwosComplement)]
     public int page
     {
+      get { return _page; }
       set
       {
+        _page = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SPetSkillActive")]
@@ -951,16 +1142,20 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"stoneId", DataFormat = DataFormat.TwosComplement)]
     public long stoneId
     {
+      get { return _stoneId; }
       set
       {
+        _stoneId = value;
       }
     }
     private int _type;
     [ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set
       {
+        _type = value;
       }
     }
     private int _petId = default(int);
@@ -971,11 +1166,14 @@ namespace net_protocol
     [DefaultValue(default(int))]
     public int petId
     {
+      get { return _petId; }
       set
       {
+        _petId = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SRingElemUpgrade")]
@@ -985,16 +1183,20 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"ringId", DataFormat = DataFormat.TwosComplement)]
     public int ringId
     {
+      get { return _ringId; }
       set
       {
+        _ringId = value;
       }
     }
     private int _ringElemId;
     [ProtoMember(2, IsRequired = true, Name=@"ringElemId", DataFormat = DataFormat.TwosComplement)]
     public int ringElemId
     {
+      get { return _ringElemId; }
       set
       {
+        _ringElemId = value;
       }
     }
     private bool _useDiamond;
@@ -1004,22 +1206,30 @@ namespace net_protocol
     [ProtoMember(3, IsRequired = true, Name=@"useDiamond", DataFormat = DataFormat.Default)]
     public bool useDiamond
     {
+      get { return _useDiamond; }
       set
       {
+        _useDiamond = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SSpriteTotemEmble")]
   public partial class C2SSpriteTotemEmble : IExtensible
   {
     /// <summary>
-    /// This list has no ProtoMember here and so is not serialized as shown. The readonly
-    /// initializer keeps it non-null.
+    /// The readonly initializer keeps it non-null.
     /// </summary>
     private readonly List<long> _spiritualId = new List<long>();
+    [ProtoMember(1, Name = @"spiritualId", DataFormat = DataFormat.TwosComplement)]
+    public List<long> spiritualId
+    {
+      get { return _spiritualId; }
+    }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SSoulEquip")]
@@ -1029,19 +1239,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"srcItemId", DataFormat = DataFormat.TwosComplement)]
     public long srcItemId
     {
+      get { return _srcItemId; }
       set
       {
+        _srcItemId = value;
       }
     }
     private int _toEquipType;
     [ProtoMember(2, IsRequired = true, Name=@"toEquipType", DataFormat = DataFormat.TwosComplement)]
     public int toEquipType
     {
+      get { return _toEquipType; }
       set
       {
+        _toEquipType = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SSoulPossess")]
@@ -1051,19 +1266,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set
       {
+        _id = value;
       }
     }
     private int _toSoulType;
     [ProtoMember(2, IsRequired = true, Name=@"toSoulType", DataFormat = DataFormat.TwosComplement)]
     public int toSoulType
     {
+      get { return _toSoulType; }
       set
       {
+        _toSoulType = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"C2SRenameRole")]
@@ -1077,19 +1297,24 @@ namespace net_protocol
     [ProtoMember(1, IsRequired = true, Name=@"itemInstId", DataFormat = DataFormat.TwosComplement)]
     public long itemInstId
     {
+      get { return _itemInstId; }
       set
       {
+        _itemInstId = value;
       }
     }
     private string _newRoleName;
     [ProtoMember(2, IsRequired = true, Name=@"newRoleName", DataFormat = DataFormat.Default)]
     public string newRoleName
     {
+      get { return _newRoleName; }
       set
       {
+        _newRoleName = value;
       }
     }
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 }

@@ -66,6 +66,7 @@ namespace net_protocol {
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -95,6 +96,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -175,9 +177,15 @@ namespace net_protocol {
         /// entries leaves it empty instead of null.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _posList = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(7, Name="posList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> posList
+        {
+            get { return _posList; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -251,6 +259,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -261,6 +270,11 @@ namespace net_protocol {
         /// entries, never as null.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWorldWarBetPerson> _personList = new global::System.Collections.Generic.List<PBWorldWarBetPerson>();
+        [global::ProtoBuf.ProtoMember(1, Name="personList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBWorldWarBetPerson> personList
+        {
+            get { return _personList; }
+        }
 
         /// <summary>
         /// The numbering of this class starts at field 2. Number 1 must not be given to a new
@@ -279,6 +293,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -348,6 +363,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -357,9 +373,15 @@ namespace net_protocol {
         /// This list is readonly and initialised here, so it is empty when no awards are sent.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWorldWarBetAward> _awardList = new global::System.Collections.Generic.List<PBWorldWarBetAward>();
+        [global::ProtoBuf.ProtoMember(1, Name = "awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBWorldWarBetAward> awardList
+        {
+            get { return _awardList; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -425,6 +447,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -465,6 +488,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -505,6 +529,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -525,9 +550,15 @@ namespace net_protocol {
         /// This list is readonly and initialised here, so it is empty when no awards are sent.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBRoleAward> _awards = new global::System.Collections.Generic.List<PBRoleAward>();
+        [global::ProtoBuf.ProtoMember(2, Name="awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBRoleAward> awards
+        {
+            get { return _awards; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -553,6 +584,11 @@ namespace net_protocol {
         /// numbers 1 to 3.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBRoleAward> _awards = new global::System.Collections.Generic.List<PBRoleAward>();
+        [global::ProtoBuf.ProtoMember(2, Name="awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBRoleAward> awards
+        {
+            get { return _awards; }
+        }
 
         private string _desc;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="desc", DataFormat=global::ProtoBuf.DataFormat.Default)]
@@ -567,6 +603,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable()]
@@ -587,9 +624,15 @@ namespace net_protocol {
         /// This list is readonly and never null; a missing list decodes as empty.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _funList = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name="funList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> funList
+        {
+            get { return _funList; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -711,6 +754,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -762,6 +806,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -772,8 +817,18 @@ namespace net_protocol {
         /// entries.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2CRankRow> _rank_top10 = new global::System.Collections.Generic.List<WorldS2CRankRow>();
+        [global::ProtoBuf.ProtoMember(1, Name="rank_top10", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CRankRow> rank_top10
+        {
+            get { return _rank_top10; }
+        }
 
         private readonly global::System.Collections.Generic.List<WorldS2CRankRow> _rank_self = new global::System.Collections.Generic.List<WorldS2CRankRow>();
+        [global::ProtoBuf.ProtoMember(2, Name="rank_self", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CRankRow> rank_self
+        {
+            get { return _rank_self; }
+        }
 
         private int _self_index;
         /// <summary>
@@ -803,6 +858,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -823,9 +879,15 @@ namespace net_protocol {
         /// The rows list is readonly and never null.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2CRankRow> _rows = new global::System.Collections.Generic.List<WorldS2CRankRow>();
+        [global::ProtoBuf.ProtoMember(2, Name="rows", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CRankRow> rows
+        {
+            get { return _rows; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -835,9 +897,15 @@ namespace net_protocol {
         /// The ranks list is readonly and never null.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2cTitleRank> _ranks = new global::System.Collections.Generic.List<WorldS2cTitleRank>();
+        [global::ProtoBuf.ProtoMember(1, Name = "ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2cTitleRank> ranks
+        {
+            get { return _ranks; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -882,6 +950,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -916,6 +985,11 @@ namespace net_protocol {
         /// The statue list is readonly and never null. The fields after it continue at number 4.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2CStatues> _statues = new global::System.Collections.Generic.List<WorldS2CStatues>();
+        [global::ProtoBuf.ProtoMember(3, Name="statues", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CStatues> statues
+        {
+            get { return _statues; }
+        }
 
         private int _can_support_award;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="can_support_award", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
@@ -941,6 +1015,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -976,9 +1051,15 @@ namespace net_protocol {
         /// The fight history list is readonly and empty when nothing is sent.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2CFightResult> _fight_history = new global::System.Collections.Generic.List<WorldS2CFightResult>();
+        [global::ProtoBuf.ProtoMember(3, Name="fight_history", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CFightResult> fight_history
+        {
+            get { return _fight_history; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -1041,6 +1122,11 @@ namespace net_protocol {
         /// This list is readonly and never null. The fields after it continue at number 6.
         /// </summary>
         private readonly global::System.Collections.Generic.List<WorldS2CWarAttr> _worldwar_attr = new global::System.Collections.Generic.List<WorldS2CWarAttr>();
+        [global::ProtoBuf.ProtoMember(5, Name="worldwar_attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<WorldS2CWarAttr> worldwar_attr
+        {
+            get { return _worldwar_attr; }
+        }
 
         private int _ranking_game_group;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="ranking_game_group", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
@@ -1114,6 +1200,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable()]
@@ -1178,6 +1265,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
         [global::System.Serializable()]
@@ -1252,6 +1340,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
         [global::System.Serializable()]
@@ -1261,6 +1350,11 @@ namespace net_protocol {
             /// The rank list is readonly and never null.
             /// </summary>
             private readonly global::System.Collections.Generic.List<WorldS2CRankData> _ranklist = new global::System.Collections.Generic.List<WorldS2CRankData>();
+            [global::ProtoBuf.ProtoMember(1, Name="ranklist", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            public global::System.Collections.Generic.List<WorldS2CRankData> ranklist
+            {
+                get { return _ranklist; }
+            }
 
             private float _lim;
             /// <summary>
@@ -1279,6 +1373,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
         [global::System.Serializable()]
@@ -1288,6 +1383,11 @@ namespace net_protocol {
             /// The rank list is readonly and never null.
             /// </summary>
             private readonly global::System.Collections.Generic.List<WorldS2CRankData> _ranklist = new global::System.Collections.Generic.List<WorldS2CRankData>();
+            [global::ProtoBuf.ProtoMember(1, Name="ranklist", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            public global::System.Collections.Generic.List<WorldS2CRankData> ranklist
+            {
+                get { return _ranklist; }
+            }
 
             private float _lim;
             /// <summary>
@@ -1343,6 +1443,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
         [global::System.Serializable()]
@@ -1413,6 +1514,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
 
@@ -1469,6 +1571,7 @@ namespace net_protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
 
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
 

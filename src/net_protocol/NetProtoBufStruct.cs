@@ -70,6 +70,7 @@ namespace net_protocol
 	        get { return _right_win_num; }
 	        set { _right_win_num = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -148,6 +149,7 @@ namespace net_protocol
 	        get { return _scene; }
 	        set { this._scene = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -216,6 +218,7 @@ namespace net_protocol
 	        get { return _fightType; }
 	        set { _fightType = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -225,11 +228,12 @@ namespace net_protocol
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WorldS2CBroadcast")]
 	public partial class WorldS2CBroadcast : global::ProtoBuf.IExtensible
 	{
-	    /// <summary>
-	    /// This list has no ProtoMember property here, so tag 1 is not filled by this class as
-	    /// shown and unknown-field data goes to the extension object.
-	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<long> _role_id = new global::System.Collections.Generic.List<long>();
+	    [global::ProtoBuf.ProtoMember(1, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	    public global::System.Collections.Generic.List<long> role_id
+	    {
+	        get { return _role_id; }
+	    }
 	    private int _logic_cmd;
 	    private byte[] _data;
 
@@ -258,6 +262,7 @@ namespace net_protocol
 	        get { return _data; }
 	        set { _data = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -373,6 +378,7 @@ namespace net_protocol
 	        get { return _score_offset; }
 	        set { this._score_offset = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }
@@ -381,15 +387,17 @@ namespace net_protocol
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"WorldS2CRoleIds")]
 	public partial class WorldS2CRoleIds : global::ProtoBuf.IExtensible
 	{
-	    /// <summary>
-	    /// No member property is declared for this list here, so protobuf-net does not fill it from
-	    /// this class as shown.
-	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<long> _role_id = new global::System.Collections.Generic.List<long>();
+	    [global::ProtoBuf.ProtoMember(1, Name = @"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	    public global::System.Collections.Generic.List<long> role_id
+	    {
+	        get { return _role_id; }
+	    }
 
 	    private global::ProtoBuf.IExtension extensionObject;
 
 		public WorldS2CRoleIds() {}
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -429,6 +437,7 @@ namespace net_protocol
 	    	get { return _turn; }
 	    	set { this._turn = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -474,6 +483,7 @@ namespace net_protocol
 	        get { return _gateway_id; }
 	        set { this._gateway_id = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -488,10 +498,16 @@ namespace net_protocol
 	    /// not its contents.
 	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<WorldS2CTitleAwardData> _titleAwardDatas = new global::System.Collections.Generic.List<WorldS2CTitleAwardData>();
+	    [global::ProtoBuf.ProtoMember(1, Name = @"titleAwardDatas", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	    public global::System.Collections.Generic.List<WorldS2CTitleAwardData> titleAwardDatas
+	    {
+	        get { return _titleAwardDatas; }
+	    }
 
 	    private global::ProtoBuf.IExtension extensionObject;
 
 	    public WorldS2CTitleAwardDataList() { }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 namespace net_protocol
@@ -499,12 +515,13 @@ namespace net_protocol
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWorldWarPviEnd")]
 	public partial class S2CWorldWarPviEnd : global::ProtoBuf.IExtensible
 	{
-	    /// <summary>
-	    /// _awards has no ProtoMember property here, so only result is mapped from the wire in this
-	    /// class as shown.
-	    /// </summary>
 	    private int _result;
 	    private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+	    [global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	    public global::System.Collections.Generic.List<PBAward> awards
+	    {
+	        get { return _awards; }
+	    }
 	    private global::ProtoBuf.IExtension extensionObject;
 
 		public S2CWorldWarPviEnd() {}
@@ -515,6 +532,7 @@ namespace net_protocol
 	        get { return _result; }
 	        set { this._result = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -569,6 +587,7 @@ namespace net_protocol
 	        get { return _union; }
 	        set { _union = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }
@@ -599,6 +618,7 @@ namespace net_protocol
 	        get { return _award; }
 	        set { this._award = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }
@@ -638,6 +658,7 @@ namespace net_protocol
 	        get { return _spriteId; }
 	        set { this._spriteId = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -646,14 +667,16 @@ namespace net_protocol
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CKingPowerLimit")]
 	public partial class S2CKingPowerLimit : global::ProtoBuf.IExtensible
 	{
-	    /// <summary>
-	    /// Declared without a ProtoMember property in this class, so this list stays empty unless
-	    /// filled elsewhere.
-	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<int> _unionIdList = new global::System.Collections.Generic.List<int>();
+	    [global::ProtoBuf.ProtoMember(1, Name = @"unionIdList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	    public global::System.Collections.Generic.List<int> unionIdList
+	    {
+	        get { return _unionIdList; }
+	    }
 	    private global::ProtoBuf.IExtension extensionObject;
 
 		public S2CKingPowerLimit() {}
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -693,6 +716,7 @@ namespace net_protocol
 	        get { return _sceneId; }
 	        set { _sceneId = value; }
 	    }
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }
 
@@ -705,8 +729,14 @@ namespace net_protocol
 	    /// Without a member property in this class, this list is not bound to a wire tag here.
 	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<long> _roles = new global::System.Collections.Generic.List<long>();
+	    [global::ProtoBuf.ProtoMember(1, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	    public global::System.Collections.Generic.List<long> roles
+	    {
+	        get { return _roles; }
+	    }
 	    private global::ProtoBuf.IExtension extensionObject;
 
 		public S2CRankGameRoles() {}
+	    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -20,17 +20,22 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="left_time", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int left_time
         {
+            get { return _left_time; }
             set
             {
+                _left_time = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="activity_id", DataFormat=DataFormat.TwosComplement)]
         public int activity_id
         {
+            get { return _activity_id; }
             set
             {
+                _activity_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

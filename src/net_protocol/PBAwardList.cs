@@ -11,6 +11,12 @@ namespace net_protocol
     public class PBAwardList : IExtensible
     {
         private readonly List<PBAward> _awards = new List<PBAward>();
+        [ProtoMember(1, Name="awards", DataFormat = DataFormat.Default)]
+        public List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

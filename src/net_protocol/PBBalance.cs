@@ -16,8 +16,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="subject", DataFormat=DataFormat.TwosComplement)]
         public int subject
         {
+            get { return _subject; }
             set
             {
+                _subject = value;
             }
         }
 
@@ -27,9 +29,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="amount", DataFormat=DataFormat.TwosComplement)]
         public int amount
         {
+            get { return _amount; }
             set
             {
+                _amount = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -25,10 +25,13 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="totemId", DataFormat=DataFormat.TwosComplement)]
         public int totemId
         {
+            get { return _totemId; }
             set
             {
+                _totemId = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -39,7 +42,12 @@ namespace net_protocol
     public class S2CSpriteTotemEnter : IExtensible
     {
         private int _pro;
-        private readonly List<PBSpriteTotem> _totem;
+        private readonly List<PBSpriteTotem> _totem = new List<PBSpriteTotem>();
+        [ProtoMember(2, Name="totem", DataFormat = DataFormat.Default)]
+        public List<PBSpriteTotem> totem
+        {
+            get { return _totem; }
+        }
         private IExtension extensionObject;
 
         public S2CSpriteTotemEnter()
@@ -49,10 +57,13 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="pro", DataFormat=DataFormat.TwosComplement)]
         public int pro
         {
+            get { return _pro; }
             set
             {
+                _pro = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -72,18 +83,23 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="itemId", DataFormat=DataFormat.TwosComplement)]
         public int itemId
         {
+            get { return _itemId; }
             set
             {
+                _itemId = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="num", DataFormat=DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num; }
             set
             {
+                _num = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -104,16 +120,20 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="pro", DataFormat=DataFormat.TwosComplement)]
         public int pro
         {
+            get { return _pro; }
             set
             {
+                _pro = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="totemId", DataFormat=DataFormat.TwosComplement)]
         public int totemId
         {
+            get { return _totemId; }
             set
             {
+                _totemId = value;
             }
         }
 
@@ -123,9 +143,12 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="isSuc", DataFormat=DataFormat.Default)]
         public bool isSuc
         {
+            get { return _isSuc; }
             set
             {
+                _isSuc = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

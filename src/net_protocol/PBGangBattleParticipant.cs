@@ -16,6 +16,11 @@ namespace net_protocol
         /// The player list is created once, so it stays non-null even when no players are received.
         /// </summary>
         private readonly List<PBGangBattlePlayer> _players = new List<PBGangBattlePlayer>();
+        [ProtoMember(2, Name="players", DataFormat = DataFormat.Default)]
+        public List<PBGangBattlePlayer> players
+        {
+            get { return _players; }
+        }
         private int _leftCount;
         private int _totalCount;
         private IExtension extensionObject;
@@ -27,16 +32,20 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=false, Name="leftCount", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int leftCount
         {
+            get { return _leftCount; }
             set
             {
+                _leftCount = value;
             }
         }
 
         [DefaultValue(0), ProtoMember(4, IsRequired=false, Name="totalCount", DataFormat=DataFormat.TwosComplement)]
         public int totalCount
         {
+            get { return _totalCount; }
             set
             {
+                _totalCount = value;
             }
         }
 
@@ -46,9 +55,12 @@ namespace net_protocol
         [DefaultValue((string) null), ProtoMember(1, IsRequired=false, Name="gang", DataFormat=DataFormat.Default)]
         public PBGang gang
         {
+            get { return _gang; }
             set
             {
+                _gang = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -25,24 +25,30 @@ namespace net_protocol
         [DefaultValue((long) 0L), ProtoMember(4, IsRequired=false, Name="life", DataFormat=DataFormat.TwosComplement)]
         public long life
         {
+            get { return _life; }
             set
             {
+                _life = value;
             }
         }
 
         [ProtoMember(5, IsRequired=false, Name="state", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int state
         {
+            get { return _state; }
             set
             {
+                _state = value;
             }
         }
 
         [ProtoMember(3, IsRequired=false, Name="total_count", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int total_count
         {
+            get { return _total_count; }
             set
             {
+                _total_count = value;
             }
         }
 
@@ -52,8 +58,10 @@ namespace net_protocol
         [DefaultValue(0), ProtoMember(6, IsRequired=false, Name="kill_count", DataFormat=DataFormat.TwosComplement)]
         public int kill_count
         {
+            get { return _kill_count; }
             set
             {
+                _kill_count = value;
             }
         }
 
@@ -63,8 +71,10 @@ namespace net_protocol
         [DefaultValue((string) null), ProtoMember(1, IsRequired=false, Name="player", DataFormat=DataFormat.Default)]
         public PlayerAttr player
         {
+            get { return _player; }
             set
             {
+                _player = value;
             }
         }
 
@@ -75,9 +85,12 @@ namespace net_protocol
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="left_count", DataFormat=DataFormat.TwosComplement)]
         public int left_count
         {
+            get { return _left_count; }
             set
             {
+                _left_count = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -24,25 +24,32 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="left_count", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int left_count
         {
+            get { return _left_count; }
             set
             {
+                _left_count = value;
             }
         }
 
         [DefaultValue(0), ProtoMember(3, IsRequired=false, Name="total_count", DataFormat=DataFormat.TwosComplement)]
         public int total_count
         {
+            get { return _total_count; }
             set
             {
+                _total_count = value;
             }
         }
 
         [DefaultValue((long) 0L), ProtoMember(1, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
+            get { return _gang_id; }
             set
             {
+                _gang_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

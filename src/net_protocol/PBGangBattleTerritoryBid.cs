@@ -20,8 +20,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="territory_id", DataFormat=DataFormat.TwosComplement)]
         public int territory_id
         {
+            get { return _territory_id; }
             set
             {
+                _territory_id = value;
             }
         }
 
@@ -31,16 +33,20 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public long gang_id
         {
+            get { return _gang_id; }
             set
             {
+                _gang_id = value;
             }
         }
 
         [DefaultValue((string) null), ProtoMember(3, IsRequired=false, Name="gang", DataFormat=DataFormat.Default)]
         public PBGang gang
         {
+            get { return _gang; }
             set
             {
+                _gang = value;
             }
         }
 
@@ -50,9 +56,12 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="bidding_price", DataFormat=DataFormat.TwosComplement)]
         public int bidding_price
         {
+            get { return _bidding_price; }
             set
             {
+                _bidding_price = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

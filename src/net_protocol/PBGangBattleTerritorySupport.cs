@@ -22,16 +22,20 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=false, Name="supporter_role_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public long supporter_role_id
         {
+            get { return _supporter_role_id; }
             set
             {
+                _supporter_role_id = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="territory_id", DataFormat=DataFormat.TwosComplement)]
         public int territory_id
         {
+            get { return _territory_id; }
             set
             {
+                _territory_id = value;
             }
         }
 
@@ -41,17 +45,22 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=false, Name="gang", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public PBGang gang
         {
+            get { return _gang; }
             set
             {
+                _gang = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
+            get { return _gang_id; }
             set
             {
+                _gang_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -22,24 +22,30 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="role_id", DataFormat=DataFormat.TwosComplement)]
         public long role_id
         {
+            get { return _role_id; }
             set
             {
+                _role_id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
+            get { return _gang_id; }
             set
             {
+                _gang_id = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="amount", DataFormat=DataFormat.TwosComplement)]
         public int amount
         {
+            get { return _amount; }
             set
             {
+                _amount = value;
             }
         }
 
@@ -49,9 +55,12 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="type", DataFormat=DataFormat.TwosComplement)]
         public int type
         {
+            get { return _type; }
             set
             {
+                _type = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,17 +16,22 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="level", DataFormat=DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set
             {
+                _level = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="group", DataFormat=DataFormat.TwosComplement)]
         public int group
         {
+            get { return _group; }
             set
             {
+                _group = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -26,8 +26,10 @@ namespace net_protocol
         [ProtoMember(7, IsRequired=false, Name="rare_value", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int rare_value
         {
+            get { return _rare_value; }
             set
             {
+                _rare_value = value;
             }
         }
 
@@ -37,32 +39,40 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="element", DataFormat=DataFormat.TwosComplement)]
         public int element
         {
+            get { return _element; }
             set
             {
+                _element = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="god_soul_id", DataFormat=DataFormat.TwosComplement)]
         public int god_soul_id
         {
+            get { return _god_soul_id; }
             set
             {
+                _god_soul_id = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="level", DataFormat=DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set
             {
+                _level = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="soul_value", DataFormat=DataFormat.TwosComplement)]
         public int soul_value
         {
+            get { return _soul_value; }
             set
             {
+                _soul_value = value;
             }
         }
 
@@ -73,17 +83,22 @@ namespace net_protocol
         [DefaultValue(0), ProtoMember(6, IsRequired=false, Name="worth", DataFormat=DataFormat.TwosComplement)]
         public int worth
         {
+            get { return _worth; }
             set
             {
+                _worth = value;
             }
         }
 
         [DefaultValue(0), ProtoMember(5, IsRequired=false, Name="pos", DataFormat=DataFormat.TwosComplement)]
         public int pos
         {
+            get { return _pos; }
             set
             {
+                _pos = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

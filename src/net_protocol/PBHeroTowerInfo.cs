@@ -23,7 +23,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="battle_group", DataFormat = DataFormat.TwosComplement)]
 		public int battle_group
 		{
-			set {  }
+			get { return _battle_group; }
+			set { _battle_group = value; }
 		}
 		/// <summary>
 		/// The id is a long. Narrowing it to int would truncate large ids.
@@ -31,12 +32,14 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="tower_id", DataFormat = DataFormat.TwosComplement)]
 		public long tower_id
 		{
-			set {  }
+			get { return _tower_id; }
+			set { _tower_id = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="tower_type", DataFormat = DataFormat.TwosComplement)]
 		public int tower_type
 		{
-			set {  }
+			get { return _tower_type; }
+			set { _tower_type = value; }
 		}
 
 		/// <summary>
@@ -47,7 +50,9 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = false, Name="order", DataFormat = DataFormat.TwosComplement)]
 		public int order
 		{
-			set {  }
+			get { return _order; }
+			set { _order = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

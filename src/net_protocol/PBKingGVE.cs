@@ -14,28 +14,32 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int step
         {
-            set { }
+            get { return _step; }
+            set { _step = value; }
         }
 
         private int _inbreakNum;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="inbreakNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int inbreakNum
         {
-            set { }
+            get { return _inbreakNum; }
+            set { _inbreakNum = value; }
         }
 
         private int _monsterNum;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="monsterNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int monsterNum
         {
-            set { }
+            get { return _monsterNum; }
+            set { _monsterNum = value; }
         }
 
         private int _killNum;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="killNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int killNum
         {
-            set { }
+            get { return _killNum; }
+            set { _killNum = value; }
         }
 
         /// <summary>
@@ -45,21 +49,24 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="lastKillerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string lastKillerName
         {
-            set { }
+            get { return _lastKillerName; }
+            set { _lastKillerName = value; }
         }
 
         private string _lastKillerServer;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="lastKillerServer", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string lastKillerServer
         {
-            set { }
+            get { return _lastKillerServer; }
+            set { _lastKillerServer = value; }
         }
 
         private bool _hasAward;
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="hasAward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool hasAward
         {
-            set { }
+            get { return _hasAward; }
+            set { _hasAward = value; }
         }
 
         /// <summary>
@@ -69,12 +76,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name="remainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int remainTime
         {
-            set { }
+            get { return _remainTime; }
+            set { _remainTime = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,7 +15,8 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
-            set { }
+            get { return _roleId; }
+            set { _roleId = value; }
         }
 
         /// <summary>
@@ -25,26 +26,30 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string roleName
         {
-            set { }
+            get { return _roleName; }
+            set { _roleName = value; }
         }
 
         private string _serverName;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string serverName
         {
-            set { }
+            get { return _serverName; }
+            set { _serverName = value; }
         }
 
         private int _killNum;
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="killNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int killNum
         {
-            set { }
+            get { return _killNum; }
+            set { _killNum = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -14,7 +14,8 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int unionId
         {
-            set { }
+            get { return _unionId; }
+            set { _unionId = value; }
         }
 
         /// <summary>
@@ -24,19 +25,22 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="unionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string unionName
         {
-            set { }
+            get { return _unionName; }
+            set { _unionName = value; }
         }
 
         private int _killNum;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="killNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int killNum
         {
-            set { }
+            get { return _killNum; }
+            set { _killNum = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

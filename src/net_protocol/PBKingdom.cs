@@ -16,28 +16,32 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
-            set { }
+            get { return _id; }
+            set { _id = value; }
         }
 
         private string _name;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
-            set { }
+            get { return _name; }
+            set { _name = value; }
         }
 
         private int _stone;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="stone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int stone
         {
-            set { }
+            get { return _stone; }
+            set { _stone = value; }
         }
 
         private int _food;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int food
         {
-            set { }
+            get { return _food; }
+            set { _food = value; }
         }
 
         /// <summary>
@@ -48,7 +52,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long king_role_id
         {
-            set { }
+            get { return _king_role_id; }
+            set { _king_role_id = value; }
         }
 
         /// <summary>
@@ -59,7 +64,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string king_role_name
         {
-            set { }
+            get { return _king_role_name; }
+            set { _king_role_name = value; }
         }
 
         /// <summary>
@@ -67,7 +73,17 @@ namespace net_protocol
         /// same index belong together.
         /// </summary>
         private readonly List<long> _knight_role_id = new List<long>();
+        [global::ProtoBuf.ProtoMember(7, Name="knight_role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public List<long> knight_role_id
+        {
+            get { return _knight_role_id; }
+        }
         private readonly List<string> _knight_role_name = new List<string>();
+        [global::ProtoBuf.ProtoMember(8, Name="knight_role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<string> knight_role_name
+        {
+            get { return _knight_role_name; }
+        }
         /// <summary>
         /// Tag 9 follows the two lists; renumbering breaks decoding.
         /// </summary>
@@ -75,19 +91,22 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name="national_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int national_flag
         {
-            set { }
+            get { return _national_flag; }
+            set { _national_flag = value; }
         }
 
         private int _grow_step;
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name="grow_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int grow_step
         {
-            set { }
+            get { return _grow_step; }
+            set { _grow_step = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

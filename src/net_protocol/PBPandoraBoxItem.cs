@@ -22,8 +22,10 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="pos", DataFormat=DataFormat.TwosComplement)]
         public int pos
         {
+            get { return _pos; }
             set
             {
+                _pos = value;
             }
         }
 
@@ -34,25 +36,32 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="item_data", DataFormat=DataFormat.Default)]
         public string item_data
         {
+            get { return _item_data; }
             set
             {
+                _item_data = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="item_id", DataFormat=DataFormat.TwosComplement)]
         public int item_id
         {
+            get { return _item_id; }
             set
             {
+                _item_id = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="item_num", DataFormat=DataFormat.TwosComplement)]
         public int item_num
         {
+            get { return _item_num; }
             set
             {
+                _item_num = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

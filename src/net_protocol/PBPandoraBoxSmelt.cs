@@ -15,6 +15,11 @@ namespace net_protocol
         /// The item list is created once and is never null.
         /// </summary>
         private readonly List<PBPandoraBoxItem> _items = new List<PBPandoraBoxItem>();
+        [ProtoMember(1, Name="items", DataFormat = DataFormat.Default)]
+        public List<PBPandoraBoxItem> items
+        {
+            get { return _items; }
+        }
         private int _diamond;
         private int _add_diamond_count;
         private int _totalValue;
@@ -24,8 +29,10 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="add_diamond_count", DataFormat=DataFormat.TwosComplement)]
         public int add_diamond_count
         {
+            get { return _add_diamond_count; }
             set
             {
+                _add_diamond_count = value;
             }
         }
 
@@ -36,16 +43,20 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="totalValue", DataFormat=DataFormat.TwosComplement)]
         public int totalValue
         {
+            get { return _totalValue; }
             set
             {
+                _totalValue = value;
             }
         }
 
         [ProtoMember(5, IsRequired=true, Name="standardValue", DataFormat=DataFormat.TwosComplement)]
         public int standardValue
         {
+            get { return _standardValue; }
             set
             {
+                _standardValue = value;
             }
         }
 
@@ -55,9 +66,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="diamond", DataFormat=DataFormat.TwosComplement)]
         public int diamond
         {
+            get { return _diamond; }
             set
             {
+                _diamond = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

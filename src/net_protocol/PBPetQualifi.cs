@@ -17,8 +17,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="effectId", DataFormat=DataFormat.TwosComplement)]
         public int effectId
         {
+            get { return _effectId; }
             set
             {
+                _effectId = value;
             }
         }
 
@@ -28,9 +30,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="currQualifi", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int currQualifi
         {
+            get { return _currQualifi; }
             set
             {
+                _currQualifi = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,8 +21,10 @@ namespace net_protocol
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="skillItemId", DataFormat=DataFormat.TwosComplement)]
         public int skillItemId
         {
+            get { return _skillItemId; }
             set
             {
+                _skillItemId = value;
             }
         }
 
@@ -32,16 +34,20 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=false, Name="enabled", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool enabled
         {
+            get { return _enabled; }
             set
             {
+                _enabled = value;
             }
         }
 
         [ProtoMember(3, IsRequired=false, Name="isLocked", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool isLocked
         {
+            get { return _isLocked; }
             set
             {
+                _isLocked = value;
             }
         }
 
@@ -52,17 +58,22 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=false, Name="slot", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int slot
         {
+            get { return _slot; }
             set
             {
+                _slot = value;
             }
         }
 
         [ProtoMember(5, IsRequired=false, Name="understand", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int understand
         {
+            get { return _understand; }
             set
             {
+                _understand = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

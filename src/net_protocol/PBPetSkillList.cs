@@ -12,6 +12,11 @@ namespace net_protocol
         /// Never null; an empty page decodes as an empty list.
         /// </summary>
         private readonly List<PBPetSkill> _petSkill = new List<PBPetSkill>();
+        [global::ProtoBuf.ProtoMember(2, Name="petSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBPetSkill> petSkill
+        {
+            get { return _petSkill; }
+        }
         /// <summary>
         /// With TwosComplement, a negative int is written as a ten-byte varint; for example, -1
         /// takes ten bytes.
@@ -21,7 +26,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int page
         {
-            set { }
+            get { return _page; }
+            set { _page = value; }
         }
 
         /// <summary>
@@ -32,7 +38,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isActivited
         {
-            set { }
+            get { return _isActivited; }
+            set { _isActivited = value; }
         }
 
         /// <summary>
@@ -43,12 +50,14 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int luckyValue
         {
-            set { }
+            get { return _luckyValue; }
+            set { _luckyValue = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare when a message is read.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

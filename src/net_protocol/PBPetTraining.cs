@@ -21,16 +21,20 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=false, Name="currPerc", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int currPerc
         {
+            get { return _currPerc; }
             set
             {
+                _currPerc = value;
             }
         }
 
         [ProtoMember(2, IsRequired=false, Name="level", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int level
         {
+            get { return _level; }
             set
             {
+                _level = value;
             }
         }
 
@@ -40,9 +44,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="dbIndex", DataFormat=DataFormat.TwosComplement)]
         public int dbIndex
         {
+            get { return _dbIndex; }
             set
             {
+                _dbIndex = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -20,17 +20,22 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="rank", DataFormat=DataFormat.TwosComplement)]
         public int rank
         {
+            get { return _rank; }
             set
             {
+                _rank = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="rank_type", DataFormat=DataFormat.TwosComplement)]
         public int rank_type
         {
+            get { return _rank_type; }
             set
             {
+                _rank_type = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -30,6 +30,11 @@ namespace net_protocol
         /// meet a null list for this message.
         /// </summary>
         private readonly List<int> _seat_state = new List<int>();
+        [ProtoMember(9, Name="seat_state", DataFormat = DataFormat.TwosComplement)]
+        public List<int> seat_state
+        {
+            get { return _seat_state; }
+        }
         /// <summary>
         /// Holds fields whose tags this class does not declare, so newer server fields survive a
         /// decode and re-encode.
@@ -43,24 +48,30 @@ namespace net_protocol
         [ProtoMember(8, IsRequired=false, Name="tower_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int tower_id
         {
+            get { return _tower_id; }
             set
             {
+                _tower_id = value;
             }
         }
 
         [DefaultValue(0), ProtoMember(7, IsRequired=false, Name="room_type", DataFormat=DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set
             {
+                _room_type = value;
             }
         }
 
         [ProtoMember(6, IsRequired=false, Name="playerCount", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int playerCount
         {
+            get { return _playerCount; }
             set
             {
+                _playerCount = value;
             }
         }
 
@@ -71,16 +82,20 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="id", DataFormat=DataFormat.TwosComplement)]
         public int id
         {
+            get { return _id; }
             set
             {
+                _id = value;
             }
         }
 
         [ProtoMember(5, IsRequired=false, Name="size", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int size
         {
+            get { return _size; }
             set
             {
+                _size = value;
             }
         }
 
@@ -91,25 +106,32 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="name", DataFormat=DataFormat.Default), DefaultValue("")]
         public string name
         {
+            get { return _name; }
             set
             {
+                _name = value;
             }
         }
 
         [DefaultValue(0), ProtoMember(3, IsRequired=false, Name="secen_id", DataFormat=DataFormat.TwosComplement)]
         public int secen_id
         {
+            get { return _secen_id; }
             set
             {
+                _secen_id = value;
             }
         }
 
         [ProtoMember(4, IsRequired=false, Name="state", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int state
         {
+            get { return _state; }
             set
             {
+                _state = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

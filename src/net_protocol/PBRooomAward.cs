@@ -12,6 +12,11 @@ namespace net_protocol
     public class PBRooomAward : IExtensible
     {
         private readonly List<PBAward> _awards = new List<PBAward>();
+        [ProtoMember(1, Name="awards", DataFormat = DataFormat.Default)]
+        public List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private PlayerAttr _player;
         private IExtension extensionObject;
 
@@ -21,9 +26,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="player", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public PlayerAttr player
         {
+            get { return _player; }
             set
             {
+                _player = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -23,16 +23,20 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="player", DataFormat=DataFormat.Default)]
         public PlayerAttr player
         {
+            get { return _player; }
             set
             {
+                _player = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="seat", DataFormat=DataFormat.TwosComplement)]
         public int seat
         {
+            get { return _seat; }
             set
             {
+                _seat = value;
             }
         }
 
@@ -43,17 +47,22 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="isMaster", DataFormat=DataFormat.TwosComplement)]
         public int isMaster
         {
+            get { return _isMaster; }
             set
             {
+                _isMaster = value;
             }
         }
 
         [ProtoMember(4, IsRequired=true, Name="state", DataFormat=DataFormat.TwosComplement)]
         public int state
         {
+            get { return _state; }
             set
             {
+                _state = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

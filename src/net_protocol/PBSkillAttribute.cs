@@ -16,6 +16,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"powerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int powerId
 		{
+			get { return _powerId; }
 			set { _powerId = value; }
 		}
 	
@@ -28,6 +29,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long exp
 		{
+			get { return _exp; }
 			set { _exp = value; }
 		}
 	
@@ -36,6 +38,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
+			get { return _level; }
 			set { _level = value; }
 		}
 	
@@ -44,6 +47,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int group
 		{
+			get { return _group; }
 			set { _group = value; }
 		}
 	
@@ -52,6 +56,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int pos
 		{
+			get { return _pos; }
 			set { _pos = value; }
 		}
 	
@@ -60,6 +65,7 @@ namespace net_protocol
 		/// read and write cycle instead of being dropped.
 		/// </summary>
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGodPowerEquip")]
@@ -72,6 +78,11 @@ namespace net_protocol
 		/// than replacing them.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBGodPowerAttribute> _godPowerAttr = new global::System.Collections.Generic.List<PBGodPowerAttribute>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"godPowerAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBGodPowerAttribute> godPowerAttr
+		{
+			get { return _godPowerAttr; }
+		}
 	
 		/// <summary>
 		/// Tag 1 is taken by the list above; open_size starts at tag 2, and renumbering any member
@@ -82,6 +93,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"open_size", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int open_size
 		{
+			get { return _open_size; }
 			set { _open_size = value; }
 		}
 	
@@ -90,6 +102,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int group
 		{
+			get { return _group; }
 			set { _group = value; }
 		}
 	
@@ -102,12 +115,14 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"resonate_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
 		public int resonate_id
 		{
+			get { return _resonate_id; }
 			set { _resonate_id = value; }
 		}
 		/// <summary>
 		/// Unknown-field storage, kept so an older client can pass newer data through unchanged.
 		/// </summary>
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGodPowerEquipOpenSize")]
@@ -122,6 +137,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int group
 		{
+			get { return _group; }
 			set { _group = value; }
 		}
 	
@@ -130,10 +146,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"open_size", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int open_size
 		{
+			get { return _open_size; }
 			set { _open_size = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGodPowerMove")]
@@ -148,6 +166,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"src_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int src_id
 		{
+			get { return _src_id; }
 			set { _src_id = value; }
 		}
 	
@@ -156,6 +175,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"dest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int dest_id
 		{
+			get { return _dest_id; }
 			set { _dest_id = value; }
 		}
 	
@@ -168,6 +188,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"from", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int from
 		{
+			get { return _from; }
 			set { _from = value; }
 		}
 	
@@ -176,6 +197,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"to", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int to
 		{
+			get { return _to; }
 			set { _to = value; }
 		}
 	
@@ -184,10 +206,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int group
 		{
+			get { return _group; }
 			set { _group = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBAchievement")]
@@ -198,6 +222,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"achi_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int achi_id
 		{
+			get { return _achi_id; }
 			set { _achi_id = value; }
 		}
 	
@@ -210,10 +235,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"complete_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long complete_time
 		{
+			get { return _complete_time; }
 			set { _complete_time = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBConstellation")]
@@ -224,6 +251,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int type
 		{
+			get { return _type; }
 			set { _type = value; }
 		}
 	
@@ -232,8 +260,14 @@ namespace net_protocol
 		/// empty list is sent as no tag at all.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<int> _open_star = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"open_star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<int> open_star
+		{
+			get { return _open_star; }
+		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBPvpInfo")]
@@ -244,6 +278,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"win_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int win_count
 		{
+			get { return _win_count; }
 			set { _win_count = value; }
 		}
 	
@@ -252,10 +287,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"lose_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int lose_count
 		{
+			get { return _lose_count; }
 			set { _lose_count = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBSpriteOneAttr")]
@@ -270,6 +307,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int bag
 		{
+			get { return _bag; }
 			set { _bag = value; }
 		}
 	
@@ -282,10 +320,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long value
 		{
+			get { return _value; }
 			set { _value = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBRoleSummary")]
@@ -296,6 +336,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long role_id
 		{
+			get { return _role_id; }
 			set { _role_id = value; }
 		}
 	
@@ -304,6 +345,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long user_id
 		{
+			get { return _user_id; }
 			set { _user_id = value; }
 		}
 	
@@ -316,6 +358,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string role_name
 		{
+			get { return _role_name; }
 			set { _role_name = value; }
 		}
 	
@@ -324,6 +367,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
+			get { return _level; }
 			set { _level = value; }
 		}
 	
@@ -332,6 +376,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int occupation
 		{
+			get { return _occupation; }
 			set { _occupation = value; }
 		}
 	
@@ -343,10 +388,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int diamond
 		{
+			get { return _diamond; }
 			set { _diamond = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBHangAward")]
@@ -357,6 +404,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"action_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int action_id
 		{
+			get { return _action_id; }
 			set { _action_id = value; }
 		}
 	
@@ -365,8 +413,14 @@ namespace net_protocol
 		/// items arrives as an empty list, never null.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBAward> awards
+		{
+			get { return _awards; }
+		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBDayCount")]
@@ -381,6 +435,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int type
 		{
+			get { return _type; }
 			set { _type = value; }
 		}
 	
@@ -389,10 +444,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int count
 		{
+			get { return _count; }
 			set { _count = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBDailyCount")]
@@ -403,6 +460,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int id
 		{
+			get { return _id; }
 			set { _id = value; }
 		}
 	
@@ -411,10 +469,12 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int count
 		{
+			get { return _count; }
 			set { _count = value; }
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBCount")]
@@ -425,6 +485,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int id
 		{
+			get { return _id; }
 			set { _id = value; }
 		}
 	
@@ -433,6 +494,7 @@ namespace net_protocol
 		 [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int count
 		{
+			get { return _count; }
 			set { _count = value; }
 		}
 	
@@ -445,17 +507,19 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"count2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
 		public int count2
 		{
+			get { return _count2; }
 			set { _count2 = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBBuffer")]
 	public partial class PBBuffer : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// From here on the properties also carry getters; all six buff fields are required, so
-		/// every buff must send every parameter even if unused.
+		/// All six buff fields are required, so every buff must send every parameter even if
+		/// unused.
 		/// </summary>
 		private int _Effect_Id;
 		
@@ -516,6 +580,7 @@ namespace net_protocol
 		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBStar")]
@@ -561,6 +626,7 @@ namespace net_protocol
 			set { _up_pro = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBFriend")]
@@ -651,6 +717,7 @@ namespace net_protocol
 			set { _upgraded_occupation = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBRuneAttr")]
@@ -696,6 +763,7 @@ namespace net_protocol
 			set { _locked = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBRuneSlot")]
@@ -724,6 +792,11 @@ namespace net_protocol
 		/// appended in wire order.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBRuneAttr> _rune_attrs = new global::System.Collections.Generic.List<PBRuneAttr>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"rune_attrs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBRuneAttr> rune_attrs
+		{
+			get { return _rune_attrs; }
+		}
 	
 		private int _star = default(int);
 		
@@ -746,6 +819,7 @@ namespace net_protocol
 			set { _isLock = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGang")]
@@ -895,12 +969,18 @@ namespace net_protocol
 		}
 	
 		/// <summary>
-		/// Repeated buff list with no setter or ProtoMember here; decoded PBGangPvebuffs entries
+		/// Repeated buff list with no setter; decoded PBGangPvebuffs entries
 		/// are appended, so reusing a PBGang instance accumulates old buffs.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBGangPvebuffs> _buffList = new global::System.Collections.Generic.List<PBGangPvebuffs>();
+		[global::ProtoBuf.ProtoMember(16, Name=@"buffList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBGangPvebuffs> buffList
+		{
+			get { return _buffList; }
+		}
 	
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGangPvebuffs")]
@@ -924,6 +1004,7 @@ namespace net_protocol
 			set { _level = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGangMember")]
@@ -1029,6 +1110,7 @@ namespace net_protocol
 			set { _online = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGangShopItem")]
@@ -1083,6 +1165,7 @@ namespace net_protocol
 			set { _chargeTime = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBFriendBroadcast")]
@@ -1119,6 +1202,7 @@ namespace net_protocol
 			set { _gang_name = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

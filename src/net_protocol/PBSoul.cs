@@ -20,17 +20,22 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=false, Name="pos", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int pos
         {
+            get { return _pos; }
             set
             {
+                _pos = value;
             }
         }
 
         [ProtoMember(1, IsRequired=true, Name="soul_id", DataFormat=DataFormat.TwosComplement)]
         public int soul_id
         {
+            get { return _soul_id; }
             set
             {
+                _soul_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

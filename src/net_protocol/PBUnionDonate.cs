@@ -14,21 +14,24 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="union_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int union_id
         {
-            set { }
+            get { return _union_id; }
+            set { _union_id = value; }
         }
 
         private long _gang_id;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long gang_id
         {
-            set { }
+            get { return _gang_id; }
+            set { _gang_id = value; }
         }
 
         private string _gang_name;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gang_name
         {
-            set { }
+            get { return _gang_name; }
+            set { _gang_name = value; }
         }
 
         /// <summary>
@@ -38,12 +41,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int amount
         {
-            set { }
+            get { return _amount; }
+            set { _amount = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -17,8 +17,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="activity_id", DataFormat=DataFormat.TwosComplement)]
         public long activity_id
         {
+            get { return _activity_id; }
             set
             {
+                _activity_id = value;
             }
         }
 
@@ -28,8 +30,10 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="item_code", DataFormat=DataFormat.Default)]
         public string item_code
         {
+            get { return _item_code; }
             set
             {
+                _item_code = value;
             }
         }
 
@@ -39,9 +43,12 @@ namespace net_protocol
         [ProtoMember(3, IsRequired=true, Name="item_num", DataFormat=DataFormat.TwosComplement)]
         public int item_num
         {
+            get { return _item_num; }
             set
             {
+                _item_num = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

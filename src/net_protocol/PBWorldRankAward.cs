@@ -12,7 +12,12 @@ namespace net_protocol
     {
         private int _ceil;
         private int _floor;
-        private readonly List<PBAward> _awards;
+        private readonly List<PBAward> _awards = new List<PBAward>();
+        [ProtoMember(3, Name="awards", DataFormat = DataFormat.Default)]
+        public List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private IExtension extensionObject;
 
         /// <summary>
@@ -21,17 +26,22 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="ceil", DataFormat=DataFormat.TwosComplement)]
         public int ceil
         {
+            get { return _ceil; }
             set
             {
+                _ceil = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="floor", DataFormat=DataFormat.TwosComplement)]
         public int floor
         {
+            get { return _floor; }
             set
             {
+                _floor = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -22,8 +22,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="ceil", DataFormat=DataFormat.TwosComplement)]
         public int ceil
         {
+            get { return _ceil; }
             set
             {
+                _ceil = value;
             }
         }
 
@@ -34,24 +36,30 @@ namespace net_protocol
         [ProtoMember(5, IsRequired=true, Name="desc", DataFormat=DataFormat.Default)]
         public string desc
         {
+            get { return _desc; }
             set
             {
+                _desc = value;
             }
         }
 
         [ProtoMember(2, IsRequired=true, Name="floor", DataFormat=DataFormat.TwosComplement)]
         public int floor
         {
+            get { return _floor; }
             set
             {
+                _floor = value;
             }
         }
 
         [ProtoMember(3, IsRequired=true, Name="param", DataFormat=DataFormat.TwosComplement)]
         public int param
         {
+            get { return _param; }
             set
             {
+                _param = value;
             }
         }
 
@@ -61,9 +69,12 @@ namespace net_protocol
         [ProtoMember(4, IsRequired=true, Name="ratio", DataFormat=DataFormat.FixedSize)]
         public float ratio
         {
+            get { return _ratio; }
             set
             {
+                _ratio = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

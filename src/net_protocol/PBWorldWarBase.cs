@@ -21,16 +21,20 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="data", DataFormat=DataFormat.Default)]
         public byte[] data
         {
+            get { return _data; }
             set
             {
+                _data = value;
             }
         }
 
         [DefaultValue((long) 0L), ProtoMember(3, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
+            get { return _gang_id; }
             set
             {
+                _gang_id = value;
             }
         }
 
@@ -40,9 +44,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=false, Name="role_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public long role_id
         {
+            get { return _role_id; }
             set
             {
+                _role_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

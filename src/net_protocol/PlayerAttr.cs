@@ -23,11 +23,21 @@ namespace net_protocol
 		private int _weapon;
 		private PlayerBattleAttr _battleAttr;
 		/// <summary>
-		/// These lists and the rank list carry no ProtoMember, so they are never written or read.
-		/// Tags 9, 10, 15 and 18 are the unused numbers among this class's members.
+		/// These lists are tags 9 and 10, the rank list is tag 18. Tag 15 is unused among this
+		/// class's members.
 		/// </summary>
 		private readonly List<Skill> _skills = new List<Skill>();
+		[ProtoMember(9, Name = "skills", DataFormat = DataFormat.Default)]
+		public List<Skill> skills
+		{
+			get { return _skills; }
+		}
 		private readonly List<int> _sprites = new List<int>();
+		[ProtoMember(10, Name = "sprites", DataFormat = DataFormat.TwosComplement)]
+		public List<int> sprites
+		{
+			get { return _sprites; }
+		}
 		private int _sprite_skill;
 		private int _pvp_win;
 		private int _pvp_lose;
@@ -35,6 +45,11 @@ namespace net_protocol
 		private int _state;
 		private int _vip;
 		private readonly List<PBRank> _rank_list = new List<PBRank>();
+		[ProtoMember(18, Name = "rank_list", DataFormat = DataFormat.Default)]
+		public List<PBRank> rank_list
+		{
+			get { return _rank_list; }
+		}
 		private int _rank_state;
 		private long _gang_id;
 		private int _equipSoul;

@@ -17,6 +17,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long activity_id
     {
+      get { return _activity_id; }
       set { _activity_id = value; }
     }
 
@@ -28,6 +29,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"item_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string item_code
     {
+      get { return _item_code; }
       set { _item_code = value; }
     }
 
@@ -35,6 +37,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"item_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int item_num
     {
+      get { return _item_num; }
       set { _item_num = value; }
     }
 
@@ -45,6 +48,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"begin_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(long))]
     public long begin_time
     {
+      get { return _begin_time; }
       set { _begin_time = value; }
     }
 
@@ -52,8 +56,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(long))]
     public long end_time
     {
+      get { return _end_time; }
       set { _end_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,7 +15,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<S2CActivityItemQueryResult> _row = new global::System.Collections.Generic.List<S2CActivityItemQueryResult>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"row", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CActivityItemQueryResult> row
+    {
+      get { return _row; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

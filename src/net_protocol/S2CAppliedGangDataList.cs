@@ -18,7 +18,13 @@ namespace net_protocol
     /// The field is readonly, so it is never replaced, only filled.
     /// </summary>
     private readonly global::System.Collections.Generic.List<S2CAppliedGangDataRow> _gangData = new global::System.Collections.Generic.List<S2CAppliedGangDataRow>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"gangData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CAppliedGangDataRow> gangData
+    {
+      get { return _gangData; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -16,6 +16,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gang_id
     {
+      get { return _gang_id; }
       set { _gang_id = value; }
     }
 
@@ -26,8 +27,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"add_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int add_time
     {
+      get { return _add_time; }
       set { _add_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

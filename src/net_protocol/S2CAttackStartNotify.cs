@@ -24,12 +24,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="id", DataFormat = DataFormat.TwosComplement)]
 		public int id
 		{
-			set {  }
+			get { return _id; }
+			set { _id = value; }
 		}
 		/// <summary>
 		/// Tag 3 is a required nested vector.
@@ -37,7 +39,8 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		/// <summary>
 		/// Tag 4 is an int varint. Changing its type to a vector would break decoding.
@@ -45,7 +48,8 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name="direction", DataFormat = DataFormat.TwosComplement)]
 		public int direction
 		{
-			set {  }
+			get { return _direction; }
+			set { _direction = value; }
 		}
 		/// <summary>
 		/// The move distance is a 4-byte fixed float.
@@ -53,7 +57,9 @@ namespace net_protocol
 		[ProtoMember(5, IsRequired = true, Name="move_dis", DataFormat = DataFormat.FixedSize)]
 		public float move_dis
 		{
-			set {  }
+			get { return _move_dis; }
+			set { _move_dis = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

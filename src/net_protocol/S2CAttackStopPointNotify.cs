@@ -22,7 +22,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		/// <summary>
 		/// The state is a required length-prefixed string and is written even when empty.
@@ -30,7 +31,8 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="state", DataFormat = DataFormat.Default)]
 		public string state
 		{
-			set {  }
+			get { return _state; }
+			set { _state = value; }
 		}
 		/// <summary>
 		/// Tags 3 and 4 are required vectors, so both must be non-null.
@@ -38,12 +40,15 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		[ProtoMember(4, IsRequired = true, Name="stop_point", DataFormat = DataFormat.Default)]
 		public PBVector3 stop_point
 		{
-			set {  }
+			get { return _stop_point; }
+			set { _stop_point = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,6 +21,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int awardId
     {
+      get { return _awardId; }
       set { _awardId = value; }
     }
 
@@ -28,6 +29,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"awardValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int awardValue
     {
+      get { return _awardValue; }
       set { _awardValue = value; }
     }
 
@@ -35,6 +37,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"dam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int dam
     {
+      get { return _dam; }
       set { _dam = value; }
     }
 
@@ -46,6 +49,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int count
     {
+      get { return _count; }
       set { _count = value; }
     }
 
@@ -53,6 +57,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"buff", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int buff
     {
+      get { return _buff; }
       set { _buff = value; }
     }
 
@@ -60,6 +65,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"buffAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int buffAward
     {
+      get { return _buffAward; }
       set { _buffAward = value; }
     }
 
@@ -70,8 +76,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"endBatch", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int endBatch
     {
+      get { return _endBatch; }
       set { _endBatch = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int item_id
     {
+      get { return _item_id; }
       set { _item_id = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"item_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int item_count
     {
+      get { return _item_count; }
       set { _item_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

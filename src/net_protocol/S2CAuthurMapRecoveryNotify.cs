@@ -17,6 +17,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int position
     {
+      get { return _position; }
       set { _position = value; }
     }
 
@@ -24,6 +25,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"life", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int life
     {
+      get { return _life; }
       set { _life = value; }
     }
 
@@ -31,6 +33,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"buff", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int buff
     {
+      get { return _buff; }
       set { _buff = value; }
     }
 
@@ -38,6 +41,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"recovery", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int recovery
     {
+      get { return _recovery; }
       set { _recovery = value; }
     }
 
@@ -48,8 +52,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"isBigBoat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int isBigBoat
     {
+      get { return _isBigBoat; }
       set { _isBigBoat = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

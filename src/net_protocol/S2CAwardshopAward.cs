@@ -18,15 +18,16 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id { set => _id = value; }
+		public int id { get { return _id; } set => _id = value; }
 
 		/// <summary>
 		/// count is zero when omitted, so zero and "not sent" look the same.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int count { set => _count = value; }
+		public int count { get { return _count; } set => _count = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

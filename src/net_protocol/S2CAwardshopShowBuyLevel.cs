@@ -8,8 +8,7 @@ namespace net_protocol
 	public partial class S2CAwardshopShowBuyLevel : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// One buy level of the award shop. The item list starts empty and is not mapped by a shown
-		/// attribute.
+		/// One buy level of the award shop. The item list starts empty.
 		/// </summary>
 		public S2CAwardshopShowBuyLevel() {}
 
@@ -20,6 +19,11 @@ namespace net_protocol
 		private int _cost;
 
 		private readonly global::System.Collections.Generic.List<S2CAwardshopAward> _shopItem = new global::System.Collections.Generic.List<S2CAwardshopAward>();
+		[global::ProtoBuf.ProtoMember(4, Name = @"shopItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<S2CAwardshopAward> shopItem
+		{
+			get { return _shopItem; }
+		}
 
 		private global::ProtoBuf.IExtension extensionObject;
 
@@ -27,14 +31,15 @@ namespace net_protocol
 		/// Required, so a message missing this tag fails to deserialize.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"limitedSingleRole", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int limitedSingleRole { set => _limitedSingleRole = value; }
+		public int limitedSingleRole { get { return _limitedSingleRole; } set => _limitedSingleRole = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"costType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int costType { set => _costType = value; }
+		public int costType { get { return _costType; } set => _costType = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int cost { set => _cost = value; }
+		public int cost { get { return _cost; } set => _cost = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

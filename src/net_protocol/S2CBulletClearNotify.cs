@@ -19,7 +19,9 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="bullet_id", DataFormat = DataFormat.TwosComplement)]
 		public long bullet_id
 		{
-			set {  }
+			get { return _bullet_id; }
+			set { _bullet_id = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

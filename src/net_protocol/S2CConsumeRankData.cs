@@ -25,16 +25,17 @@ namespace net_protocol
 		/// idx is a signed varint; negatives would be encoded at full length.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int idx { set => _idx = value; }
+		public int idx { get { return _idx; } set => _idx = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"rolename", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string rolename { set => _rolename = value; }
+		public string rolename { get { return _rolename; } set => _rolename = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"servername", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string servername { set => _servername = value; }
+		public string servername { get { return _servername; } set => _servername = value; }
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int point { set => _point = value; }
+		public int point { get { return _point; } set => _point = value; }
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

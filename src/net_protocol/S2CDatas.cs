@@ -19,19 +19,20 @@ namespace net_protocol
         /// Changing tag 1, 2 or 3 breaks decoding against a peer that still uses the old numbers.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name = @"achievement", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBAchievement achievement { set { } }
+        public PBAchievement achievement { get { return _achievement; } set { _achievement = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string role_name { set { } }
+        public string role_name { get { return _role_name; } set { _role_name = value; } }
 
         /// <summary>
         /// TwosComplement is protobuf-net's plain varint encoding for int. Small non-negative
         /// values take one or two bytes, but any negative value always takes ten bytes.
         /// </summary>
         [ProtoMember(3, IsRequired = true, Name = @"message_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int message_type { set { } }
+        public int message_type { get { return _message_type; } set { _message_type = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -42,7 +43,13 @@ namespace net_protocol
     public class S2CPveRoomList : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBPveRoom> _rooms = new global::System.Collections.Generic.List<PBPveRoom>();
+        [ProtoMember(1, Name = @"rooms", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBPveRoom> rooms
+        {
+            get { return _rooms; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -56,15 +63,16 @@ namespace net_protocol
         private string _room_name;
         private int _scene_id;
         [ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int room_id { set { } }
+        public int room_id { get { return _room_id; } set { _room_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"room_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string room_name { set { } }
+        public string room_name { get { return _room_name; } set { _room_name = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_id { set { } }
+        public int scene_id { get { return _scene_id; } set { _scene_id = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -76,19 +84,24 @@ namespace net_protocol
     {
         private int _room_id;
         private readonly global::System.Collections.Generic.List<PBPveRoomSeat> _room_seats = new global::System.Collections.Generic.List<PBPveRoomSeat>();
+        [ProtoMember(2, Name = @"room_seats", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBPveRoomSeat> room_seats
+        {
+            get { return _room_seats; }
+        }
         private int _scene_id;
         [ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int room_id { set { } }
+        public int room_id { get { return _room_id; } set { _room_id = value; } }
 
         /// <summary>
-        /// No shown member uses tag 2. Keep tags 1 and 3 as they are, and do not give tag 2 to a
-        /// field of another type.
+        /// The seat list is tag 2. Keep tags 1 and 3 as they are.
         /// </summary>
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(3, IsRequired = false, Name = @"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_id { set { } }
+        public int scene_id { get { return _scene_id; } set { _scene_id = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -101,11 +114,12 @@ namespace net_protocol
         private int _room_id;
         private PBPveRoomSeat _room_seat;
         [ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int room_id { set { } }
+        public int room_id { get { return _room_id; } set { _room_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"room_seat", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBPveRoomSeat room_seat { set { } }
+        public PBPveRoomSeat room_seat { get { return _room_seat; } set { _room_seat = value; } }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -119,15 +133,16 @@ namespace net_protocol
         private int _seat_id;
         private int _state;
         [ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int room_id { set { } }
+        public int room_id { get { return _room_id; } set { _room_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"seat_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int seat_id { set { } }
+        public int seat_id { get { return _seat_id; } set { _seat_id = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int state { set { } }
+        public int state { get { return _state; } set { _state = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -140,22 +155,28 @@ namespace net_protocol
         private int _room_id;
         private int _scene_id;
         private readonly global::System.Collections.Generic.List<PlayerAttr> _player_attrs = new global::System.Collections.Generic.List<PlayerAttr>();
+        [ProtoMember(3, Name = @"player_attrs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PlayerAttr> player_attrs
+        {
+            get { return _player_attrs; }
+        }
         private int _tower_index;
         [ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int room_id { set { } }
+        public int room_id { get { return _room_id; } set { _room_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_id { set { } }
+        public int scene_id { get { return _scene_id; } set { _scene_id = value; } }
 
         /// <summary>
-        /// No shown member uses tag 3, and tower_index takes tag 4. Because it is optional with a
+        /// tower_index takes tag 4. Because it is optional with a
         /// default of 0, index 0 cannot be told apart from an absent field.
         /// </summary>
         [ProtoMember(4, IsRequired = false, Name = @"tower_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int tower_index { set { } }
+        public int tower_index { get { return _tower_index; } set { _tower_index = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CPveLoadSceneConfig")]
@@ -163,9 +184,10 @@ namespace net_protocol
     {
         private string _scene_name;
         [ProtoMember(1, IsRequired = true, Name = @"scene_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string scene_name { set { } }
+        public string scene_name { get { return _scene_name; } set { _scene_name = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -185,37 +207,38 @@ namespace net_protocol
         private float _zoom;
         private int _next_scene;
         [ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int type { set { } }
+        public int type { get { return _type; } set { _type = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int id { set { } }
+        public int id { get { return _id; } set { _id = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(4, IsRequired = true, Name = @"order_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int order_id { set { } }
+        public int order_id { get { return _order_id; } set { _order_id = value; } }
 
         [ProtoMember(5, IsRequired = true, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         [ProtoMember(6, IsRequired = true, Name = @"out_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int out_type { set { } }
+        public int out_type { get { return _out_type; } set { _out_type = value; } }
 
         [ProtoMember(7, IsRequired = true, Name = @"dir", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int dir { set { } }
+        public int dir { get { return _dir; } set { _dir = value; } }
 
         /// <summary>
         /// FixedSize writes the float as exactly four bytes, fixed32. Changing the format on one
         /// side only would shift every field that follows.
         /// </summary>
         [ProtoMember(8, IsRequired = true, Name = @"zoom", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-        public float zoom { set { } }
+        public float zoom { get { return _zoom; } set { _zoom = value; } }
 
         [ProtoMember(9, IsRequired = true, Name = @"next_scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int next_scene { set { } }
+        public int next_scene { get { return _next_scene; } set { _next_scene = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -234,33 +257,34 @@ namespace net_protocol
         private float _zoom;
         private int _count;
         [ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int id { set { } }
+        public int id { get { return _id; } set { _id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"order_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int order_id { set { } }
+        public int order_id { get { return _order_id; } set { _order_id = value; } }
 
         [ProtoMember(4, IsRequired = true, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         [ProtoMember(5, IsRequired = true, Name = @"out_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int out_type { set { } }
+        public int out_type { get { return _out_type; } set { _out_type = value; } }
 
         [ProtoMember(6, IsRequired = true, Name = @"dir", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int dir { set { } }
+        public int dir { get { return _dir; } set { _dir = value; } }
 
         /// <summary>
         /// Four-byte fixed32 float, the same as zoom in S2CPveBeforeInit.
         /// </summary>
         [ProtoMember(7, IsRequired = true, Name = @"zoom", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-        public float zoom { set { } }
+        public float zoom { get { return _zoom; } set { _zoom = value; } }
 
         [ProtoMember(8, IsRequired = true, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int count { set { } }
+        public int count { get { return _count; } set { _count = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -274,15 +298,16 @@ namespace net_protocol
         private int _scene_id;
         private PBVector3 _position;
         [ProtoMember(1, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_id { set { } }
+        public int scene_id { get { return _scene_id; } set { _scene_id = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -296,15 +321,16 @@ namespace net_protocol
         private long _session;
         private long _target_session;
         [ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int id { set { } }
+        public int id { get { return _id; } set { _id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"target_session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long target_session { set { } }
+        public long target_session { get { return _target_session; } set { _target_session = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CPveGameInitScene")]
@@ -312,9 +338,10 @@ namespace net_protocol
     {
         private int _order_id;
         [ProtoMember(1, IsRequired = true, Name = @"order_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int order_id { set { } }
+        public int order_id { get { return _order_id; } set { _order_id = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -328,16 +355,17 @@ namespace net_protocol
         private int _curr_order;
         private int _scene;
         [ProtoMember(1, IsRequired = true, Name = @"main_ai", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int main_ai { set { } }
+        public int main_ai { get { return _main_ai; } set { _main_ai = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"curr_order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int curr_order { set { } }
+        public int curr_order { get { return _curr_order; } set { _curr_order = value; } }
 
         [ProtoMember(3, IsRequired = false, Name = @"scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int scene { set { } }
+        public int scene { get { return _scene; } set { _scene = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -355,27 +383,28 @@ namespace net_protocol
         private PBVector3 _position;
         private int _brush_monster_index;
         [ProtoMember(1, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"model_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int model_id { set { } }
+        public int model_id { get { return _model_id; } set { _model_id = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"order_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int order_id { set { } }
+        public int order_id { get { return _order_id; } set { _order_id = value; } }
 
         [ProtoMember(4, IsRequired = true, Name = @"target_session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long target_session { set { } }
+        public long target_session { get { return _target_session; } set { _target_session = value; } }
 
         [ProtoMember(5, IsRequired = true, Name = @"dir", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int dir { set { } }
+        public int dir { get { return _dir; } set { _dir = value; } }
 
         [ProtoMember(6, IsRequired = true, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         [ProtoMember(7, IsRequired = true, Name = @"brush_monster_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int brush_monster_index { set { } }
+        public int brush_monster_index { get { return _brush_monster_index; } set { _brush_monster_index = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -388,12 +417,13 @@ namespace net_protocol
         private long _role_id;
         private int _dead_type;
         [ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long role_id { set { } }
+        public long role_id { get { return _role_id; } set { _role_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"dead_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int dead_type { set { } }
+        public int dead_type { get { return _dead_type; } set { _dead_type = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -405,9 +435,10 @@ namespace net_protocol
     {
         private int _scene_order;
         [ProtoMember(1, IsRequired = true, Name = @"scene_order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_order { set { } }
+        public int scene_order { get { return _scene_order; } set { _scene_order = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CPveSetRange")]
@@ -416,12 +447,13 @@ namespace net_protocol
         private long _session;
         private int _scene_order;
         [ProtoMember(1, IsRequired = true, Name = @"session", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long session { set { } }
+        public long session { get { return _session; } set { _session = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"scene_order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_order { set { } }
+        public int scene_order { get { return _scene_order; } set { _scene_order = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CPveGameSceneOrderStart")]
@@ -429,9 +461,10 @@ namespace net_protocol
     {
         private int _scene_order;
         [ProtoMember(1, IsRequired = true, Name = @"scene_order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_order { set { } }
+        public int scene_order { get { return _scene_order; } set { _scene_order = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -446,28 +479,35 @@ namespace net_protocol
         private int _time;
         private int _death_monster;
         [ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int result { set { } }
+        public int result { get { return _result; } set { _result = value; } }
 
         [ProtoMember(2, IsRequired = false, Name = @"star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int star { set { } }
+        public int star { get { return _star; } set { _star = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(3, IsRequired = false, Name = @"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int time { set { } }
+        public int time { get { return _time; } set { _time = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(4, IsRequired = false, Name = @"death_monster", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int death_monster { set { } }
+        public int death_monster { get { return _death_monster; } set { _death_monster = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CConstellation")]
     public class S2CConstellation : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBConstellation> _constellation = new global::System.Collections.Generic.List<PBConstellation>();
+        [ProtoMember(1, Name = @"constellation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBConstellation> constellation
+        {
+            get { return _constellation; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CPrivateChatPlayer")]
@@ -476,12 +516,13 @@ namespace net_protocol
         private long _role_id;
         private string _role_name;
         [ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long role_id { set { } }
+        public long role_id { get { return _role_id; } set { _role_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string role_name { set { } }
+        public string role_name { get { return _role_name; } set { _role_name = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -491,7 +532,13 @@ namespace net_protocol
     public class S2CSpriteOneAttr : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBSpriteOneAttr> _spriteAttr = new global::System.Collections.Generic.List<PBSpriteOneAttr>();
+        [ProtoMember(1, Name = @"spriteAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBSpriteOneAttr> spriteAttr
+        {
+            get { return _spriteAttr; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -501,7 +548,13 @@ namespace net_protocol
     public class S2CTotem : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<int> _totem = new global::System.Collections.Generic.List<int>();
+        [ProtoMember(1, Name = @"totem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> totem
+        {
+            get { return _totem; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -518,21 +571,21 @@ namespace net_protocol
         private string _mail;
         private bool _isGM;
         [ProtoMember(1, IsRequired = true, Name = @"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long user_id { set { } }
+        public long user_id { get { return _user_id; } set { _user_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"user_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string user_name { set { } }
+        public string user_name { get { return _user_name; } set { _user_name = value; } }
 
         [ProtoMember(3, IsRequired = true, Name = @"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string password { set { } }
+        public string password { get { return _password; } set { _password = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(4, IsRequired = false, Name = @"user_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int user_type { set { } }
+        public int user_type { get { return _user_type; } set { _user_type = value; } }
 
         [ProtoMember(5, IsRequired = false, Name = @"bind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int bind { set { } }
+        public int bind { get { return _bind; } set { _bind = value; } }
 
         /// <summary>
         /// With a default of "", an empty mail address is not written, so it reads back the same as
@@ -540,7 +593,7 @@ namespace net_protocol
         /// </summary>
         [ProtoMember(6, IsRequired = false, Name = @"mail", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string mail { set { } }
+        public string mail { get { return _mail; } set { _mail = value; } }
 
         /// <summary>
         /// With a default of false, isGM is written only when it is true. A missing field reads as
@@ -548,9 +601,10 @@ namespace net_protocol
         /// </summary>
         [global::System.ComponentModel.DefaultValue(false)]
         [ProtoMember(7, IsRequired = false, Name = @"isGM", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public bool isGM { set { } }
+        public bool isGM { get { return _isGM; } set { _isGM = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -562,10 +616,16 @@ namespace net_protocol
     {
         private long _user_id;
         private readonly global::System.Collections.Generic.List<PBRoleSummary> _roles = new global::System.Collections.Generic.List<PBRoleSummary>();
+        [ProtoMember(2, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBRoleSummary> roles
+        {
+            get { return _roles; }
+        }
         [ProtoMember(1, IsRequired = true, Name = @"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long user_id { set { } }
+        public long user_id { get { return _user_id; } set { _user_id = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CCityEnterNotify")]
@@ -578,9 +638,10 @@ namespace net_protocol
         /// </summary>
         [ProtoMember(1, IsRequired = false, Name = @"player_attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(PlayerAttr))]
-        public PlayerAttr player_attr { set { } }
+        public PlayerAttr player_attr { get { return _player_attr; } set { _player_attr = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CCityEnter")]
@@ -588,19 +649,25 @@ namespace net_protocol
     {
         private int _city_id;
         private readonly global::System.Collections.Generic.List<PlayerAttr> _players = new global::System.Collections.Generic.List<PlayerAttr>();
+        [ProtoMember(2, Name = @"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PlayerAttr> players
+        {
+            get { return _players; }
+        }
         private PBVector3 _position;
         [ProtoMember(1, IsRequired = true, Name = @"city_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int city_id { set { } }
+        public int city_id { get { return _city_id; } set { _city_id = value; } }
 
         /// <summary>
-        /// No shown member uses tag 2. position is optional with a null default, so a missing
+        /// position is optional with a null default, so a missing
         /// position leaves the property null.
         /// </summary>
         [System.ComponentModel.DefaultValue(default(PBVector3))]
         [ProtoMember(3, IsRequired = false, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CCityQuitNotify")]
@@ -608,9 +675,10 @@ namespace net_protocol
     {
         private long _role_id;
         [ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long role_id { set { } }
+        public long role_id { get { return _role_id; } set { _role_id = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CCityMoveNotify")]
@@ -619,12 +687,13 @@ namespace net_protocol
         private long _role_id;
         private PBVector3 _position;
         [ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public long role_id { set { } }
+        public long role_id { get { return _role_id; } set { _role_id = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public PBVector3 position { set { } }
+        public PBVector3 position { get { return _position; } set { _position = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -638,23 +707,30 @@ namespace net_protocol
         private int _use_count;
         private int _money;
         [ProtoMember(1, IsRequired = true, Name = @"max_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int max_count { set { } }
+        public int max_count { get { return _max_count; } set { _max_count = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"use_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int use_count { set { } }
+        public int use_count { get { return _use_count; } set { _use_count = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(3, IsRequired = false, Name = @"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int money { set { } }
+        public int money { get { return _money; } set { _money = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CDailyAward")]
     public class S2CDailyAward : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<int> _award_type = new global::System.Collections.Generic.List<int>();
+        [ProtoMember(1, Name = @"award_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> award_type
+        {
+            get { return _award_type; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -667,22 +743,28 @@ namespace net_protocol
         private int _award_type;
         private S2CDailyAward _daily_award;
         private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+        [ProtoMember(3, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private int _arena_rank;
         [ProtoMember(1, IsRequired = true, Name = @"award_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int award_type { set { } }
+        public int award_type { get { return _award_type; } set { _award_type = value; } }
 
         [ProtoMember(2, IsRequired = true, Name = @"daily_award", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public S2CDailyAward daily_award { set { } }
+        public S2CDailyAward daily_award { get { return _daily_award; } set { _daily_award = value; } }
 
         /// <summary>
-        /// No shown member uses tag 3. arena_rank is optional, and a rank of 0 cannot be told apart
+        /// arena_rank is optional, and a rank of 0 cannot be told apart
         /// from an absent value.
         /// </summary>
         [ProtoMember(4, IsRequired = false, Name = @"arena_rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int arena_rank { set { } }
+        public int arena_rank { get { return _arena_rank; } set { _arena_rank = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -698,28 +780,39 @@ namespace net_protocol
         private int _interval;
         private int _left_time;
         private readonly global::System.Collections.Generic.List<PBHangAward> _awards = new global::System.Collections.Generic.List<PBHangAward>();
+        [ProtoMember(6, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBHangAward> awards
+        {
+            get { return _awards; }
+        }
         private readonly global::System.Collections.Generic.List<PBMonsterCount> _monster = new global::System.Collections.Generic.List<PBMonsterCount>();
+        [ProtoMember(7, Name = @"monster", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBMonsterCount> monster
+        {
+            get { return _monster; }
+        }
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(1, IsRequired = false, Name = @"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int scene_id { set { } }
+        public int scene_id { get { return _scene_id; } set { _scene_id = value; } }
 
         [ProtoMember(2, IsRequired = false, Name = @"total_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int total_count { set { } }
+        public int total_count { get { return _total_count; } set { _total_count = value; } }
 
         [ProtoMember(3, IsRequired = false, Name = @"action_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int action_count { set { } }
+        public int action_count { get { return _action_count; } set { _action_count = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(4, IsRequired = false, Name = @"interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int interval { set { } }
+        public int interval { get { return _interval; } set { _interval = value; } }
 
         [System.ComponentModel.DefaultValue(default(int))]
         [ProtoMember(5, IsRequired = false, Name = @"left_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int left_time { set { } }
+        public int left_time { get { return _left_time; } set { _left_time = value; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -730,13 +823,25 @@ namespace net_protocol
     public class S2CDayCount : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBDayCount> _day_count = new global::System.Collections.Generic.List<PBDayCount>();
+        [ProtoMember(1, Name = @"day_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBDayCount> day_count
+        {
+            get { return _day_count; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2CDailyCount")]
     public class S2CDailyCount : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBDailyCount> _daily_count = new global::System.Collections.Generic.List<PBDailyCount>();
+        [ProtoMember(1, Name = @"daily_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBDailyCount> daily_count
+        {
+            get { return _daily_count; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -20,8 +20,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired=true, Name="dragon_id", DataFormat=DataFormat.TwosComplement)]
         public int dragon_id
         {
+            get { return _dragon_id; }
             set
             {
+                _dragon_id = value;
             }
         }
 
@@ -31,9 +33,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired=true, Name="equip_item", DataFormat=DataFormat.Default)]
         public PBDragonEquipItem equip_item
         {
+            get { return _equip_item; }
             set
             {
+                _equip_item = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

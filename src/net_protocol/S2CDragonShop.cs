@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -13,11 +11,17 @@ namespace net_protocol
         /// Empty list, not null, when the shop sends no items.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBDragonShopItem> _itemList = new global::System.Collections.Generic.List<PBDragonShopItem>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBDragonShopItem> itemList
+        {
+            get { return _itemList; }
+        }
 
         private int _remainTime;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"remainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int remainTime
         {
+            get { return _remainTime; }
             set { _remainTime = value; }
         }
 
@@ -25,9 +29,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"refreshCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int refreshCount
         {
+            get { return _refreshCount; }
             set { _refreshCount = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBDragonShopItem")]
@@ -41,6 +47,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
+            get { return _id; }
             set { _id = value; }
         }
 
@@ -48,6 +55,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemId
         {
+            get { return _itemId; }
             set { _itemId = value; }
         }
 
@@ -55,6 +63,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -62,6 +71,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"priceType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int priceType
         {
+            get { return _priceType; }
             set { _priceType = value; }
         }
 
@@ -72,9 +82,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int price
         {
+            get { return _price; }
             set { _price = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CDragonShopBuy")]
@@ -84,6 +96,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemId
         {
+            get { return _itemId; }
             set { _itemId = value; }
         }
 
@@ -91,9 +104,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CDragonShopBroken")]
@@ -104,6 +119,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemId
         {
+            get { return _itemId; }
             set { _itemId = value; }
         }
 
@@ -115,9 +131,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"dragonBead", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int dragonBead
         {
+            get { return _dragonBead; }
             set { _dragonBead = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CKingShopBroken")]
@@ -127,6 +145,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemId
         {
+            get { return _itemId; }
             set { _itemId = value; }
         }
 
@@ -134,8 +153,10 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"kingPrestige", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int kingPrestige
         {
+            get { return _kingPrestige; }
             set { _kingPrestige = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -29,33 +29,34 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int activityId { set => _activityId = value; }
+		public int activityId { get { return _activityId; } set => _activityId = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string title { set => _title = value; }
+		public string title { get { return _title; } set => _title = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"description", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string description { set => _description = value; }
+		public string description { get { return _description; } set => _description = value; }
 
 		/// <summary>
 		/// awards is plain text here, not a list of award messages, so any structure in it is left
 		/// to the reader.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string awards { set => _awards = value; }
+		public string awards { get { return _awards; } set => _awards = value; }
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int state { set => _state = value; }
+		public int state { get { return _state; } set => _state = value; }
 
 		/// <summary>
 		/// Times are 32-bit signed ints, so values past int.MaxValue cannot be held.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int startTime { set => _startTime = value; }
+		public int startTime { get { return _startTime; } set => _startTime = value; }
 
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int endTime { set => _endTime = value; }
+		public int endTime { get { return _endTime; } set => _endTime = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -18,6 +18,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"territory", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int territory
     {
+      get { return _territory; }
       set { _territory = value; }
     }
     
@@ -27,6 +28,11 @@ namespace net_protocol
     /// must stay unused by any other member.
     /// </summary>
     private readonly global::System.Collections.Generic.List<PBGangBattleParticipant> _participants = new global::System.Collections.Generic.List<PBGangBattleParticipant>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"participants", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PBGangBattleParticipant> participants
+    {
+      get { return _participants; }
+    }
 
     private int _state = default(int);
     /// <summary>
@@ -35,6 +41,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int state
     {
+      get { return _state; }
       set { _state = value; }
     }
 
@@ -42,6 +49,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"fightCountDownTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int fightCountDownTime
     {
+      get { return _fightCountDownTime; }
       set { _fightCountDownTime = value; }
     }
 
@@ -49,6 +57,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"fightTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int fightTime
     {
+      get { return _fightTime; }
       set { _fightTime = value; }
     }
 
@@ -59,8 +68,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int startTime
     {
+      get { return _startTime; }
       set { _startTime = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

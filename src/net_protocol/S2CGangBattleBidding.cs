@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gang", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PBGang gang
     {
+      get { return _gang; }
       set { _gang = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"bidding_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bidding_price
     {
+      get { return _bidding_price; }
       set { _bidding_price = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -14,7 +14,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<S2CGangBattleBidding> _gangBidding = new global::System.Collections.Generic.List<S2CGangBattleBidding>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"gangBidding", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CGangBattleBidding> gangBidding
+    {
+      get { return _gangBidding; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

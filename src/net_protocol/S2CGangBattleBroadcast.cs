@@ -16,6 +16,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
 
@@ -23,6 +24,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int time
     {
+      get { return _time; }
       set { _time = value; }
     }
 
@@ -37,6 +39,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"win_gang", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
     public string win_gang
     {
+      get { return _win_gang; }
       set { _win_gang = value; }
     }
 
@@ -44,8 +47,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"territory_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int territory_id
     {
+      get { return _territory_id; }
       set { _territory_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"win_gang", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PBGang win_gang
     {
+      get { return _win_gang; }
       set { _win_gang = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"lose_gang", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PBGang lose_gang
     {
+      get { return _lose_gang; }
       set { _lose_gang = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

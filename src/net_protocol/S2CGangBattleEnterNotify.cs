@@ -16,6 +16,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PBGangBattlePlayer player
     {
+      get { return _player; }
       set { _player = value; }
     }
 
@@ -27,8 +28,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"player_count", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public S2CGangBattlePlayerCount player_count
     {
+      get { return _player_count; }
       set { _player_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"left_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int left_time
     {
+      get { return _left_time; }
       set { _left_time = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"player_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CGangBattlePlayerCount player_count
     {
+      get { return _player_count; }
       set { _player_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

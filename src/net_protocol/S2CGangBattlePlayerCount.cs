@@ -14,7 +14,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<PBGangBattlePlayerCount> _player_count = new global::System.Collections.Generic.List<PBGangBattlePlayerCount>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"player_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PBGangBattlePlayerCount> player_count
+    {
+      get { return _player_count; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -16,12 +16,19 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gang_id
     {
+      get { return _gang_id; }
       set { _gang_id = value; }
     }
     
 
     private readonly global::System.Collections.Generic.List<PlayerAttr> _player = new global::System.Collections.Generic.List<PlayerAttr>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PlayerAttr> player
+    {
+      get { return _player; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PlayerAttr player
     {
+      get { return _player; }
       set { _player = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"player_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CGangBattlePlayerCount player_count
     {
+      get { return _player_count; }
       set { _player_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -14,7 +14,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<S2CGangBattleSupport> _gangSupport = new global::System.Collections.Generic.List<S2CGangBattleSupport>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"gangSupport", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CGangBattleSupport> gangSupport
+    {
+      get { return _gangSupport; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

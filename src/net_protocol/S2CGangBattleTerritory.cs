@@ -16,6 +16,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"territory_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int territory_id
     {
+      get { return _territory_id; }
       set { _territory_id = value; }
     }
 
@@ -23,6 +24,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"territory_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int territory_state
     {
+      get { return _territory_state; }
       set { _territory_state = value; }
     }
 
@@ -34,6 +36,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"occupant_gang", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PBGang occupant_gang
     {
+      get { return _occupant_gang; }
       set { _occupant_gang = value; }
     }
 
@@ -45,6 +48,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"gangBiddingList", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public S2CGangBattleBiddingList gangBiddingList
     {
+      get { return _gangBiddingList; }
       set { _gangBiddingList = value; }
     }
 
@@ -55,8 +59,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"gangSupportList", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public S2CGangBattleSupportList gangSupportList
     {
+      get { return _gangSupportList; }
       set { _gangSupportList = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -17,6 +17,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"curr_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int curr_time
     {
+      get { return _curr_time; }
       set { _curr_time = value; }
     }
 
@@ -24,6 +25,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gang_id
     {
+      get { return _gang_id; }
       set { _gang_id = value; }
     }
 
@@ -34,6 +36,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gang", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PBGang gang
     {
+      get { return _gang; }
       set { _gang = value; }
     }
 
@@ -44,6 +47,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"isGangAdmin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int isGangAdmin
     {
+      get { return _isGangAdmin; }
       set { _isGangAdmin = value; }
     }
     
@@ -52,7 +56,13 @@ namespace net_protocol
     /// The territory list is readonly and starts empty when no rows are received.
     /// </summary>
     private readonly global::System.Collections.Generic.List<S2CGangBattleTerritory> _territory = new global::System.Collections.Generic.List<S2CGangBattleTerritory>();
+    [global::ProtoBuf.ProtoMember(5, Name = @"territory", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CGangBattleTerritory> territory
+    {
+      get { return _territory; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

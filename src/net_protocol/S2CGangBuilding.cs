@@ -27,17 +27,18 @@ namespace net_protocol
 		/// above int.MaxValue.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public long gang_id { set => _gang_id = value; }
+		public long gang_id { get { return _gang_id; } set => _gang_id = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"building_category", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int building_category { set => _building_category = value; }
+		public int building_category { get { return _building_category; } set => _building_category = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"building_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int building_level { set => _building_level = value; }
+		public int building_level { get { return _building_level; } set => _building_level = value; }
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"binding_skill_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int binding_skill_type { set => _binding_skill_type = value; }
+		public int binding_skill_type { get { return _binding_skill_type; } set => _binding_skill_type = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -22,11 +22,12 @@ namespace net_protocol
 		/// sub-message and is required.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"building", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public S2CGangBuilding building { set => _building = value; }
+		public S2CGangBuilding building { get { return _building; } set => _building = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gang_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int gang_exp { set => _gang_exp = value; }
+		public int gang_exp { get { return _gang_exp; } set => _gang_exp = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"ganglist", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CGangList ganglist
     {
+      get { return _ganglist; }
       set { _ganglist = value; }
     }
 
@@ -25,8 +26,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"member_applied_gang_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CAppliedGangDataList member_applied_gang_list
     {
+      get { return _member_applied_gang_list; }
       set { _member_applied_gang_list = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -16,6 +16,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"ex_leader_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long ex_leader_id
     {
+      get { return _ex_leader_id; }
       set { _ex_leader_id = value; }
     }
 
@@ -23,6 +24,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"curr_leader_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long curr_leader_id
     {
+      get { return _curr_leader_id; }
       set { _curr_leader_id = value; }
     }
 
@@ -33,8 +35,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"curr_leader_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string curr_leader_name
     {
+      get { return _curr_leader_name; }
       set { _curr_leader_name = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -21,11 +21,12 @@ namespace net_protocol
 		/// type and cost are both signed ints; negatives are allowed on the wire.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int type { set => _type = value; }
+		public int type { get { return _type; } set => _type = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int cost { set => _cost = value; }
+		public int cost { get { return _cost; } set => _cost = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

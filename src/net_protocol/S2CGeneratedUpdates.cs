@@ -23,7 +23,8 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.S2CAlchemy alchemy
     {
-      set {  }
+      get { return _alchemy; }
+      set { _alchemy = value; }
     }
     private net_protocol.S2CDailyAward _daily_award;
 
@@ -31,7 +32,8 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.S2CDailyAward daily_award
     {
-      set {  }
+      get { return _daily_award; }
+      set { _daily_award = value; }
     }
     private net_protocol.S2CDayCount _day_count;
 
@@ -43,7 +45,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"day_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.S2CDayCount day_count
     {
-      set {  }
+      get { return _day_count; }
+      set { _day_count = value; }
     }
     private net_protocol.S2CSceneDayCount _scene_day_count;
 
@@ -51,15 +54,22 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.S2CSceneDayCount scene_day_count
     {
-      set {  }
+      get { return _scene_day_count; }
+      set { _scene_day_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSlotMachineStart")]
   public partial class S2CSlotMachineStart : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<int> _slot_result = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"slot_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> slot_result
+    {
+      get { return _slot_result; }
+    }
     
     /// <summary>
     /// A null award means none was sent, so readers must null-check it before use.
@@ -70,7 +80,8 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.PBAward award
     {
-      set {  }
+      get { return _award; }
+      set { _award = value; }
     }
     private int _left_count;
     /// <summary>
@@ -81,10 +92,12 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int left_count
     {
-      set {  }
+      get { return _left_count; }
+      set { _left_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
 
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CBuffers")]
@@ -98,17 +111,30 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"session_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long session_id
     {
-      set {  }
+      get { return _session_id; }
+      set { _session_id = value; }
     }
     private readonly global::System.Collections.Generic.List<net_protocol.PBBuffer> _buffers = new global::System.Collections.Generic.List<net_protocol.PBBuffer>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"buffers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBBuffer> buffers
+    {
+      get { return _buffers; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CDataCount")]
   public partial class S2CDataCount : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBCount> _data_count = new global::System.Collections.Generic.List<net_protocol.PBCount>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"data_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBCount> data_count
+    {
+      get { return _data_count; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSpriteStirps")]
@@ -122,15 +148,18 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bag
     {
-      set {  }
+      get { return _bag; }
+      set { _bag = value; }
     }
     private int _sprite_id;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"sprite_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sprite_id
     {
-      set {  }
+      get { return _sprite_id; }
+      set { _sprite_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSpriteFeed")]
@@ -140,7 +169,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bag
     {
-      set {  }
+      get { return _bag; }
+      set { _bag = value; }
     }
     private long _experience;
     /// <summary>
@@ -150,9 +180,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"experience", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long experience
     {
-      set {  }
+      get { return _experience; }
+      set { _experience = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSpriteAdvance")]
@@ -162,19 +194,22 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bag
     {
-      set {  }
+      get { return _bag; }
+      set { _bag = value; }
     }
     private long _experience;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"experience", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long experience
     {
-      set {  }
+      get { return _experience; }
+      set { _experience = value; }
     }
     private int _sprite_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"sprite_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sprite_id
     {
-      set {  }
+      get { return _sprite_id; }
+      set { _sprite_id = value; }
     }
     private int _advance_probability;
     /// <summary>
@@ -184,7 +219,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"advance_probability", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int advance_probability
     {
-      set {  }
+      get { return _advance_probability; }
+      set { _advance_probability = value; }
     }
     private int _display_sprite;
     /// <summary>
@@ -195,9 +231,11 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int display_sprite
     {
-      set {  }
+      get { return _display_sprite; }
+      set { _display_sprite = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSpriteAdvancePro")]
@@ -207,15 +245,18 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bag
     {
-      set {  }
+      get { return _bag; }
+      set { _bag = value; }
     }
     private int _advance_probability;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"advance_probability", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int advance_probability
     {
-      set {  }
+      get { return _advance_probability; }
+      set { _advance_probability = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSplurge")]
@@ -229,13 +270,15 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string role_name
     {
-      set {  }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
     private int _type;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
-      set {  }
+      get { return _type; }
+      set { _type = value; }
     }
     /// <summary>
     /// Initialised to "" so that it matches DefaultValue(""). An empty string is skipped when
@@ -246,14 +289,16 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue("")]
     public string param1
     {
-      set {  }
+      get { return _param1; }
+      set { _param1 = value; }
     }
     private string _param2 = "";
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string param2
     {
-      set {  }
+      get { return _param2; }
+      set { _param2 = value; }
     }
     /// <summary>
     /// param1 to param3 carry free-form text whose meaning depends on type. All three fall back to
@@ -264,23 +309,37 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue("")]
     public string param3
     {
-      set {  }
+      get { return _param3; }
+      set { _param3 = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CDailyQuest")]
   public partial class S2CDailyQuest : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBQuestState> _quest = new global::System.Collections.Generic.List<net_protocol.PBQuestState>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"quest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBQuestState> quest
+    {
+      get { return _quest; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSceneDayCount")]
   public partial class S2CSceneDayCount : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBCount> _scene_day_count = new global::System.Collections.Generic.List<net_protocol.PBCount>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"scene_day_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBCount> scene_day_count
+    {
+      get { return _scene_day_count; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRoomPvpGameEnded")]
@@ -294,10 +353,17 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int win
     {
-      set {  }
+      get { return _win; }
+      set { _win = value; }
     }
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGemEmbed")]
@@ -311,7 +377,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"equip_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long equip_item_id
     {
-      set {  }
+      get { return _equip_item_id; }
+      set { _equip_item_id = value; }
     }
     /// <summary>
     /// gem_slot is required and always sent, so slot 0 is a valid slot index, not "unset".
@@ -320,15 +387,18 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gem_slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int gem_slot
     {
-      set {  }
+      get { return _gem_slot; }
+      set { _gem_slot = value; }
     }
     private int _gem_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gem_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int gem_id
     {
-      set {  }
+      get { return _gem_id; }
+      set { _gem_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGemMakeSlot")]
@@ -338,15 +408,18 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long item_id
     {
-      set {  }
+      get { return _item_id; }
+      set { _item_id = value; }
     }
     private int _gem_slot;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gem_slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int gem_slot
     {
-      set {  }
+      get { return _gem_slot; }
+      set { _gem_slot = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGemUnload")]
@@ -356,29 +429,44 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"equip_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long equip_item_id
     {
-      set {  }
+      get { return _equip_item_id; }
+      set { _equip_item_id = value; }
     }
     private int _gem_slot;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gem_slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int gem_slot
     {
-      set {  }
+      get { return _gem_slot; }
+      set { _gem_slot = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CStarOpenPro")]
   public partial class S2CStarOpenPro : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBStar> _star_pro = new global::System.Collections.Generic.List<net_protocol.PBStar>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"star_pro", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBStar> star_pro
+    {
+      get { return _star_pro; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CFriendList")]
   public partial class S2CFriendList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBFriend> _friends = new global::System.Collections.Generic.List<net_protocol.PBFriend>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"friends", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBFriend> friends
+    {
+      get { return _friends; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRuneSlot")]
@@ -388,7 +476,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"equip_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long equip_item_id
     {
-      set {  }
+      get { return _equip_item_id; }
+      set { _equip_item_id = value; }
     }
     private net_protocol.PBRuneSlot _rune_slot;
     /// <summary>
@@ -398,9 +487,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rune_slot", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PBRuneSlot rune_slot
     {
-      set {  }
+      get { return _rune_slot; }
+      set { _rune_slot = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRuneUnload")]
@@ -410,15 +501,18 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"equip_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long equip_item_id
     {
-      set {  }
+      get { return _equip_item_id; }
+      set { _equip_item_id = value; }
     }
     private int _rune_slot;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rune_slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rune_slot
     {
-      set {  }
+      get { return _rune_slot; }
+      set { _rune_slot = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRuneInherit")]
@@ -433,7 +527,8 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long equip_item_id
     {
-      set {  }
+      get { return _equip_item_id; }
+      set { _equip_item_id = value; }
     }
     /// <summary>
     /// equip_rune_data and rune_data default to null and may arrive independently; check each one
@@ -444,23 +539,27 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"equip_rune_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PBRuneSlot equip_rune_data
     {
-      set {  }
+      get { return _equip_rune_data; }
+      set { _equip_rune_data = value; }
     }
     private long _item_id = default(long);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long item_id
     {
-      set {  }
+      get { return _item_id; }
+      set { _item_id = value; }
     }
     private net_protocol.PBRuneSlot _rune_data;
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"rune_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PBRuneSlot rune_data
     {
-      set {  }
+      get { return _rune_data; }
+      set { _rune_data = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CSceneBattleAward")]
@@ -470,37 +569,67 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"battle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int battle
     {
-      set {  }
+      get { return _battle; }
+      set { _battle = value; }
     }
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangShopItemList")]
   public partial class S2CGangShopItemList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBGangShopItem> _item = new global::System.Collections.Generic.List<net_protocol.PBGangShopItem>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGangShopItem> item
+    {
+      get { return _item; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CFriendBroadcastList")]
   public partial class S2CFriendBroadcastList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBFriendBroadcast> _broadcast = new global::System.Collections.Generic.List<net_protocol.PBFriendBroadcast>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"broadcast", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBFriendBroadcast> broadcast
+    {
+      get { return _broadcast; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRoooms")]
   public partial class S2CRoooms : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBRooom> _rooms = new global::System.Collections.Generic.List<net_protocol.PBRooom>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"rooms", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBRooom> rooms
+    {
+      get { return _rooms; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRooomPlayers")]
   public partial class S2CRooomPlayers : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBRooomPlayer> _players = new global::System.Collections.Generic.List<net_protocol.PBRooomPlayer>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBRooomPlayer> players
+    {
+      get { return _players; }
+    }
     /// <summary>
     /// room is optional and null when only the player list is sent, so keep the previously known
     /// room instead of clearing it.
@@ -511,9 +640,11 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.PBRooom room
     {
-      set {  }
+      get { return _room; }
+      set { _room = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRooomQuit")]
@@ -527,21 +658,29 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      set {  }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
     private long _master_id;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"master_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long master_id
     {
-      set {  }
+      get { return _master_id; }
+      set { _master_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRooomSceneAward")]
   public partial class S2CRooomSceneAward : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBRooomAward> _room_award = new global::System.Collections.Generic.List<net_protocol.PBRooomAward>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"room_award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBRooomAward> room_award
+    {
+      get { return _room_award; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
     /// game_end defaults to 0 and is omitted when 0. A value of 0 cannot be told apart from the
@@ -553,29 +692,49 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int game_end
     {
-      set {  }
+      get { return _game_end; }
+      set { _game_end = value; }
     }
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangList")]
   public partial class S2CGangList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBGang> _gang = new global::System.Collections.Generic.List<net_protocol.PBGang>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"gang", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGang> gang
+    {
+      get { return _gang; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangMemberList")]
   public partial class S2CGangMemberList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBGangMember> _member = new global::System.Collections.Generic.List<net_protocol.PBGangMember>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"member", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGangMember> member
+    {
+      get { return _member; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CBalance")]
   public partial class S2CBalance : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBBalance> _balance = new global::System.Collections.Generic.List<net_protocol.PBBalance>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"balance", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBBalance> balance
+    {
+      get { return _balance; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CChgPwd")]
@@ -588,9 +747,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pwd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string pwd
     {
-      set {  }
+      get { return _pwd; }
+      set { _pwd = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangMemberDonateData")]
@@ -600,13 +761,15 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      set {  }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
     private string _role_name;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string role_name
     {
-      set {  }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
     /// <summary>
     /// offset is required while the contribution totals below are optional. Optional totals left at
@@ -616,7 +779,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"offset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int offset
     {
-      set {  }
+      get { return _offset; }
+      set { _offset = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
@@ -629,7 +793,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gang_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int gang_exp
     {
-      set {  }
+      get { return _gang_exp; }
+      set { _gang_exp = value; }
     }
     private int _member_contribute = default(int);
 
@@ -637,7 +802,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"member_contribute", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int member_contribute
     {
-      set {  }
+      get { return _member_contribute; }
+      set { _member_contribute = value; }
     }
     private int _member_contribute_aggregate = default(int);
 
@@ -645,22 +811,36 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int member_contribute_aggregate
     {
-      set {  }
+      get { return _member_contribute_aggregate; }
+      set { _member_contribute_aggregate = value; }
     }
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRooomPlayerAttr")]
   public partial class S2CRooomPlayerAttr : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PlayerAttr> _players = new global::System.Collections.Generic.List<net_protocol.PlayerAttr>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PlayerAttr> players
+    {
+      get { return _players; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CActivity")]
   public partial class S2CActivity : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBActivity> _activity = new global::System.Collections.Generic.List<net_protocol.PBActivity>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"activity", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBActivity> activity
+    {
+      get { return _activity; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CActivityEnterScene")]
@@ -670,22 +850,31 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activity_id
     {
-      set {  }
+      get { return _activity_id; }
+      set { _activity_id = value; }
     }
     private int _scene_id;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"scene_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int scene_id
     {
-      set {  }
+      get { return _scene_id; }
+      set { _scene_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CActivityOutScene")]
   public partial class S2CActivityOutScene : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _awards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> awards
+    {
+      get { return _awards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CDonateData")]
@@ -695,19 +884,22 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      set {  }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
     private string _role_name;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string role_name
     {
-      set {  }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
     private long _gang_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gang_id
     {
-      set {  }
+      get { return _gang_id; }
+      set { _gang_id = value; }
     }
     /// <summary>
     /// amount and type are optional and read as 0 when omitted, so a zero donation and an unsent
@@ -718,14 +910,16 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int amount
     {
-      set {  }
+      get { return _amount; }
+      set { _amount = value; }
     }
     private int _type = default(int);
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int type
     {
-      set {  }
+      get { return _type; }
+      set { _type = value; }
     }
     /// <summary>
     /// addTime is an int, so whatever time unit it uses must fit in 32 bits.
@@ -736,9 +930,11 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"addTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int addTime
     {
-      set {  }
+      get { return _addTime; }
+      set { _addTime = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangDonateList")]
@@ -749,7 +945,13 @@ namespace net_protocol {
     /// how this list decodes.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.S2CDonateData> _data = new global::System.Collections.Generic.List<net_protocol.S2CDonateData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CDonateData> data
+    {
+      get { return _data; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CPrayData")]
@@ -759,19 +961,22 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      set {  }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
     private string _role_name;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string role_name
     {
-      set {  }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
     private long _gang_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gang_id
     {
-      set {  }
+      get { return _gang_id; }
+      set { _gang_id = value; }
     }
     private int _addTime = default(int);
 
@@ -783,16 +988,24 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"addTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int addTime
     {
-      set {  }
+      get { return _addTime; }
+      set { _addTime = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangPrayList")]
   public partial class S2CGangPrayList : global::ProtoBuf.IExtensible
   {
     private readonly global::System.Collections.Generic.List<net_protocol.S2CPrayData> _data = new global::System.Collections.Generic.List<net_protocol.S2CPrayData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CPrayData> data
+    {
+      get { return _data; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CFriendDetail")]
@@ -806,13 +1019,15 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"battleAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net_protocol.PlayerBattleAttr battleAttr
     {
-      set {  }
+      get { return _battleAttr; }
+      set { _battleAttr = value; }
     }
     private int _vip_level;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int vip_level
     {
-      set {  }
+      get { return _vip_level; }
+      set { _vip_level = value; }
     }
     private net_protocol.S2CElementSave _element = null;
 
@@ -820,9 +1035,11 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public net_protocol.S2CElementSave element
     {
-      set {  }
+      get { return _element; }
+      set { _element = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CGangMemberAttr")]
@@ -832,7 +1049,8 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      set {  }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
     /// <summary>
     /// contribution and contribution_aggregate default to 0 and are omitted at 0, so a member with
@@ -843,7 +1061,8 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int contribution
     {
-      set {  }
+      get { return _contribution; }
+      set { _contribution = value; }
     }
     private int _contribution_aggregate = default(int);
 
@@ -851,9 +1070,11 @@ namespace net_protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int contribution_aggregate
     {
-      set {  }
+      get { return _contribution_aggregate; }
+      set { _contribution_aggregate = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRankRowData")]
@@ -867,27 +1088,32 @@ namespace net_protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"rank_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank_index
     {
-      set {  }
+      get { return _rank_index; }
+      set { _rank_index = value; }
     }
     private int _rank_value;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rank_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank_value
     {
-      set {  }
+      get { return _rank_value; }
+      set { _rank_value = value; }
     }
     private long _obj_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"obj_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long obj_id
     {
-      set {  }
+      get { return _obj_id; }
+      set { _obj_id = value; }
     }
     private string _obj_name;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"obj_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string obj_name
     {
-      set {  }
+      get { return _obj_name; }
+      set { _obj_name = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CRankRowList")]
@@ -898,7 +1124,13 @@ namespace net_protocol {
     /// is carried on every row.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.S2CRankRowData> _rank_rows = new global::System.Collections.Generic.List<net_protocol.S2CRankRowData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"rank_rows", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.S2CRankRowData> rank_rows
+    {
+      get { return _rank_rows; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 }

@@ -21,12 +21,15 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="client_time", DataFormat = DataFormat.TwosComplement)]
 		public long client_time
 		{
-			set {  }
+			get { return _client_time; }
+			set { _client_time = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="server_time", DataFormat = DataFormat.TwosComplement)]
 		public long server_time
 		{
-			set {  }
+			get { return _server_time; }
+			set { _server_time = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

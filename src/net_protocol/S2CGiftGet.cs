@@ -20,17 +20,18 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string roleName { set => _roleName = value; }
+		public string roleName { get { return _roleName; } set => _roleName = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int itemId { set => _itemId = value; }
+		public int itemId { get { return _itemId; } set => _itemId = value; }
 
 		/// <summary>
 		/// Required count; a missing tag makes deserialization fail.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"itemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int itemCount { set => _itemCount = value; }
+		public int itemCount { get { return _itemCount; } set => _itemCount = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -14,14 +12,21 @@ namespace net_protocol
         /// Never null; it is empty when no activities are listed.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBGiftActivity> _activityList = new global::System.Collections.Generic.List<PBGiftActivity>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"activityList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGiftActivity> activityList
+        {
+            get { return _activityList; }
+        }
 
         private string _help;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"help", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string help
         {
+            get { return _help; }
             set { _help = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBGiftActivity")]
@@ -31,6 +36,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityType
         {
+            get { return _activityType; }
             set { _activityType = value; }
         }
 
@@ -38,6 +44,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
+            get { return _activityId; }
             set { _activityId = value; }
         }
 
@@ -45,6 +52,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string title
         {
+            get { return _title; }
             set { _title = value; }
         }
 
@@ -55,6 +63,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"remainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int remainTime
         {
+            get { return _remainTime; }
             set { _remainTime = value; }
         }
 
@@ -62,11 +71,18 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string desc
         {
+            get { return _desc; }
             set { _desc = value; }
         }
 
         private readonly global::System.Collections.Generic.List<PBGiftAward> _awardList = new global::System.Collections.Generic.List<PBGiftAward>();
+        [global::ProtoBuf.ProtoMember(6, Name = @"awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGiftAward> awardList
+        {
+            get { return _awardList; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBGiftAward")]
@@ -76,6 +92,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set { _awardId = value; }
         }
 
@@ -87,6 +104,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"reqAmount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int reqAmount
         {
+            get { return _reqAmount; }
             set { _reqAmount = value; }
         }
 
@@ -94,6 +112,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"curAmount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int curAmount
         {
+            get { return _curAmount; }
             set { _curAmount = value; }
         }
 
@@ -101,6 +120,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string desc
         {
+            get { return _desc; }
             set { _desc = value; }
         }
 
@@ -109,14 +129,21 @@ namespace net_protocol
         /// stays aligned with the server's schema.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBGiftItem> _itemList = new global::System.Collections.Generic.List<PBGiftItem>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGiftItem> itemList
+        {
+            get { return _itemList; }
+        }
 
         private int _status;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int status
         {
+            get { return _status; }
             set { _status = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBGiftItem")]
@@ -129,6 +156,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"dbIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int dbIndex
         {
+            get { return _dbIndex; }
             set { _dbIndex = value; }
         }
 
@@ -136,6 +164,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -143,9 +172,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string desc
         {
+            get { return _desc; }
             set { _desc = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBGiftAwardElem")]
@@ -155,6 +186,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityType
         {
+            get { return _activityType; }
             set { _activityType = value; }
         }
 
@@ -162,6 +194,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
+            get { return _activityId; }
             set { _activityId = value; }
         }
 
@@ -169,6 +202,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set { _awardId = value; }
         }
 
@@ -176,7 +210,13 @@ namespace net_protocol
         /// Readonly list, so callers add to it rather than replace it.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBGiftItem> _itemList = new global::System.Collections.Generic.List<PBGiftItem>();
+        [global::ProtoBuf.ProtoMember(4, Name = @"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGiftItem> itemList
+        {
+            get { return _itemList; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGiftAwardList")]
     public partial class S2CGiftAwardList : global::ProtoBuf.IExtensible
@@ -186,7 +226,13 @@ namespace net_protocol
         /// awards from several activities.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBGiftAwardElem> _awardList = new global::System.Collections.Generic.List<PBGiftAwardElem>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGiftAwardElem> awardList
+        {
+            get { return _awardList; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGiftAwardGetSuc")]
@@ -200,6 +246,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityType
         {
+            get { return _activityType; }
             set { _activityType = value; }
         }
 
@@ -207,6 +254,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
+            get { return _activityId; }
             set { _activityId = value; }
         }
 
@@ -214,8 +262,10 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set { _awardId = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -10,6 +8,11 @@ namespace net_protocol
     public partial class S2CGodmineInfo : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBMine> _mineList = new global::System.Collections.Generic.List<PBMine>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"mineList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBMine> mineList
+        {
+            get { return _mineList; }
+        }
 
 
         /// <summary>
@@ -19,9 +22,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"hasAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int hasAward
         {
+            get { return _hasAward; }
             set { _hasAward = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBMine")]
@@ -31,6 +36,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"mineId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mineId
         {
+            get { return _mineId; }
             set { _mineId = value; }
         }
 
@@ -41,6 +47,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -48,6 +55,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set { _roleName = value; }
         }
 
@@ -55,6 +63,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"roleLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int roleLevel
         {
+            get { return _roleLevel; }
             set { _roleLevel = value; }
         }
 
@@ -62,6 +71,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"rolePrestige", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int rolePrestige
         {
+            get { return _rolePrestige; }
             set { _rolePrestige = value; }
         }
 
@@ -72,9 +82,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int time
         {
+            get { return _time; }
             set { _time = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGodmineFight")]
@@ -84,6 +96,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"mineId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mineId
         {
+            get { return _mineId; }
             set { _mineId = value; }
         }
 
@@ -94,9 +107,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"playerAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PlayerAttr playerAttr
         {
+            get { return _playerAttr; }
             set { _playerAttr = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGodmineAward")]
@@ -106,9 +121,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int money
         {
+            get { return _money; }
             set { _money = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CGodmineLog")]
@@ -118,7 +135,13 @@ namespace net_protocol
         /// Order of entries is the order they appear in the payload.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBGodmineLog> _logList = new global::System.Collections.Generic.List<PBGodmineLog>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"logList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBGodmineLog> logList
+        {
+            get { return _logList; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBGodmineLog")]
@@ -128,6 +151,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"logType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int logType
         {
+            get { return _logType; }
             set { _logType = value; }
         }
 
@@ -135,6 +159,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"mineId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mineId
         {
+            get { return _mineId; }
             set { _mineId = value; }
         }
 
@@ -146,6 +171,7 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long param1
         {
+            get { return _param1; }
             set { _param1 = value; }
         }
 
@@ -158,8 +184,10 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string param2
         {
+            get { return _param2; }
             set { _param2 = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -13,6 +11,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -20,6 +19,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PlayerAttr attr
         {
+            get { return _attr; }
             set { _attr = value; }
         }
 
@@ -30,9 +30,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"isMain", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool isMain
         {
+            get { return _isMain; }
             set { _isMain = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -43,6 +45,7 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int teamId
 		{
+			get { return _teamId; }
 			set { _teamId = value; }
 		}
 
@@ -50,14 +53,26 @@ namespace net_protocol
 		/// Starts empty for each team message; entries come only from the payload.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBHeroTowerPlayer> _players = new global::System.Collections.Generic.List<PBHeroTowerPlayer>();
+		[global::ProtoBuf.ProtoMember(2, Name = @"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBHeroTowerPlayer> players
+		{
+			get { return _players; }
+		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CHeroTowerOnlinePlayer")]
     public partial class S2CHeroTowerOnlinePlayer : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBHeroTowerPlayer> _players = new global::System.Collections.Generic.List<PBHeroTowerPlayer>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBHeroTowerPlayer> players
+        {
+            get { return _players; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CHeroTowerInvite")]
@@ -67,6 +82,7 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"srcRoleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long srcRoleId
 		{
+			get { return _srcRoleId; }
 			set { _srcRoleId = value; }
 		}
 
@@ -74,6 +90,7 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"srcRoleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string srcRoleName
 		{
+			get { return _srcRoleName; }
 			set { _srcRoleName = value; }
 		}
 
@@ -81,6 +98,7 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int teamId
 		{
+			get { return _teamId; }
 			set { _teamId = value; }
 		}
 
@@ -93,8 +111,10 @@ namespace net_protocol
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long dstRoleId
 		{
+			get { return _dstRoleId; }
 			set { _dstRoleId = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

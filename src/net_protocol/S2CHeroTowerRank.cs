@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -22,6 +20,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value;}
         }
 
@@ -33,6 +32,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set { _roleName = value;}
         }
 
@@ -40,6 +40,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string serverName
         {
+            get { return _serverName; }
             set { _serverName = value;}
         }
 
@@ -47,6 +48,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set { _occupation = value; }
         }
 
@@ -54,6 +56,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set { _level = value; }
         }
 
@@ -64,6 +67,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"winScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int winScore
         {
+            get { return _winScore; }
             set { _winScore = value; }
         }
 
@@ -73,6 +77,7 @@ namespace net_protocol
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
         
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CHeroTowerRank")]
@@ -83,17 +88,23 @@ namespace net_protocol
 		/// than null.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBHeroTowerRankRole> _roles = new global::System.Collections.Generic.List<PBHeroTowerRankRole>();
+		[global::ProtoBuf.ProtoMember(1, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBHeroTowerRankRole> roles
+		{
+			get { return _roles; }
+		}
 
 		private int _selfScore;
 		/// <summary>
-		/// Numbered 2 and no attributed member here uses 1, so this number must not be reused for
-		/// another value.
+		/// Numbered 2, so this number must not be reused for another value.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"selfScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int selfScore {
+			get { return _selfScore; }
 			set { _selfScore = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CHeroTowerRankRole")]
@@ -103,6 +114,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -113,9 +125,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PlayerAttr attr
         {
+            get { return _attr; }
             set { _attr = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CHeroTowerFightTime")]
@@ -129,6 +143,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"totalTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int totalTime
         {
+            get { return _totalTime; }
             set { _totalTime = value; }
         }
 
@@ -136,9 +151,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"remainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int remainTime
         {
+            get { return _remainTime; }
             set { _remainTime = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CHeroTowerGroupScore")]
@@ -152,6 +169,7 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"seftGroupScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int seftGroupScore
 		{
+			get { return _seftGroupScore; }
 			set { _seftGroupScore = value; }
 		}
 
@@ -159,8 +177,10 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"enemyGroupScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int enemyGroupScore
 		{
+			get { return _enemyGroupScore; }
 			set { _enemyGroupScore = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -21,12 +21,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="item_id", DataFormat = DataFormat.TwosComplement)]
 		public long item_id
 		{
-			set {  }
+			get { return _item_id; }
+			set { _item_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="item_slot", DataFormat = DataFormat.TwosComplement)]
 		public int item_slot
 		{
-			set {  }
+			get { return _item_slot; }
+			set { _item_slot = value; }
 		}
 		/// <summary>
 		/// Tag 3 is a nested message written length-prefixed. Because it is required, a null value
@@ -35,7 +37,9 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="item_data", DataFormat = DataFormat.Default)]
 		public ItemData item_data
 		{
-			set {  }
+			get { return _item_data; }
+			set { _item_data = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="item_id", DataFormat = DataFormat.TwosComplement)]
 		public long item_id
 		{
-			set {  }
+			get { return _item_id; }
+			set { _item_id = value; }
 		}
 		/// <summary>
 		/// Bools are encoded as a varint of 0 or 1.
@@ -29,12 +30,15 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="hide_msg", DataFormat = DataFormat.Default)]
 		public bool hide_msg
 		{
-			set {  }
+			get { return _hide_msg; }
+			set { _hide_msg = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="destroy", DataFormat = DataFormat.Default)]
 		public bool destroy
 		{
-			set {  }
+			get { return _destroy; }
+			set { _destroy = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

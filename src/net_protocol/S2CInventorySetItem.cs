@@ -21,17 +21,21 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="item_id", DataFormat = DataFormat.TwosComplement)]
 		public long item_id
 		{
-			set {  }
+			get { return _item_id; }
+			set { _item_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="item_slot", DataFormat = DataFormat.TwosComplement)]
 		public int item_slot
 		{
-			set {  }
+			get { return _item_slot; }
+			set { _item_slot = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="move", DataFormat = DataFormat.Default)]
 		public bool move
 		{
-			set {  }
+			get { return _move; }
+			set { _move = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,12 +21,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="item_id", DataFormat = DataFormat.TwosComplement)]
 		public long item_id
 		{
-			set {  }
+			get { return _item_id; }
+			set { _item_id = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="quantity", DataFormat = DataFormat.TwosComplement)]
 		public int quantity
 		{
-			set {  }
+			get { return _quantity; }
+			set { _quantity = value; }
 		}
 		/// <summary>
 		/// The bool is sent as a varint of 0 or 1.
@@ -34,7 +36,9 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="hide_msg", DataFormat = DataFormat.Default)]
 		public bool hide_msg
 		{
-			set {  }
+			get { return _hide_msg; }
+			set { _hide_msg = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

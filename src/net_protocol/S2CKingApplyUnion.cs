@@ -14,12 +14,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="unionApply", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PBUnionApply unionApply
         {
-            set { }
+            get { return _unionApply; }
+            set { _unionApply = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

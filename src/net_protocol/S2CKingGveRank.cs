@@ -13,7 +13,17 @@ namespace net_protocol
         /// at 3.
         /// </summary>
         private readonly List<PBKingGveRole> _roleList = new List<PBKingGveRole>();
+        [global::ProtoBuf.ProtoMember(1, Name="roleList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBKingGveRole> roleList
+        {
+            get { return _roleList; }
+        }
         private readonly List<PBKingGveUnion> _unionList = new List<PBKingGveUnion>();
+        [global::ProtoBuf.ProtoMember(2, Name="unionList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBKingGveUnion> unionList
+        {
+            get { return _unionList; }
+        }
         /// <summary>
         /// Required counters and indexes are written even when they are zero.
         /// </summary>
@@ -21,40 +31,46 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="roleKillNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int roleKillNum
         {
-            set { }
+            get { return _roleKillNum; }
+            set { _roleKillNum = value; }
         }
 
         private int _roleRankIndex;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="roleRankIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int roleRankIndex
         {
-            set { }
+            get { return _roleRankIndex; }
+            set { _roleRankIndex = value; }
         }
 
         private int _unionKillNum;
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="unionKillNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int unionKillNum
         {
-            set { }
+            get { return _unionKillNum; }
+            set { _unionKillNum = value; }
         }
 
         private int _unionRankIndex;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="unionRankIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int unionRankIndex
         {
-            set { }
+            get { return _unionRankIndex; }
+            set { _unionRankIndex = value; }
         }
 
         private bool _hasAward;
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="hasAward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool hasAward
         {
-            set { }
+            get { return _hasAward; }
+            set { _hasAward = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -14,12 +14,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="kingGve", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PBKingGVE kingGve
         {
-            set { }
+            get { return _kingGve; }
+            set { _kingGve = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

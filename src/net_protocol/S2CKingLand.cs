@@ -15,7 +15,8 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="kingdom", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PBKingdom kingdom
         {
-            set { }
+            get { return _kingdom; }
+            set { _kingdom = value; }
         }
 
         /// <summary>
@@ -26,7 +27,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PBUnion union
         {
-            set { }
+            get { return _union; }
+            set { _union = value; }
         }
 
         /// <summary>
@@ -37,13 +39,19 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int roleKingPrestige
         {
-            set { }
+            get { return _roleKingPrestige; }
+            set { _roleKingPrestige = value; }
         }
 
         /// <summary>
         /// Never null; it may be empty.
         /// </summary>
         private readonly List<PBKingdom> _allKingdom = new List<PBKingdom>();
+        [global::ProtoBuf.ProtoMember(4, Name="allKingdom", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBKingdom> allKingdom
+        {
+            get { return _allKingdom; }
+        }
         /// <summary>
         /// Null unless the server includes this field.
         /// </summary>
@@ -52,12 +60,14 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PBKingGVE kingGve
         {
-            set { }
+            get { return _kingGve; }
+            set { _kingGve = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

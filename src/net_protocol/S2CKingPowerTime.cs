@@ -11,21 +11,22 @@ namespace net_protocol {
     /// </summary>
     private int _step;
     [ProtoMember(1, IsRequired = true, Name = @"step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int step { set {} }
+    public int step { get { return _step; } set { _step = value; } }
     /// <summary>
     /// IsRequired = true makes protobuf-net write this field even when it is zero, so the reader
     /// always sees an explicit value.
     /// </summary>
     private int _timecount;
     [ProtoMember(2, IsRequired = true, Name = @"timecount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int timecount { set {} }
+    public int timecount { get { return _timecount; } set { _timecount = value; } }
     private int _fightCount;
     [ProtoMember(3, IsRequired = true, Name = @"fightCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int fightCount { set {} }
+    public int fightCount { get { return _fightCount; } set { _fightCount = value; } }
     /// <summary>
     /// protobuf-net keeps fields with tags this contract does not declare here, so newer server
     /// fields survive a decode and re-encode.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -15,16 +15,23 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int page
         {
-            set { }
+            get { return _page; }
+            set { _page = value; }
         }
 
         /// <summary>
         /// Never null; it is empty when the page has no entries.
         /// </summary>
         private readonly List<PBUnion> _unionList = new List<PBUnion>();
+        [global::ProtoBuf.ProtoMember(2, Name="unionList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBUnion> unionList
+        {
+            get { return _unionList; }
+        }
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,11 +21,12 @@ namespace net_protocol
 		/// Both members are required varints.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"quest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int quest_id { set => _quest_id = value; }
+		public int quest_id { get { return _quest_id; } set => _quest_id = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"upgraded_occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int upgraded_occupation { set => _upgraded_occupation = value; }
+		public int upgraded_occupation { get { return _upgraded_occupation; } set => _upgraded_occupation = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

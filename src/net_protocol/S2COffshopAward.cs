@@ -21,11 +21,12 @@ namespace net_protocol
 		/// Required length-prefixed string.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string roleName { set => _roleName = value; }
+		public string roleName { get { return _roleName; } set => _roleName = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int itemId { set => _itemId = value; }
+		public int itemId { get { return _itemId; } set => _itemId = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

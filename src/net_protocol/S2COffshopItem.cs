@@ -27,16 +27,16 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int itemId { set => _itemId = value; }
+		public int itemId { get { return _itemId; } set => _itemId = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"costType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int costType { set => _costType = value; }
+		public int costType { get { return _costType; } set => _costType = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int cost { set => _cost = value; }
+		public int cost { get { return _cost; } set => _cost = value; }
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"store", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int store { set => _store = value; }
+		public int store { get { return _store; } set => _store = value; }
 
 		/// <summary>
 		/// startLevel and endLevel default to zero when absent, so a reader cannot tell an omitted
@@ -44,12 +44,13 @@ namespace net_protocol
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"startLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int startLevel { set => _startLevel = value; }
+		public int startLevel { get { return _startLevel; } set => _startLevel = value; }
 
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"endLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int endLevel { set => _endLevel = value; }
+		public int endLevel { get { return _endLevel; } set => _endLevel = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

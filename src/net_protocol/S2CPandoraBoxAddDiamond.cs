@@ -18,11 +18,12 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int diamond { set => _diamond = value; }
+		public int diamond { get { return _diamond; } set => _diamond = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int times { set => _times = value; }
+		public int times { get { return _times; } set => _times = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -17,7 +17,8 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="petId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int petId
         {
-            set { }
+            get { return _petId; }
+            set { _petId = value; }
         }
 
         /// <summary>
@@ -29,7 +30,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int dbIndex
         {
-            set { }
+            get { return _dbIndex; }
+            set { _dbIndex = value; }
         }
 
         private int _petLevel = default(int);
@@ -37,7 +39,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int petLevel
         {
-            set { }
+            get { return _petLevel; }
+            set { _petLevel = value; }
         }
 
         private int _currExp = default(int);
@@ -45,7 +48,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int currExp
         {
-            set { }
+            get { return _currExp; }
+            set { _currExp = value; }
         }
 
         /// <summary>
@@ -53,11 +57,22 @@ namespace net_protocol
         /// carries no entries.
         /// </summary>
         private readonly List<PBPetQualifi> _qualifi = new List<PBPetQualifi>();
+        [global::ProtoBuf.ProtoMember(5, Name="qualifi", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBPetQualifi> qualifi
+        {
+            get { return _qualifi; }
+        }
         private readonly List<PBPetSkillList> _petSkillList = new List<PBPetSkillList>();
+        [global::ProtoBuf.ProtoMember(6, Name="petSkillList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBPetSkillList> petSkillList
+        {
+            get { return _petSkillList; }
+        }
         /// <summary>
         /// Holds fields this contract does not declare, so unknown data from a newer server is kept
         /// rather than dropped.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="type", DataFormat = DataFormat.TwosComplement)]
 		public int type
 		{
-			set {  }
+			get { return _type; }
+			set { _type = value; }
 		}
 		/// <summary>
 		/// x and y are 4-byte fixed floats, so each always takes four bytes.
@@ -29,12 +30,15 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="x", DataFormat = DataFormat.FixedSize)]
 		public float x
 		{
-			set {  }
+			get { return _x; }
+			set { _x = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="y", DataFormat = DataFormat.FixedSize)]
 		public float y
 		{
-			set {  }
+			get { return _y; }
+			set { _y = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 
 		/// <summary>
@@ -31,7 +32,8 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = false, Name="dir", DataFormat = DataFormat.TwosComplement)]
 		public int dir
 		{
-			set {  }
+			get { return _dir; }
+			set { _dir = value; }
 		}
 
 		/// <summary>
@@ -41,7 +43,9 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = false, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,6 +19,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rank_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CRankRowList rank_list
     {
+      get { return _rank_list; }
       set { _rank_list = value; }
     }
 
@@ -29,6 +30,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"rank_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank_type
     {
+      get { return _rank_type; }
       set { _rank_type = value; }
     }
 
@@ -36,9 +38,11 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"update_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int update_time
     {
+      get { return _update_time; }
       set { _update_time = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -18,6 +18,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rank_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CRankData rank_data
     {
+      get { return _rank_data; }
       set { _rank_data = value; }
     }
 
@@ -29,6 +30,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"role_rank_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int role_rank_index
     {
+      get { return _role_rank_index; }
       set { _role_rank_index = value; }
     }
 
@@ -36,6 +38,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"role_rank_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int role_rank_value
     {
+      get { return _role_rank_value; }
       set { _role_rank_value = value; }
     }
 
@@ -47,9 +50,11 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"rank_data_extra", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CRankRowList rank_data_extra
     {
+      get { return _rank_data_extra; }
       set { _rank_data_extra = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

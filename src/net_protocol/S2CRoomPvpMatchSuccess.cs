@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int scene
     {
+      get { return _scene; }
       set { _scene = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"room_players", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CRoomPlayers room_players
     {
+      get { return _room_players; }
       set { _room_players = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -14,21 +14,24 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int pos
         {
-            set { }
+            get { return _pos; }
+            set { _pos = value; }
         }
 
         private int _itemId;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemId
         {
-            set { }
+            get { return _itemId; }
+            set { _itemId = value; }
         }
 
         private int _count;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int count
         {
-            set { }
+            get { return _count; }
+            set { _count = value; }
         }
 
         /// <summary>
@@ -40,7 +43,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string name
         {
-            set { }
+            get { return _name; }
+            set { _name = value; }
         }
 
         private string _des = "";
@@ -48,7 +52,8 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string des
         {
-            set { }
+            get { return _des; }
+            set { _des = value; }
         }
 
         /// <summary>
@@ -59,12 +64,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int type
         {
-            set { }
+            get { return _type; }
+            set { _type = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

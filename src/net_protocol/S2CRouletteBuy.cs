@@ -15,14 +15,16 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="posEnd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int posEnd
         {
-            set { }
+            get { return _posEnd; }
+            set { _posEnd = value; }
         }
 
         private int _posStart;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="posStart", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int posStart
         {
-            set { }
+            get { return _posStart; }
+            set { _posStart = value; }
         }
 
         /// <summary>
@@ -33,23 +35,31 @@ namespace net_protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool back
         {
-            set { }
+            get { return _back; }
+            set { _back = value; }
         }
 
         private int _direct;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="direct", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int direct
         {
-            set { }
+            get { return _direct; }
+            set { _direct = value; }
         }
 
         /// <summary>
         /// Never null; an empty list means no rewards were sent.
         /// </summary>
         private readonly List<PBAward> _awardList = new List<PBAward>();
+        [global::ProtoBuf.ProtoMember(5, Name="awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBAward> awardList
+        {
+            get { return _awardList; }
+        }
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,11 +12,17 @@ namespace net_protocol
         /// Never null. The two numbered fields use tags 2 and 3.
         /// </summary>
         private readonly List<PBAward> _awards = new List<PBAward>();
+        [global::ProtoBuf.ProtoMember(1, Name="awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private int _level;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int level
         {
-            set { }
+            get { return _level; }
+            set { _level = value; }
         }
 
         /// <summary>
@@ -26,12 +32,14 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int status
         {
-            set { }
+            get { return _status; }
+            set { _status = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,20 +16,27 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int pos
         {
-            set { }
+            get { return _pos; }
+            set { _pos = value; }
         }
 
         private int _score;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int score
         {
-            set { }
+            get { return _score; }
+            set { _score = value; }
         }
 
         /// <summary>
         /// Never null; holds one entry per wheel slot as sent.
         /// </summary>
         private readonly List<S2CRoulette> _itemList = new List<S2CRoulette>();
+        [global::ProtoBuf.ProtoMember(3, Name="itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<S2CRoulette> itemList
+        {
+            get { return _itemList; }
+        }
         /// <summary>
         /// Field numbers skip 3; changing any number breaks compatibility with the server.
         /// </summary>
@@ -37,26 +44,30 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="freeTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int freeTime
         {
-            set { }
+            get { return _freeTime; }
+            set { _freeTime = value; }
         }
 
         private int _maxPayTime;
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="maxPayTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int maxPayTime
         {
-            set { }
+            get { return _maxPayTime; }
+            set { _maxPayTime = value; }
         }
 
         private int _cost;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int cost
         {
-            set { }
+            get { return _cost; }
+            set { _cost = value; }
         }
 
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -23,12 +23,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="id", DataFormat = DataFormat.TwosComplement)]
 		public int id
 		{
-			set {  }
+			get { return _id; }
+			set { _id = value; }
 		}
 		/// <summary>
 		/// The position is a required nested vector.
@@ -36,7 +38,8 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		/// <summary>
 		/// Direction is an int varint here.
@@ -44,7 +47,9 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name="direction", DataFormat = DataFormat.TwosComplement)]
 		public int direction
 		{
-			set {  }
+			get { return _direction; }
+			set { _direction = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

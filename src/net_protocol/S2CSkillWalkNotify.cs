@@ -23,7 +23,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		/// <summary>
 		/// Both vectors are required nested messages and must not be null.
@@ -31,12 +32,14 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="direction", DataFormat = DataFormat.Default)]
 		public PBVector3 direction
 		{
-			set {  }
+			get { return _direction; }
+			set { _direction = value; }
 		}
 		/// <summary>
 		/// The speed is a 4-byte fixed float.
@@ -44,7 +47,9 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name="speed", DataFormat = DataFormat.FixedSize)]
 		public float speed
 		{
-			set {  }
+			get { return _speed; }
+			set { _speed = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -14,7 +14,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<S2CSlotAward> _award = new global::System.Collections.Generic.List<S2CSlotAward>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<S2CSlotAward> award
+    {
+      get { return _award; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

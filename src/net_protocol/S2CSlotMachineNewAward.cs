@@ -22,12 +22,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="awardType", DataFormat = DataFormat.TwosComplement)]
 		public int awardType
 		{
-			set {  }
+			get { return _awardType; }
+			set { _awardType = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="awardValue", DataFormat = DataFormat.TwosComplement)]
 		public long awardValue
 		{
-			set {  }
+			get { return _awardValue; }
+			set { _awardValue = value; }
 		}
 		/// <summary>
 		/// Tag 3 is optional with a default of 0, so a missing field reads as 0.
@@ -36,7 +38,9 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = false, Name="addCount", DataFormat = DataFormat.TwosComplement)]
 		public int addCount
 		{
-			set {  }
+			get { return _addCount; }
+			set { _addCount = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

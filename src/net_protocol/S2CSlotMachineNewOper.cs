@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="slot", DataFormat = DataFormat.TwosComplement)]
 		public int slot
 		{
-			set {  }
+			get { return _slot; }
+			set { _slot = value; }
 		}
 		/// <summary>
 		/// Tag 2 is optional with a default of 0. A value of 0 is omitted on the wire.
@@ -30,7 +31,9 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = false, Name="op", DataFormat = DataFormat.TwosComplement)]
 		public int op
 		{
-			set {  }
+			get { return _op; }
+			set { _op = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -20,6 +20,11 @@ namespace net_protocol
 		/// arrive.
 		/// </summary>
 		private readonly List<int> _slot = new List<int>();
+		[ProtoMember(5, Name="slot", DataFormat = DataFormat.TwosComplement)]
+		public List<int> slot
+		{
+			get { return _slot; }
+		}
 	    private IExtension extensionObject;
         public S2CSlotMachineStatus() {}
 		
@@ -29,7 +34,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="status", DataFormat = DataFormat.TwosComplement)]
 		public int status
 		{
-			set {  }
+			get { return _status; }
+			set { _status = value; }
 		}
 
 		/// <summary>
@@ -40,19 +46,23 @@ namespace net_protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int first_add
 		{
-			set {  }
+			get { return _first_add; }
+			set { _first_add = value; }
 		}
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		[ProtoMember(3, IsRequired = false, Name="second_add", DataFormat = DataFormat.TwosComplement)]
 		public int second_add
 		{
-			set {  }
+			get { return _second_add; }
+			set { _second_add = value; }
 		}
 		[ProtoMember(4, IsRequired = false, Name="third_add", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int third_add
 		{
-			set {  }
+			get { return _third_add; }
+			set { _third_add = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public S2CSlotAward award
     {
+      get { return _award; }
       set { _award = value; }
     }
 
@@ -22,8 +23,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"continueable", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool continueable
     {
+      get { return _continueable; }
       set { _continueable = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -21,17 +21,18 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"success", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int success { set => _success = value; }
+		public int success { get { return _success; } set => _success = value; }
 
 		/// <summary>
 		/// Required nested contract carrying the state after the challenge.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"soul_contract", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public S2CSoulContract soul_contract { set => _soul_contract = value; }
+		public S2CSoulContract soul_contract { get { return _soul_contract; } set => _soul_contract = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"soul_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int soul_id { set => _soul_id = value; }
+		public int soul_id { get { return _soul_id; } set => _soul_id = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -18,14 +18,15 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"soul_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int soul_id { set => _soul_id = value; }
+		public int soul_id { get { return _soul_id; } set => _soul_id = value; }
 
 		/// <summary>
 		/// Required nested contract; its own optional members may still be missing inside it.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"soul_contract", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public S2CSoulContract soul_contract { set => _soul_contract = value; }
+		public S2CSoulContract soul_contract { get { return _soul_contract; } set => _soul_contract = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

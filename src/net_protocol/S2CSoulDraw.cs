@@ -22,11 +22,12 @@ namespace net_protocol
 		/// the wire.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"draw_pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int draw_pos { set => _draw_pos = value; }
+		public int draw_pos { get { return _draw_pos; } set => _draw_pos = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"soul_contract", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public S2CSoulContract soul_contract { set => _soul_contract = value; }
+		public S2CSoulContract soul_contract { get { return _soul_contract; } set => _soul_contract = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

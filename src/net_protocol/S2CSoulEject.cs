@@ -22,11 +22,12 @@ namespace net_protocol
 		/// length.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"eject_pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int eject_pos { set => _eject_pos = value; }
+		public int eject_pos { get { return _eject_pos; } set => _eject_pos = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"soul_contract", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public S2CSoulContract soul_contract { set => _soul_contract = value; }
+		public S2CSoulContract soul_contract { get { return _soul_contract; } set => _soul_contract = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

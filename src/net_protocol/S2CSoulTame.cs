@@ -15,6 +15,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long item_id
     {
+      get { return _item_id; }
       set { _item_id = value; }
     }
 
@@ -22,6 +23,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"soul_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int soul_id
     {
+      get { return _soul_id; }
       set { _soul_id = value; }
     }
 
@@ -32,8 +34,10 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string data
     {
+      get { return _data; }
       set { _data = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

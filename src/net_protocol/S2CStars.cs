@@ -14,7 +14,13 @@ namespace net_protocol
     
 
     private readonly global::System.Collections.Generic.List<PBStar> _stars = new global::System.Collections.Generic.List<PBStar>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"stars", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PBStar> stars
+    {
+      get { return _stars; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

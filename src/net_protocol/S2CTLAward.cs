@@ -23,20 +23,21 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int index { set => _index = value; }
+		public int index { get { return _index; } set => _index = value; }
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"cardGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int cardGroup { set => _cardGroup = value; }
+		public int cardGroup { get { return _cardGroup; } set => _cardGroup = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int count { set => _count = value; }
+		public int count { get { return _count; } set => _count = value; }
 
 		/// <summary>
 		/// Nested message of type PBString, written as a length-delimited sub-message.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public PBString award { set => _award = value; }
+		public PBString award { get { return _award; } set => _award = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -13,9 +13,15 @@ namespace net_protocol
 		public S2CTLAwardList() {}
 
 		private readonly global::System.Collections.Generic.List<S2CTLAward> _awards = new global::System.Collections.Generic.List<S2CTLAward>();
+		[global::ProtoBuf.ProtoMember(1, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<S2CTLAward> awards
+		{
+			get { return _awards; }
+		}
 
 		private global::ProtoBuf.IExtension extensionObject;
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

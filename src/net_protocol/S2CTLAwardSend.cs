@@ -13,9 +13,15 @@ namespace net_protocol
 		public S2CTLAwardSend() {}
 
 		private readonly global::System.Collections.Generic.List<PBAward> _award = new global::System.Collections.Generic.List<PBAward>();
+		[global::ProtoBuf.ProtoMember(1, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBAward> award
+		{
+			get { return _award; }
+		}
 
 		private global::ProtoBuf.IExtension extensionObject;
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

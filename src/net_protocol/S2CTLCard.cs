@@ -28,26 +28,27 @@ namespace net_protocol
 		/// Bools with the Default format are written as varints, 0 or 1.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"bopen", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public bool bopen { set => _bopen = value; }
+		public bool bopen { get { return _bopen; } set => _bopen = value; }
 
 		/// <summary>
 		/// Optional members default to zero when absent.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int count { set => _count = value; }
+		public int count { get { return _count; } set => _count = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int itemId { set => _itemId = value; }
+		public int itemId { get { return _itemId; } set => _itemId = value; }
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"isavailable", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public bool isavailable { set => _isavailable = value; }
+		public bool isavailable { get { return _isavailable; } set => _isavailable = value; }
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int group { set => _group = value; }
+		public int group { get { return _group; } set => _group = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -8,12 +8,16 @@ namespace net_protocol
 	public partial class S2CTLCardList : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Card list reply. Tag 1 is not mapped by a shown member, so the card list starts empty
-		/// and stays so here.
+		/// Card list reply. The card list is tag 1.
 		/// </summary>
 		public S2CTLCardList() {}
 
 		private readonly global::System.Collections.Generic.List<S2CTLCard> _cards = new global::System.Collections.Generic.List<S2CTLCard>();
+		[global::ProtoBuf.ProtoMember(1, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<S2CTLCard> cards
+		{
+			get { return _cards; }
+		}
 
 		private int _refreshCost;
 
@@ -29,17 +33,18 @@ namespace net_protocol
 		/// Tags 2 to 5 are required; any missing one makes deserialization fail.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"refreshCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int refreshCost { set => _refreshCost = value; }
+		public int refreshCost { get { return _refreshCost; } set => _refreshCost = value; }
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"singleCardPrice", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int singleCardPrice { set => _singleCardPrice = value; }
+		public int singleCardPrice { get { return _singleCardPrice; } set => _singleCardPrice = value; }
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"refreshCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int refreshCount { set => _refreshCount = value; }
+		public int refreshCount { get { return _refreshCount; } set => _refreshCount = value; }
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"refreshLtd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int refreshLtd { set => _refreshLtd = value; }
+		public int refreshLtd { get { return _refreshLtd; } set => _refreshLtd = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

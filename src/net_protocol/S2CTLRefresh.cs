@@ -18,14 +18,15 @@ namespace net_protocol
 		private global::ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rest", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rest { set => _rest = value; }
+		public int rest { get { return _rest; } set => _rest = value; }
 
 		/// <summary>
 		/// The member name limted is part of the contract name and must match the sender.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"limted", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int limted { set => _limted = value; }
+		public int limted { get { return _limted; } set => _limted = value; }
 
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -25,12 +25,14 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		[ProtoMember(2, IsRequired = true, Name="attack_session", DataFormat = DataFormat.TwosComplement)]
 		public long attack_session
 		{
-			set {  }
+			get { return _attack_session; }
+			set { _attack_session = value; }
 		}
 		/// <summary>
 		/// Tags 3 to 5 are required int varints. A negative value costs ten bytes.
@@ -38,17 +40,20 @@ namespace net_protocol
 		[ProtoMember(3, IsRequired = true, Name="damage", DataFormat = DataFormat.TwosComplement)]
 		public int damage
 		{
-			set {  }
+			get { return _damage; }
+			set { _damage = value; }
 		}
 		[ProtoMember(4, IsRequired = true, Name="dir", DataFormat = DataFormat.TwosComplement)]
 		public int dir
 		{
-			set {  }
+			get { return _dir; }
+			set { _dir = value; }
 		}
 		[ProtoMember(5, IsRequired = true, Name="effect_id", DataFormat = DataFormat.TwosComplement)]
 		public int effect_id
 		{
-			set {  }
+			get { return _effect_id; }
+			set { _effect_id = value; }
 		}
 		/// <summary>
 		/// The position is a required nested vector and must not be null.
@@ -56,7 +61,9 @@ namespace net_protocol
 		[ProtoMember(6, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -17,7 +17,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="item_id", DataFormat = DataFormat.TwosComplement)]
 		public long item_id
 		{
-			set {  }
+			get { return _item_id; }
+			set { _item_id = value; }
 		}
 		/// <summary>
 		/// Tag 2 is a length-prefixed UTF-8 string. Because it is required, an empty string is
@@ -26,7 +27,9 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="item_data", DataFormat = DataFormat.Default)]
 		public string item_data
 		{
-			set {  }
+			get { return _item_data; }
+			set { _item_data = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,7 +21,9 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = false, Name="version", DataFormat = DataFormat.TwosComplement)]
 		public int version
 		{
-			set {  }
+			get { return _version; }
+			set { _version = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

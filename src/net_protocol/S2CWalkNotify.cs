@@ -23,7 +23,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		/// <summary>
 		/// Tags 2 and 3 are required nested vectors, so each must be non-null to serialize.
@@ -31,12 +32,14 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="direction", DataFormat = DataFormat.Default)]
 		public PBVector3 direction
 		{
-			set {  }
+			get { return _direction; }
+			set { _direction = value; }
 		}
 		/// <summary>
 		/// FixedSize float is a 4-byte fixed32 value. Changing the format would change the wire
@@ -45,7 +48,8 @@ namespace net_protocol
 		[ProtoMember(4, IsRequired = true, Name="speed", DataFormat = DataFormat.FixedSize)]
 		public float speed
 		{
-			set {  }
+			get { return _speed; }
+			set { _speed = value; }
 		}
 
 		/// <summary>
@@ -56,7 +60,9 @@ namespace net_protocol
 		[ProtoMember(5, IsRequired = false, Name="stop_point", DataFormat = DataFormat.Default)]
 		public PBVector3 stop_point
 		{
-			set {  }
+			get { return _stop_point; }
+			set { _stop_point = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

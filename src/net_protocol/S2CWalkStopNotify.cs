@@ -21,7 +21,8 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="session", DataFormat = DataFormat.TwosComplement)]
 		public long session
 		{
-			set {  }
+			get { return _session; }
+			set { _session = value; }
 		}
 		/// <summary>
 		/// Tags 2 and 3 are required nested vectors, so null cannot be serialized.
@@ -29,12 +30,15 @@ namespace net_protocol
 		[ProtoMember(2, IsRequired = true, Name="position", DataFormat = DataFormat.Default)]
 		public PBVector3 position
 		{
-			set {  }
+			get { return _position; }
+			set { _position = value; }
 		}
 		[ProtoMember(3, IsRequired = true, Name="direction", DataFormat = DataFormat.Default)]
 		public PBVector3 direction
 		{
-			set {  }
+			get { return _direction; }
+			set { _direction = value; }
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Phantom.AOIEngine;
-using Phantom;
 
 namespace net_protocol
 {
@@ -16,6 +14,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int winNum
         {
+            get { return _winNum; }
             set { _winNum = value; }
         }
 
@@ -23,9 +22,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"loseNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int loseNum
         {
+            get { return _loseNum; }
             set { _loseNum = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
  	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWarLordPrestigeRank")]
@@ -35,7 +36,13 @@ namespace net_protocol
 		/// Ranking order is the order entries arrive in; the list does not sort them.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<PBWarLordRankRole> _roles = new global::System.Collections.Generic.List<PBWarLordRankRole>();
+		[global::ProtoBuf.ProtoMember(1, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBWarLordRankRole> roles
+		{
+			get { return _roles; }
+		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordRankRole")]
@@ -48,6 +55,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -55,6 +63,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string roleName
         {
+            get { return _roleName; }
             set { _roleName = value; }
         }
 
@@ -62,6 +71,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string serverName
         {
+            get { return _serverName; }
             set { _serverName = value; }
         }
 
@@ -69,6 +79,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int occupation
         {
+            get { return _occupation; }
             set { _occupation = value; }
         }
 
@@ -76,6 +87,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int level
         {
+            get { return _level; }
             set { _level = value; }
         }
 
@@ -87,9 +99,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"prestige", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int prestige
         {
+            get { return _prestige; }
             set { _prestige = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordAward")]
@@ -99,6 +113,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardId
         {
+            get { return _awardId; }
             set { _awardId = value; }
         }
 
@@ -109,9 +124,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int status
         {
+            get { return _status; }
             set { _status = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordAwardList")]
@@ -122,20 +139,32 @@ namespace net_protocol
         /// server.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWarLordAward> _awards = new global::System.Collections.Generic.List<PBWarLordAward>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBWarLordAward> awards
+        {
+            get { return _awards; }
+        }
 
         private int _winNum;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int winNum
         {
+            get { return _winNum; }
             set { _winNum = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2CWarlordAwardDraw")]
 	public partial class S2CWarlordAwardDraw : global::ProtoBuf.IExtensible
 	{
 		private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<PBAward> awards
+		{
+			get { return _awards; }
+		}
 
 		/// <summary>
 		/// Identifies which award the draw in _awards belongs to.
@@ -144,9 +173,11 @@ namespace net_protocol
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"awardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int awardId
 		{
+			get { return _awardId; }
 			set { _awardId = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBRoleAward")]
@@ -156,6 +187,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -166,6 +198,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"awardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardType
         {
+            get { return _awardType; }
             set { _awardType = value; }
         }
 
@@ -173,6 +206,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"awardSubType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int awardSubType
         {
+            get { return _awardSubType; }
             set { _awardSubType = value; }
         }
 
@@ -180,6 +214,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int status
         {
+            get { return _status; }
             set { _status = value; }
         }
 
@@ -187,14 +222,26 @@ namespace net_protocol
         /// Never null, so a role with no awards has an empty list.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBAward> _awards = new global::System.Collections.Generic.List<PBAward>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBAward> awards
+        {
+            get { return _awards; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CRoleAwardList")]
     public partial class S2CRoleAwardList : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<PBRoleAward> _awards = new global::System.Collections.Generic.List<PBRoleAward>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBRoleAward> awards
+        {
+            get { return _awards; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordTeamInfo")]
@@ -205,7 +252,13 @@ namespace net_protocol
         /// checks that exactly one has it.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWarLordPlayer> _players = new global::System.Collections.Generic.List<PBWarLordPlayer>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBWarLordPlayer> players
+        {
+            get { return _players; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PBWarLordPlayer")]
@@ -215,6 +268,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long roleId
         {
+            get { return _roleId; }
             set { _roleId = value; }
         }
 
@@ -222,6 +276,7 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PlayerAttr attr
         {
+            get { return _attr; }
             set { _attr = value; }
         }
 
@@ -232,9 +287,11 @@ namespace net_protocol
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"isMain", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool isMain
         {
+            get { return _isMain; }
             set { _isMain = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CWarLordOnlinePlayer")]
@@ -245,6 +302,12 @@ namespace net_protocol
         /// messages.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWarLordPlayer> _players = new global::System.Collections.Generic.List<PBWarLordPlayer>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBWarLordPlayer> players
+        {
+            get { return _players; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -5,12 +5,14 @@ namespace net_protocol
 public partial class C2STestMsg : ProtoBuf.IExtensible
 {
     
-    /// <summary>
-    /// _command_params below has no ProtoMember in this class, so only the command string is sent.
-    /// </summary>
     private string _command;
   
     private readonly System.Collections.Generic.List<string> _command_params = new System.Collections.Generic.List<string>();
+    [ProtoBuf.ProtoMember(2, Name = @"command_params", DataFormat = ProtoBuf.DataFormat.Default)]
+    public System.Collections.Generic.List<string> command_params
+    {
+        get { return _command_params; }
+    }
   
     private ProtoBuf.IExtension extensionObject;
 
@@ -23,8 +25,10 @@ public partial class C2STestMsg : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"command", DataFormat = ProtoBuf.DataFormat.Default)]
     public string command
     {
+        get { return _command; }
         set { _command = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SWalk")]
@@ -48,12 +52,14 @@ public partial class C2SWalk : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"position", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 position
     {
+        get { return _position; }
         set { _position = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"direction", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 direction
     {
+        get { return _direction; }
         set { _direction = value; }
     }
 
@@ -63,8 +69,10 @@ public partial class C2SWalk : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"speed", DataFormat = ProtoBuf.DataFormat.FixedSize)]
     public float speed
     {
+        get { return _speed; }
         set { _speed = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SWalkStop")]
@@ -82,6 +90,7 @@ public partial class C2SWalkStop : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"position", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 position
     {
+        get { return _position; }
         set { _position = value; }
     }
 
@@ -92,8 +101,10 @@ public partial class C2SWalkStop : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"direction", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int direction
     {
+        get { return _direction; }
         set { _direction = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SAttackStart")]
@@ -113,20 +124,24 @@ public partial class C2SAttackStart : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+        get { return _id; }
         set { _id = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"position", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 position
     {
+        get { return _position; }
         set { _position = value; }
     }
 
     [ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"direction", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int direction
     {
+        get { return _direction; }
         set { _direction = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SUnderAttack")]
@@ -155,24 +170,28 @@ public partial class C2SUnderAttack : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"attacked_session", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long attacked_session
     {
+        get { return _attacked_session; }
         set { _attacked_session = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"attack_num", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int attack_num
     {
+        get { return _attack_num; }
         set { _attack_num = value; }
     }
 
     [ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"attack_dir", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int attack_dir
     {
+        get { return _attack_dir; }
         set { _attack_dir = value; }
     }
 
     [ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"under_attack", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int under_attack
     {
+        get { return _under_attack; }
         set { _under_attack = value; }
     }
 
@@ -183,6 +202,7 @@ public partial class C2SUnderAttack : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"move_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long move_time
     {
+        get { return _move_time; }
         set { _move_time = value; }
     }
 
@@ -192,8 +212,10 @@ public partial class C2SUnderAttack : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"stop_point", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 stop_point
     {
+        get { return _stop_point; }
         set { _stop_point = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SDeath")]
@@ -214,14 +236,17 @@ public partial class C2SDeath : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"death_session", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long death_session
     {
+        get { return _death_session; }
         set { _death_session = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stop_point", DataFormat = ProtoBuf.DataFormat.Default)]
     public PBVector3 stop_point
     {
+        get { return _stop_point; }
         set { _stop_point = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SPvpOpenRoom")]
@@ -249,18 +274,21 @@ public partial class C2SPvpOpenRoom : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"room_name", DataFormat = ProtoBuf.DataFormat.Default)]
     public string room_name
     {
+        get { return _room_name; }
         set { _room_name = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"room_scene", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int room_scene
     {
+        get { return _room_scene; }
         set { _room_scene = value; }
     }
 
     [ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"pvp_type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int pvp_type
     {
+        get { return _pvp_type; }
         set { _pvp_type = value; }
     }
 
@@ -271,6 +299,7 @@ public partial class C2SPvpOpenRoom : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"level", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
+        get { return _level; }
         set { _level = value; }
     }
 
@@ -281,12 +310,14 @@ public partial class C2SPvpOpenRoom : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"password", DataFormat = ProtoBuf.DataFormat.Default)]
     public string password
     {
+        get { return _password; }
         set { _password = value; }
     }
 
     [ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"room_mode", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int room_mode
     {
+        get { return _room_mode; }
         set { _room_mode = value; }
     }
 
@@ -297,8 +328,10 @@ public partial class C2SPvpOpenRoom : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int room_type
     {
+        get { return _room_type; }
         set { _room_type = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SEnterRoom")]
@@ -318,6 +351,7 @@ public partial class C2SEnterRoom : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"room_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int room_id
     {
+        get { return _room_id; }
         set { _room_id = value; }
     }
 
@@ -329,6 +363,7 @@ public partial class C2SEnterRoom : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string key
     {
+        get { return _key; }
         set { _key = value; }
     }
 
@@ -336,8 +371,10 @@ public partial class C2SEnterRoom : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int room_type
     {
+        get { return _room_type; }
         set { _room_type = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SOutScene")]
@@ -357,10 +394,14 @@ public partial class C2SOutScene : ProtoBuf.IExtensible
     private int _star;
   
     /// <summary>
-    /// Readonly and non-null list with no ProtoMember here, so monster counts are not sent by this
-    /// class.
+    /// Readonly and non-null list.
     /// </summary>
     private readonly System.Collections.Generic.List<PBMonsterCount> _monsters = new System.Collections.Generic.List<PBMonsterCount>();
+    [ProtoBuf.ProtoMember(7, Name = @"monsters", DataFormat = ProtoBuf.DataFormat.Default)]
+    public System.Collections.Generic.List<PBMonsterCount> monsters
+    {
+        get { return _monsters; }
+    }
   
     private int _money;
   
@@ -373,36 +414,42 @@ public partial class C2SOutScene : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"scene_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int scene_id
     {
+        get { return _scene_id; }
         set { _scene_id = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+        get { return _type; }
         set { _type = value; }
     }
 
     [ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"is_pass", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int is_pass
     {
+        get { return _is_pass; }
         set { _is_pass = value; }
     }
 
     [ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"user_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int user_time
     {
+        get { return _user_time; }
         set { _user_time = value; }
     }
 
     [ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"max_combox", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int max_combox
     {
+        get { return _max_combox; }
         set { _max_combox = value; }
     }
 
     [ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"star", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int star
     {
+        get { return _star; }
         set { _star = value; }
     }
 
@@ -414,6 +461,7 @@ public partial class C2SOutScene : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int money
     {
+        get { return _money; }
         set { _money = value; }
     }
 
@@ -421,8 +469,10 @@ public partial class C2SOutScene : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int boss_id
     {
+        get { return _boss_id; }
         set { _boss_id = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SBroadcast")]
@@ -442,12 +492,14 @@ public partial class C2SBroadcast : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"broadcast_type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int broadcast_type
     {
+        get { return _broadcast_type; }
         set { _broadcast_type = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"message_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int message_id
     {
+        get { return _message_id; }
         set { _message_id = value; }
     }
 
@@ -459,8 +511,10 @@ public partial class C2SBroadcast : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue((string)null)]
     public byte[] data
     {
+        get { return _data; }
         set { _data = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SAuth")]
@@ -494,6 +548,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"user_name", DataFormat = ProtoBuf.DataFormat.Default)]
     public string user_name
     {
+        get { return _user_name; }
         set { _user_name = value; }
     }
 
@@ -503,6 +558,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"password", DataFormat = ProtoBuf.DataFormat.Default)]
     public string password
     {
+        get { return _password; }
         set { _password = value; }
     }
 
@@ -514,6 +570,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string mac
     {
+        get { return _mac; }
         set { _mac = value; }
     }
 
@@ -521,6 +578,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int user_type
     {
+        get { return _user_type; }
         set { _user_type = value; }
     }
 
@@ -528,6 +586,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string device
     {
+        get { return _device; }
         set { _device = value; }
     }
 
@@ -535,6 +594,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string udid
     {
+        get { return _udid; }
         set { _udid = value; }
     }
 
@@ -542,6 +602,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string version
     {
+        get { return _version; }
         set { _version = value; }
     }
 
@@ -549,6 +610,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string aid
     {
+        get { return _aid; }
         set { _aid = value; }
     }
 
@@ -556,6 +618,7 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string token
     {
+        get { return _token; }
         set { _token = value; }
     }
 
@@ -563,8 +626,10 @@ public partial class C2SAuth : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string extended
     {
+        get { return _extended; }
         set { _extended = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SEnter")]
@@ -585,6 +650,7 @@ public partial class C2SEnter : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"role_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
+        get { return _role_id; }
         set { _role_id = value; }
     }
 
@@ -595,8 +661,10 @@ public partial class C2SEnter : ProtoBuf.IExtensible
     [global::System.ComponentModel.DefaultValue("")]
     public string hardwareSn
     {
+        get { return _hardwareSn; }
         set { _hardwareSn = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SUseItem")]
@@ -617,14 +685,17 @@ public partial class C2SUseItem : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long item_id
     {
+        get { return _item_id; }
         set { _item_id = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"target_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long target_id
     {
+        get { return _target_id; }
         set { _target_id = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SItemMove")]
@@ -642,6 +713,7 @@ public partial class C2SItemMove : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public long item_id
     {
+        get { return _item_id; }
         set { _item_id = value; }
     }
 
@@ -651,8 +723,10 @@ public partial class C2SItemMove : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"target_slot", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int target_slot
     {
+        get { return _target_slot; }
         set { _target_slot = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"C2SUnfreezeSysCD")]
@@ -673,14 +747,17 @@ public partial class C2SUnfreezeSysCD : ProtoBuf.IExtensible
     [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+        get { return _type; }
         set { _type = value; }
     }
 
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"slot", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int slot
     {
+        get { return _slot; }
         set { _slot = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 }

@@ -23,8 +23,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
         public int type
         {
+            get { return _type; }
             set
             {
+                _type = value;
             }
         }
 
@@ -32,8 +34,10 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"union_id", DataFormat = DataFormat.TwosComplement)]
         public int union_id
         {
+            get { return _union_id; }
             set
             {
+                _union_id = value;
             }
         }
 
@@ -46,8 +50,10 @@ namespace net_protocol
         [ProtoMember(3, IsRequired = false, Name = @"territory_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int territory_id
         {
+            get { return _territory_id; }
             set
             {
+                _territory_id = value;
             }
         }
         /// <summary>
@@ -55,6 +61,7 @@ namespace net_protocol
         /// read with a newer layout can then pass them through instead of dropping them.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -73,8 +80,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = DataFormat.TwosComplement)]
         public long item_id
         {
+            get { return _item_id; }
             set
             {
+                _item_id = value;
             }
         }
 
@@ -86,9 +95,11 @@ namespace net_protocol
         [ProtoMember(2, IsRequired= true, Name = @"gem_slot", DataFormat = DataFormat.TwosComplement)]
         public int gem_slot
         {
-            set { }
+            get { return _gem_slot; }
+            set { _gem_slot = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
     /// c-s镶嵌宝石合成
@@ -101,7 +112,13 @@ namespace net_protocol
         /// entries at all, and the receiver sees the same as an empty list.
         /// </summary>
         private readonly List<long> _items = new List<long>();
+        [ProtoMember(1, Name = @"items", DataFormat = DataFormat.TwosComplement)]
+        public List<long> items
+        {
+            get { return _items; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
     /// c-s 宝石转换请求
@@ -113,7 +130,8 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name= @"src_item_id", DataFormat = DataFormat.TwosComplement)]
         public long src_item_id
         {
-            set { }
+            get { return _src_item_id; }
+            set { _src_item_id = value; }
         }
         private int _dest_item_index;
         /// <summary>
@@ -123,9 +141,11 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name= @"dest_item_index", DataFormat = DataFormat.TwosComplement)]
         public int dest_item_index
         {
-            set { }
+            get { return _dest_item_index; }
+            set { _dest_item_index = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
     /// c-s 卸载宝石
@@ -137,15 +157,18 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name= @"equip_item_id", DataFormat = DataFormat.TwosComplement)]
         public long equip_item_id
         {
-            set { }
+            get { return _equip_item_id; }
+            set { _equip_item_id = value; }
         }
         private int _gem_slot;
         [ProtoMember(2, IsRequired= true, Name= @"gem_slot", DataFormat = DataFormat.TwosComplement)]
         public int gem_slot
         {
-            set { }
+            get { return _gem_slot; }
+            set { _gem_slot = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -157,8 +180,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"equip_item_id", DataFormat = DataFormat.TwosComplement)]
         public long equip_item_id
         {
+            get { return _equip_item_id; }
             set
             {
+                _equip_item_id = value;
             }
         }
 
@@ -166,8 +191,10 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement)]
         public int rune_slot
         {
+            get { return _rune_slot; }
             set
             {
+                _rune_slot = value;
             }
         }
 
@@ -175,11 +202,14 @@ namespace net_protocol
         [ProtoMember(3, IsRequired = true, Name = @"rune_item_id", DataFormat = DataFormat.TwosComplement)]
         public long rune_item_id
         {
+            get { return _rune_item_id; }
             set
             {
+                _rune_item_id = value;
             }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRuneUnload")]
     public partial class C2SRuneUnload : IExtensible
@@ -188,21 +218,25 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"equip_item_id", DataFormat = DataFormat.TwosComplement)]
         public long equip_item_id
         {
-            set { }
+            get { return _equip_item_id; }
+            set { _equip_item_id = value; }
         }
         private int _rune_slot;
         [ProtoMember(2, IsRequired = true, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement)]
         public int rune_slot
         {
-            set { }
+            get { return _rune_slot; }
+            set { _rune_slot = value; }
         }
         private int _bag_slot;
         [ProtoMember(3, IsRequired = true, Name = @"bag_slot", DataFormat = DataFormat.TwosComplement)]
         public int bag_slot
         {
-            set { }
+            get { return _bag_slot; }
+            set { _bag_slot = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRuneOpenAttr")]
     public partial class C2SRuneOpenAttr : IExtensible
@@ -215,23 +249,27 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"item_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long item_id
         {
-            set { }
+            get { return _item_id; }
+            set { _item_id = value; }
         }
 
         private int _rune_slot;
         [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int rune_slot
         {
-            set { }
+            get { return _rune_slot; }
+            set { _rune_slot = value; }
         }
 
         private int _type;
         [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int type
         {
-            set { }
+            get { return _type; }
+            set { _type = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRuneLockAttr")]
     public partial class C2SRuneLockAttr : IExtensible
@@ -240,21 +278,24 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"item_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long item_id
         {
-            set { }
+            get { return _item_id; }
+            set { _item_id = value; }
         }
 
         private int _rune_slot;
         [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int rune_slot
         {
-            set { }
+            get { return _rune_slot; }
+            set { _rune_slot = value; }
         }
 
         private int _attr_id;
         [ProtoMember(3, IsRequired = false, Name = @"attr_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int attr_id
         {
-            set { }
+            get { return _attr_id; }
+            set { _attr_id = value; }
         }
 
         private int _lock_flag;
@@ -265,16 +306,19 @@ namespace net_protocol
         [ProtoMember(4, IsRequired = false, Name = @"lock_flag", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int lock_flag
         {
-            set { }
+            get { return _lock_flag; }
+            set { _lock_flag = value; }
         }
 
         private int _type;
         [ProtoMember(5, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int type
         {
-            set { }
+            get { return _type; }
+            set { _type = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRuneRefreshAttr")]
     public partial class C2SRuneRefreshAttr : IExtensible
@@ -283,21 +327,24 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"item_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long item_id
         {
-            set { }
+            get { return _item_id; }
+            set { _item_id = value; }
         }
 
         private int _rune_slot;
         [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int rune_slot
         {
-            set { }
+            get { return _rune_slot; }
+            set { _rune_slot = value; }
         }
 
         private int _type;
         [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int type
         {
-            set { }
+            get { return _type; }
+            set { _type = value; }
         }
 
         private int _advanced;
@@ -307,9 +354,11 @@ namespace net_protocol
         [ProtoMember(4, IsRequired = false, Name = @"advanced", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int advanced
         {
-            set { }
+            get { return _advanced; }
+            set { _advanced = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRuneInherit")]
     public partial class C2SRuneInherit : IExtensible
@@ -322,23 +371,27 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"equip_item_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long equip_item_id
         {
-            set { }
+            get { return _equip_item_id; }
+            set { _equip_item_id = value; }
         }
 
         private int _rune_slot;
         [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int rune_slot
         {
-            set { }
+            get { return _rune_slot; }
+            set { _rune_slot = value; }
         }
 
         private long _item_id;
         [ProtoMember(3, IsRequired = false, Name = @"item_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long item_id
         {
-            set { }
+            get { return _item_id; }
+            set { _item_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
     /// <summary>
@@ -352,8 +405,10 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = DataFormat.TwosComplement)]
         public int item_id
         {
+            get { return _item_id; }
             set
             {
+                _item_id = value;
             }
         }
 
@@ -361,8 +416,10 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"count", DataFormat = DataFormat.TwosComplement)]
         public int count
         {
+            get { return _count; }
             set
             {
+                _count = value;
             }
         }
 
@@ -374,13 +431,16 @@ namespace net_protocol
         [ProtoMember(3, IsRequired = false, Name = @"shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int shop_type
         {
+            get { return _shop_type; }
             set
             {
+                _shop_type = value;
             }
         }
 
         #endregion
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SEquipCraftDirect")]
@@ -394,16 +454,19 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"craft_id", DataFormat = DataFormat.TwosComplement)]
         public long craft_id
         {
+            get { return _craft_id; }
             set { _craft_id = value; }
         }
         private long _equip_id = 0;
         [ProtoMember(2, IsRequired = true, Name = @"equip_id", DataFormat = DataFormat.TwosComplement)]
         public long equip_id
         {
+            get { return _equip_id; }
             set { _equip_id = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SSceneNextOrder")]
     public partial class C2SSceneNextOrder : IExtensible
@@ -412,16 +475,19 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"order_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int order_id
         {
+            get { return _order_id; }
             set { _order_id = value; }
         }
         private int _scene_id;
         [ProtoMember(2, IsRequired = false, Name = @"scene_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int scene_id
         {
+            get { return _scene_id; }
             set { _scene_id = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SGangCreate")]
     public partial class C2SGangCreate : IExtensible
@@ -434,6 +500,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"name", DataFormat = DataFormat.Default)]
         public string name
         {
+            get { return _name; }
             set { _name = value; }
         }
         private string _intro;
@@ -444,10 +511,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = false, Name = @"intro", DataFormat = DataFormat.Default), DefaultValue("")]
         public string intro
         {
+            get { return _intro; }
             set { _intro = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SGangAppoint")]
     public partial class C2SGangAppoint : IExtensible
@@ -456,22 +525,26 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"gang_id", DataFormat = DataFormat.TwosComplement)]
         public long gang_id
         {
+            get { return _gang_id; }
             set { _gang_id = value; }
         }
         private long _role_id;
         [ProtoMember(2, IsRequired = true, Name = @"role_id", DataFormat = DataFormat.TwosComplement)]
         public long role_id
         {
+            get { return _role_id; }
             set { _role_id = value; }
         }
         private int _position;
         [ProtoMember(3, IsRequired = true, Name = @"position", DataFormat = DataFormat.TwosComplement)]
         public int position
         {
+            get { return _position; }
             set { _position = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::System.Serializable, ProtoContract(Name = @"C2SRooomCreate")]
     public partial class C2SRooomCreate : IExtensible
@@ -480,6 +553,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"room_type", DataFormat = DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set { _room_type = value; }
         }
 
@@ -490,6 +564,7 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = false, Name = @"room_name", DataFormat = DataFormat.Default), DefaultValue("")]
         public string room_name
         {
+            get { return _room_name; }
             set { _room_name = value; }
         }
 
@@ -497,10 +572,12 @@ namespace net_protocol
         [ProtoMember(3, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int dest_id
         {
+            get { return _dest_id; }
             set { _dest_id = value; }
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SRooomList")]
@@ -510,6 +587,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"room_type", DataFormat = DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set { _room_type = value; }
         }
 
@@ -518,10 +596,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int dest_id
         {
+            get { return _dest_id; }
             set { _dest_id = value; }
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SRooomEnter")]
@@ -535,6 +615,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"room_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int room_id
         {
+            get { return _room_id; }
             set { _room_id = value; }
         }
 
@@ -542,10 +623,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"room_type", DataFormat = DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set { _room_type = value; }
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     //修改密码
@@ -556,6 +639,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"user_id", DataFormat = DataFormat.TwosComplement)]
         public long user_id
         {
+            get { return _user_id; }
             set { _user_id = value; }
         }
         private string _old_pwd;
@@ -566,16 +650,19 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"old_pwd", DataFormat = DataFormat.Default)]
         public string old_pwd
         {
+            get { return _old_pwd; }
             set { _old_pwd = value; }
         }
         private string _new_pwd;
         [ProtoMember(3, IsRequired = true, Name = @"new_pwd", DataFormat = DataFormat.Default)]
         public string new_pwd
         {
+            get { return _new_pwd; }
             set { _new_pwd = value; }
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SRooomSceneLoaded")]
@@ -588,10 +675,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"load_time", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long load_time
         {
+            get { return _load_time; }
             set { _load_time = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SActivityEnterScene")]
@@ -601,15 +690,18 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"activity_id", DataFormat = DataFormat.TwosComplement)]
         public int activity_id
         {
+            get { return _activity_id; }
             set { _activity_id = value; }
         }
         private int _scene_id;
         [ProtoMember(2, IsRequired = true, Name = @"scene_id", DataFormat = DataFormat.TwosComplement)]
         public int scene_id
         {
+            get { return _scene_id; }
             set { _scene_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     //离开活动副本
@@ -623,15 +715,18 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"is_pass", DataFormat = DataFormat.TwosComplement)]
         public int is_pass
         {
+            get { return _is_pass; }
             set { _is_pass = value; }
         }
         private int _scene_id;
         [ProtoMember(2, IsRequired = true, Name = @"scene_id", DataFormat = DataFormat.TwosComplement)]
         public int scene_id
         {
+            get { return _scene_id; }
             set { _scene_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -642,15 +737,18 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"seat_id", DataFormat = DataFormat.TwosComplement)]
         public int seat_id
         {
+            get { return _seat_id; }
             set { _seat_id = value; }
         }
         private int _state;
         [ProtoMember(2, IsRequired = true, Name = @"state", DataFormat = DataFormat.TwosComplement)]
         public int state
         {
+            get { return _state; }
             set { _state = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SSlotMachineNew")]
@@ -660,9 +758,11 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"op_code", DataFormat = DataFormat.TwosComplement)]
         public int op_code
         {
+            get { return _op_code; }
             set { _op_code = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SRankSetState")]
@@ -672,15 +772,18 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"rank_type", DataFormat = DataFormat.TwosComplement)]
         public int rank_type
         {
+            get { return _rank_type; }
             set { _rank_type = value; }
         }
         private int _state;
         [ProtoMember(2, IsRequired = true, Name = @"state", DataFormat = DataFormat.TwosComplement)]
         public int state
         {
+            get { return _state; }
             set { _state = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SGangBattlePvpStart")]
@@ -691,7 +794,13 @@ namespace net_protocol
         /// roles carries no entries for this field.
         /// </summary>
         private readonly List<long> _roles = new List<long>();   // 组队中所有队员
+        [ProtoMember(1, Name = @"roles", DataFormat = DataFormat.TwosComplement)]
+        public List<long> roles
+        {
+            get { return _roles; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -706,6 +815,11 @@ namespace net_protocol
         /// replace it.
         /// </summary>
         private readonly List<long> _merge_souls = new List<long>();
+        [ProtoMember(1, Name = @"merge_souls", DataFormat = DataFormat.TwosComplement)]
+        public List<long> merge_souls
+        {
+            get { return _merge_souls; }
+        }
 
         private int _type;
         /// <summary>
@@ -715,10 +829,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int type
         {
+            get { return _type; }
             set { _type = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SSoulTame")]
@@ -728,6 +844,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
         public int type
         {
+            get { return _type; }
             set { _type = value; }
         }
 
@@ -739,10 +856,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = false, Name = @"soul_type", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int soul_type
         {
+            get { return _soul_type; }
             set { _soul_type = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 
@@ -755,10 +874,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"success", DataFormat = DataFormat.TwosComplement)]
         public int success
         {
+            get { return _success; }
             set { _success = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SOffshopBuy")]
@@ -772,10 +893,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"shopItemId", DataFormat = DataFormat.TwosComplement)]
         public int shopItemId
         {
+            get { return _shopItemId; }
             set { _shopItemId = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2STLAwardGet")]
@@ -785,10 +908,12 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"awardIndex", DataFormat = DataFormat.TwosComplement)]
         public int awardIndex
         {
+            get { return _awardIndex; }
             set { _awardIndex = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     #region 商城物品购买
@@ -799,12 +924,14 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"item_id", DataFormat = DataFormat.TwosComplement)]
         public int item_id
         {
+            get { return _item_id; }
             set { _item_id = value; }
         }
         private int _count;
         [ProtoMember(2, IsRequired = true, Name = @"count", DataFormat = DataFormat.TwosComplement)]
         public int count
         {
+            get { return _count; }
             set { _count = value; }
         }
 
@@ -816,10 +943,12 @@ namespace net_protocol
         [ProtoMember(3, IsRequired = false, Name = @"role_id", DataFormat = DataFormat.TwosComplement), DefaultValue((long)0)]
         public long role_id
         {
+            get { return _role_id; }
             set { _role_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
 
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
     [global::System.Serializable, ProtoContract(Name = @"C2SRoomList")]
@@ -833,6 +962,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"index", DataFormat = DataFormat.TwosComplement)]
         public int index
         {
+            get { return _index; }
             set { _index = value; }
         }
 
@@ -840,10 +970,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"room_type", DataFormat = DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set { _room_type = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SRoomFastEnter")]
@@ -853,9 +985,11 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"room_type", DataFormat = DataFormat.TwosComplement)]
         public int room_type
         {
+            get { return _room_type; }
             set { _room_type = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SQuickLogin")]
@@ -869,18 +1003,21 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = false, Name = @"aid", DataFormat = DataFormat.Default), DefaultValue("")]
         public string aid
         {
+            get { return _aid; }
             set { _aid = value; }
         }
         private string _udid = "";
         [ProtoMember(2, IsRequired = false, Name = @"udid", DataFormat = DataFormat.Default), DefaultValue("")]
         public string udid
         {
+            get { return _udid; }
             set { _udid = value; }
         }
         private string _version = "";
         [ProtoMember(3, IsRequired = false, Name = @"version", DataFormat = DataFormat.Default), DefaultValue("")]
         public string version
         {
+            get { return _version; }
             set { _version = value; }
         }
         private int _user_type;
@@ -890,16 +1027,19 @@ namespace net_protocol
         [ProtoMember(4, IsRequired = false, Name = @"user_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
         public int user_type
         {
+            get { return _user_type; }
             set { _user_type = value; }
         }
         private string _mac = "";
         [ProtoMember(5, IsRequired = false, Name = @"mac", DataFormat = DataFormat.Default), DefaultValue("")]
         public string mac
         {
+            get { return _mac; }
             set { _mac = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -915,6 +1055,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"god_weapon_id", DataFormat = DataFormat.TwosComplement)]
         public int god_weapon_id
         {
+            get { return _god_weapon_id; }
             set { _god_weapon_id = value; }
         }
 
@@ -922,10 +1063,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
         public int pos
         {
+            get { return _pos; }
             set { _pos = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     //神兵秘境副本离开
     [global::System.Serializable, ProtoContract(Name = @"C2SGodWeaponOutScene")]
@@ -935,6 +1078,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"scene_id", DataFormat = DataFormat.TwosComplement)]
         public int scene_id
         {
+            get { return _scene_id; }
             set { _scene_id = value; }
         }
 
@@ -945,10 +1089,12 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"pass", DataFormat = DataFormat.TwosComplement)]
         public int pass
         {
+            get { return _pass; }
             set { _pass = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::System.Serializable, ProtoContract(Name = @"C2SPandoraBoxAddItem")]
@@ -962,6 +1108,7 @@ namespace net_protocol
         [ProtoMember(1, IsRequired = true, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
         public int pos
         {
+            get { return _pos; }
             set { _pos = value; }
         }
 
@@ -969,9 +1116,11 @@ namespace net_protocol
         [ProtoMember(2, IsRequired = true, Name = @"item_id", DataFormat = DataFormat.TwosComplement)]
         public long item_id
         {
+            get { return _item_id; }
             set { _item_id = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -39,9 +39,8 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long role_id
     {
-      // This setter stores nothing, so a value assigned here, or read from the wire into it, is
-      // dropped and _role_id keeps its default.
-      set { }
+      get { return _role_id; }
+      set { _role_id = value; }
     }
 
     /// <summary>
@@ -52,8 +51,8 @@ namespace net_protocol
     [global::System.ComponentModel.DefaultValue("")]
     public string role_name
     {
-      // Empty setter: role_name is never written, so _role_name stays null after deserialization.
-      set { }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
 
     /// <summary>
@@ -64,7 +63,8 @@ namespace net_protocol
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int role_level
     {
-      set { }
+      get { return _role_level; }
+      set { _role_level = value; }
     }
 
     /// <summary>
@@ -74,7 +74,8 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"left_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int left_time
     {
-      set { }
+      get { return _left_time; }
+      set { _left_time = value; }
     }
 
     /// <summary>
@@ -85,35 +86,40 @@ namespace net_protocol
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int convoy_obj
     {
-      set { }
+      get { return _convoy_obj; }
+      set { _convoy_obj = value; }
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"convoy_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int convoy_id
     {
-      set { }
+      get { return _convoy_id; }
+      set { _convoy_id = value; }
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"wrest_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wrest_count
     {
-      set { }
+      get { return _wrest_count; }
+      set { _wrest_count = value; }
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"wrest_money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int wrest_money
     {
-      set { }
+      get { return _wrest_money; }
+      set { _wrest_money = value; }
     }
 
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"wrest_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int wrest_exp
     {
-      set { }
+      get { return _wrest_exp; }
+      set { _wrest_exp = value; }
     }
 
     /// <summary>
@@ -123,9 +129,11 @@ namespace net_protocol
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int state
     {
-      set { }
+      get { return _state; }
+      set { _state = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBConvoyLog")]
@@ -154,7 +162,8 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
-      set { }
+      get { return _type; }
+      set { _type = value; }
     }
 
     /// <summary>
@@ -164,21 +173,24 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"obj_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string obj_name
     {
-      set { }
+      get { return _obj_name; }
+      set { _obj_name = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int money
     {
-      set { }
+      get { return _money; }
+      set { _money = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int exp
     {
-      set { }
+      get { return _exp; }
+      set { _exp = value; }
     }
 
     /// <summary>
@@ -188,16 +200,19 @@ namespace net_protocol
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long obj_role_id
     {
-      set { }
+      get { return _obj_role_id; }
+      set { _obj_role_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"obj_gateway_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long obj_gateway_id
     {
-      set { }
+      get { return _obj_gateway_id; }
+      set { _obj_gateway_id = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBStatue")]
@@ -227,25 +242,29 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"area", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int area
     {
-      set { }
+      get { return _area; }
+      set { _area = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string role_name
     {
-      set { }
+      get { return _role_name; }
+      set { _role_name = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gateway_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string gateway_name
     {
-      set { }
+      get { return _gateway_name; }
+      set { _gateway_name = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int occupation
     {
-      set { }
+      get { return _occupation; }
+      set { _occupation = value; }
     }
 
     /// <summary>
@@ -255,15 +274,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"date", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string date
     {
-      set { }
+      get { return _date; }
+      set { _date = value; }
     }
 
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"season", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int season
     {
-      set { }
+      get { return _season; }
+      set { _season = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBHole")]
@@ -284,15 +306,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"holeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int holeId
     {
-      set { }
+      get { return _holeId; }
+      set { _holeId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"stoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int stoneId
     {
-      set { }
+      get { return _stoneId; }
+      set { _stoneId = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBLand")]
@@ -318,27 +343,32 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"farmId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int farmId
     {
-      set { }
+      get { return _farmId; }
+      set { _farmId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"landId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int landId
     {
-      set { }
+      get { return _landId; }
+      set { _landId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"seedsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int seedsId
     {
-      set { }
+      get { return _seedsId; }
+      set { _seedsId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"remainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int remainTime
     {
-      set { }
+      get { return _remainTime; }
+      set { _remainTime = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBSeeds")]
@@ -356,15 +386,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"seedsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int seedsId
     {
-      set { }
+      get { return _seedsId; }
+      set { _seedsId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"seedsNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int seedsNum
     {
-      set { }
+      get { return _seedsNum; }
+      set { _seedsNum = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBCurrency")]
@@ -385,15 +418,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
-      set { }
+      get { return _type; }
+      set { _type = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int value
     {
-      set { }
+      get { return _value; }
+      set { _value = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBLongList")]
@@ -401,18 +437,23 @@ namespace net_protocol
   {
     
     /// <summary>
-    /// The list is created here and readonly, so it is never null; it carries no ProtoMember
-    /// attribute in this class, so protobuf-net does not serialize it here.
+    /// The list is created here and readonly, so it is never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<long> _long_value = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"long_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> long_value
+    {
+      get { return _long_value; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
 
     /// <summary>
-    /// Holds a list of longs; with no serialized member the contract writes an empty message.
+    /// Holds a list of longs.
     /// </summary>
     public PBLongList() {}
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBDragonEquipItem")]
@@ -430,15 +471,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int pos
     {
-      set { }
+      get { return _pos; }
+      set { _pos = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"equip_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int equip_id
     {
-      set { }
+      get { return _equip_id; }
+      set { _equip_id = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBDragon")]
@@ -458,10 +502,14 @@ namespace net_protocol
     private int _equipLevel;
 
     /// <summary>
-    /// Readonly, pre-created list of equipment slots; it has no ProtoMember here, so only tags 1 to
-    /// 6 of PBDragon go on the wire.
+    /// Readonly, pre-created list of equipment slots.
     /// </summary>
     private readonly global::System.Collections.Generic.List<PBDragonEquipItem> _equip_item = new global::System.Collections.Generic.List<PBDragonEquipItem>();
+    [global::ProtoBuf.ProtoMember(7, Name=@"equip_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PBDragonEquipItem> equip_item
+    {
+      get { return _equip_item; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
 
@@ -470,31 +518,36 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"dragon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dragon_id
     {
-      set { }
+      get { return _dragon_id; }
+      set { _dragon_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int step
     {
-      set { }
+      get { return _step; }
+      set { _step = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
-      set { }
+      get { return _level; }
+      set { _level = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"soulValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int soulValue
     {
-      set { }
+      get { return _soulValue; }
+      set { _soulValue = value; }
     }
 
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"soulStone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int soulStone
     {
-      set { }
+      get { return _soulStone; }
+      set { _soulStone = value; }
     }
 
     /// <summary>
@@ -503,9 +556,11 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"equipLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int equipLevel
     {
-      set { }
+      get { return _equipLevel; }
+      set { _equipLevel = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBEquipView")]
@@ -531,27 +586,32 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"weapon_high_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int weapon_high_level
     {
-      set { }
+      get { return _weapon_high_level; }
+      set { _weapon_high_level = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"body_high_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int body_high_level
     {
-      set { }
+      get { return _body_high_level; }
+      set { _body_high_level = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"weapon_view", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int weapon_view
     {
-      set { }
+      get { return _weapon_view; }
+      set { _weapon_view = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"body_view", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int body_view
     {
-      set { }
+      get { return _body_view; }
+      set { _body_view = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBTitleList")]
@@ -563,11 +623,17 @@ namespace net_protocol
     /// written by protobuf-net.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _titles = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"titles", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> titles
+    {
+      get { return _titles; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
 
     public PBTitleList() {}
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBElementControl")]
@@ -589,15 +655,18 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"attrId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attrId
     {
-      set { }
+      get { return _attrId; }
+      set { _attrId = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"attrPercent", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attrPercent
     {
-      set { }
+      get { return _attrPercent; }
+      set { _attrPercent = value; }
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBElementWorld")]
@@ -605,13 +674,18 @@ namespace net_protocol
   {
     
     /// <summary>
-    /// List is always non-null; with no ProtoMember on it, an element world serializes with no
-    /// elements.
+    /// List is always non-null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<PBElementControl> _element = new global::System.Collections.Generic.List<PBElementControl>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PBElementControl> element
+    {
+      get { return _element; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
 
     public PBElementWorld() {}
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

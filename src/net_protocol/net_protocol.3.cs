@@ -50,13 +50,21 @@ namespace net_protocol {
     }
     
     /// <summary>
-    /// This list and the other bare lists in these classes carry no ProtoMember attribute, so
-    /// protobuf-net neither reads nor writes them. They keep whatever the constructor leaves, which
-    /// is an empty list.
+    /// This list and the other lists in these classes start as empty lists.
     /// </summary>
     private readonly global::System.Collections.Generic.List<net_protocol.PBPassSceneInfo> _pass_scene_info = new global::System.Collections.Generic.List<net_protocol.PBPassSceneInfo>();
+    [global::ProtoBuf.ProtoMember(6, Name="pass_scene_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBPassSceneInfo> pass_scene_info
+    {
+      get { return _pass_scene_info; }
+    }
 
     private readonly global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip> _godpower_equip = new global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip>();
+    [global::ProtoBuf.ProtoMember(7, Name="godpower_equip", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip> godpower_equip
+    {
+      get { return _godpower_equip; }
+    }
 
     private net_protocol.S2CPowers _powers;
     [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name="powers", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -193,6 +201,11 @@ namespace net_protocol {
     }
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBRank> _rank_list = new global::System.Collections.Generic.List<net_protocol.PBRank>();
+    [global::ProtoBuf.ProtoMember(24, Name="rank_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBRank> rank_list
+    {
+      get { return _rank_list; }
+    }
 
     private int _vip_award_status = default(int);
     [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name="vip_award_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -231,6 +244,11 @@ namespace net_protocol {
     }
     
     private readonly global::System.Collections.Generic.List<int> _finishedOccupationQuests = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(29, Name="finishedOccupationQuests", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> finishedOccupationQuests
+    {
+      get { return _finishedOccupationQuests; }
+    }
 
     private int _updatedOccupation = default(int);
     [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name="updatedOccupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -369,6 +387,11 @@ namespace net_protocol {
     }
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBDragon> _dragonList = new global::System.Collections.Generic.List<net_protocol.PBDragon>();
+    [global::ProtoBuf.ProtoMember(47, Name="dragonList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBDragon> dragonList
+    {
+      get { return _dragonList; }
+    }
 
     private net_protocol.PBEquipView _equipView = null;
     [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name="equipView", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -379,12 +402,18 @@ namespace net_protocol {
     }
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBElementControl> _elementStudy = new global::System.Collections.Generic.List<net_protocol.PBElementControl>();
+    [global::ProtoBuf.ProtoMember(49, Name="elementStudy", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBElementControl> elementStudy
+    {
+      get { return _elementStudy; }
+    }
 
     /// <summary>
     /// Holds fields this class does not declare, through IExtensible, so unknown field numbers can
     /// be kept instead of being lost.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CEnterResp")]
@@ -414,6 +443,7 @@ namespace net_protocol {
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CUpdateSystemCD")]
@@ -453,6 +483,7 @@ namespace net_protocol {
       set {_start_time = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CPlayerBattleAttr")]
@@ -470,6 +501,7 @@ namespace net_protocol {
       set {_player_attr = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CBuffs")]
@@ -480,7 +512,13 @@ namespace net_protocol {
     public S2CBuffs() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.Buff> _buffs = new global::System.Collections.Generic.List<net_protocol.Buff>();
+    [global::ProtoBuf.ProtoMember(1, Name="buffs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.Buff> buffs
+    {
+      get { return _buffs; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CSkills")]
@@ -488,7 +526,13 @@ namespace net_protocol {
     public S2CSkills() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.Skill> _skills = new global::System.Collections.Generic.List<net_protocol.Skill>();
+    [global::ProtoBuf.ProtoMember(1, Name="skills", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.Skill> skills
+    {
+      get { return _skills; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CQuestData")]
@@ -496,7 +540,13 @@ namespace net_protocol {
     public S2CQuestData() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBCondition> _questData = new global::System.Collections.Generic.List<net_protocol.PBCondition>();
+    [global::ProtoBuf.ProtoMember(1, Name="questData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBCondition> questData
+    {
+      get { return _questData; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CQuests")]
@@ -504,7 +554,13 @@ namespace net_protocol {
     public S2CQuests() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBQuestState> _quests = new global::System.Collections.Generic.List<net_protocol.PBQuestState>();
+    [global::ProtoBuf.ProtoMember(1, Name="quests", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBQuestState> quests
+    {
+      get { return _quests; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CQuestAwards")]
@@ -512,7 +568,13 @@ namespace net_protocol {
     public S2CQuestAwards() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBAward> _questAwards = new global::System.Collections.Generic.List<net_protocol.PBAward>();
+    [global::ProtoBuf.ProtoMember(1, Name="questAwards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAward> questAwards
+    {
+      get { return _questAwards; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CSpriteTrainingResp")]
@@ -526,6 +588,7 @@ namespace net_protocol {
       set {_trainingValue = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CreateRoleResp")]
@@ -552,6 +615,7 @@ namespace net_protocol {
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CPingTimeResp")]
@@ -581,6 +645,7 @@ namespace net_protocol {
       set {_server_time = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CSystemChatMessage")]
@@ -594,6 +659,7 @@ namespace net_protocol {
       set {_message = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CChatMessage")]
@@ -762,17 +828,22 @@ namespace net_protocol {
       KING_PRIVATE = 8
     }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CSprites")]
   public partial class S2CSprites : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// The sprite list has no ProtoMember attribute and is not serialized. Only display_sprite,
-    /// field 2, travels on the wire.
+    /// The sprite list is field 1 and display_sprite field 2.
     /// </summary>
     public S2CSprites() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBSprite> _sprites = new global::System.Collections.Generic.List<net_protocol.PBSprite>();
+    [global::ProtoBuf.ProtoMember(1, Name="sprites", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBSprite> sprites
+    {
+      get { return _sprites; }
+    }
     private int _display_sprite = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="display_sprite", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -781,6 +852,7 @@ namespace net_protocol {
       set { _display_sprite = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CDisplaySpriteIds")]
@@ -788,6 +860,11 @@ namespace net_protocol {
     public S2CDisplaySpriteIds() {}
     
     private readonly global::System.Collections.Generic.List<int> _sprite_id = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name="sprite_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> sprite_id
+    {
+      get { return _sprite_id; }
+    }
     /// <summary>
     /// Unlike the field in S2CSprites, this one has no initializer, but it starts at 0 all the
     /// same, which matches its DefaultValue.
@@ -800,6 +877,7 @@ namespace net_protocol {
       set {_display_sprite = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CPlayerAttrs")]
@@ -807,7 +885,13 @@ namespace net_protocol {
     public S2CPlayerAttrs() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PlayerAttr> _player_attrs = new global::System.Collections.Generic.List<net_protocol.PlayerAttr>();
+    [global::ProtoBuf.ProtoMember(1, Name="player_attrs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PlayerAttr> player_attrs
+    {
+      get { return _player_attrs; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CPowers")]
@@ -815,9 +899,20 @@ namespace net_protocol {
     public S2CPowers() {}
     
     private readonly global::System.Collections.Generic.List<int> _power = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name="power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> power
+    {
+      get { return _power; }
+    }
 
     private readonly global::System.Collections.Generic.List<int> _npc = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name="npc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> npc
+    {
+      get { return _npc; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CGodPowerEquip")]
@@ -825,7 +920,13 @@ namespace net_protocol {
     public S2CGodPowerEquip() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip> _godPowerEquips = new global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip>();
+    [global::ProtoBuf.ProtoMember(1, Name="godPowerEquips", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGodPowerEquip> godPowerEquips
+    {
+      get { return _godPowerEquips; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CGodPowerEquipOpenSize")]
@@ -833,7 +934,13 @@ namespace net_protocol {
     public S2CGodPowerEquipOpenSize() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBGodPowerEquipOpenSize> _equipOpenSize = new global::System.Collections.Generic.List<net_protocol.PBGodPowerEquipOpenSize>();
+    [global::ProtoBuf.ProtoMember(1, Name="equipOpenSize", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBGodPowerEquipOpenSize> equipOpenSize
+    {
+      get { return _equipOpenSize; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CPowerGenerateBatchResp")]
@@ -857,6 +964,7 @@ namespace net_protocol {
       set {_result = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CGodPowerResp")]
@@ -875,7 +983,13 @@ namespace net_protocol {
     }
     
     private readonly global::System.Collections.Generic.List<int> _change = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name="change", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> change
+    {
+      get { return _change; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CGodPowerMergeMessage")]
@@ -922,16 +1036,23 @@ namespace net_protocol {
       set {_move_param = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CAchievements")]
   public partial class S2CAchievements : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// List wrapper. With no serialized members, only unknown fields pass through extensionObject.
+    /// List wrapper.
     /// </summary>
     public S2CAchievements() {}
     
     private readonly global::System.Collections.Generic.List<net_protocol.PBAchievement> _achievements = new global::System.Collections.Generic.List<net_protocol.PBAchievement>();
+    [global::ProtoBuf.ProtoMember(1, Name="achievements", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<net_protocol.PBAchievement> achievements
+    {
+      get { return _achievements; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

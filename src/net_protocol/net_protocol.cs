@@ -26,8 +26,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="str_value", DataFormat = DataFormat.Default)]
 		public string str_value
 		{
+			get { return _str_value; }
 			set { _str_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -43,8 +45,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="byte_value", DataFormat = DataFormat.Default)]
 		public byte[] byte_value
 		{
+			get { return _byte_value; }
 			set { _byte_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -63,8 +67,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="int_value", DataFormat = DataFormat.TwosComplement)]
 		public int int_value
 		{
+			get { return _int_value; }
 			set { _int_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -79,8 +85,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="bool_value", DataFormat = DataFormat.Default)]
 		public bool bool_value
 		{
+			get { return _bool_value; }
 			set { _bool_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -98,8 +106,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="uint_value", DataFormat = DataFormat.TwosComplement)]
 		public uint uint_value
 		{
+			get { return _uint_value; }
 			set { _uint_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -114,8 +124,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="long_value", DataFormat = DataFormat.TwosComplement)]
 		public long long_value
 		{
+			get { return _long_value; }
 			set { _long_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -134,8 +146,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="float_value", DataFormat = DataFormat.FixedSize)]
 		public float float_value
 		{
+			get { return _float_value; }
 			set { _float_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -150,8 +164,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="ulong_value", DataFormat = DataFormat.TwosComplement)]
 		public ulong ulong_value
 		{
+			get { return _ulong_value; }
 			set { _ulong_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -171,8 +187,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="int_value", DataFormat = DataFormat.FixedSize)]
 		public uint int_value
 		{
+			get { return _int_value; }
 			set { _int_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	/// <summary>
@@ -188,8 +206,10 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="long_value", DataFormat = DataFormat.FixedSize)]
 		public ulong long_value
 		{
+			get { return _long_value; }
 			set { _long_value = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -211,20 +231,24 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="x", DataFormat = DataFormat.FixedSize)]
 		public float x
 		{
+			get { return _x; }
 			set { _x = value;}
 		}
 		
 		[ProtoMember(2, IsRequired = true, Name="y", DataFormat = DataFormat.FixedSize)]
 		public float y
 		{
+			get { return _y; }
 			set { _y = value;}
 		}
 		
 		[ProtoMember(3, IsRequired = true, Name="z", DataFormat = DataFormat.FixedSize)]
 		public float z
 		{
+			get { return _z; }
 			set { _z = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -245,20 +269,24 @@ namespace net_protocol
 		[DefaultValue(0), ProtoMember(1, IsRequired = false, Name="first", DataFormat = DataFormat.TwosComplement)]
 		public int first
 		{
+			get { return _first; }
 			set { _first = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(2, IsRequired = false, Name="second", DataFormat = DataFormat.TwosComplement)]
 		public int second
 		{
+			get { return _second; }
 			set { _second = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(3, IsRequired = false, Name="three", DataFormat = DataFormat.TwosComplement)]
 		public int three
 		{
+			get { return _three; }
 			set { _three = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -290,6 +318,11 @@ namespace net_protocol
 		/// rather than replaced.
 		/// </summary>
 		private readonly List<PBGemResonance> _gem_resonance = new List<PBGemResonance>();
+		[ProtoMember(18, Name="gem_resonance", DataFormat = DataFormat.Default)]
+		public List<PBGemResonance> gem_resonance
+		{
+			get { return _gem_resonance; }
+		}
 		private float _decDamagePer;
 		private float _incDamagePer;
 		private int _fire;
@@ -318,96 +351,112 @@ namespace net_protocol
 		[ProtoMember(1, IsRequired = true, Name="life", DataFormat = DataFormat.TwosComplement)]
 		public long life
 		{
+			get { return _life; }
 			set { _life = value;}
 		}
 		
 		[ProtoMember(2, IsRequired = true, Name="strength", DataFormat = DataFormat.TwosComplement)]
 		public long strength
 		{
+			get { return _strength; }
 			set { _strength = value;}
 		}
 		
 		[ProtoMember(3, IsRequired = true, Name="intelligence", DataFormat = DataFormat.TwosComplement)]
 		public long intelligence
 		{
+			get { return _intelligence; }
 			set { _intelligence = value;}
 		}
 		
 		[ProtoMember(4, IsRequired = true, Name="stunt", DataFormat = DataFormat.TwosComplement)]
 		public long stunt
 		{
+			get { return _stunt; }
 			set { _stunt = value;}
 		}
 		
 		[ProtoMember(5, IsRequired = true, Name="physics_attack", DataFormat = DataFormat.TwosComplement)]
 		public long physics_attack
 		{
+			get { return _physics_attack; }
 			set { _physics_attack = value;}
 		}
 		
 		[ProtoMember(6, IsRequired = true, Name="physics_defence", DataFormat = DataFormat.TwosComplement)]
 		public long physics_defence
 		{
+			get { return _physics_defence; }
 			set { _physics_defence = value;}
 		}
 		
 		[ProtoMember(7, IsRequired = true, Name="magic_attack", DataFormat = DataFormat.TwosComplement)]
 		public long magic_attack
 		{
+			get { return _magic_attack; }
 			set { _magic_attack = value;}
 		}
 		
 		[ProtoMember(8, IsRequired = true, Name="magic_defence", DataFormat = DataFormat.TwosComplement)]
 		public long magic_defence
 		{
+			get { return _magic_defence; }
 			set { _magic_defence = value;}
 		}
 		
 		[ProtoMember(9, IsRequired = true, Name="stunt_attack", DataFormat = DataFormat.TwosComplement)]
 		public long stunt_attack
 		{
+			get { return _stunt_attack; }
 			set { _stunt_attack = value;}
 		}
 		
 		[ProtoMember(10, IsRequired = true, Name="stunt_defence", DataFormat = DataFormat.TwosComplement)]
 		public long stunt_defence
 		{
+			get { return _stunt_defence; }
 			set { _stunt_defence = value;}
 		}
 		
 		[ProtoMember(11, IsRequired = true, Name="hit", DataFormat = DataFormat.TwosComplement)]
 		public long hit
 		{
+			get { return _hit; }
 			set { _hit = value;}
 		}
 		
 		[ProtoMember(12, IsRequired = true, Name="duck", DataFormat = DataFormat.TwosComplement)]
 		public long duck
 		{
+			get { return _duck; }
 			set { _duck = value;}
 		}
 		
 		[ProtoMember(13, IsRequired = true, Name="crit", DataFormat = DataFormat.TwosComplement)]
 		public long crit
 		{
+			get { return _crit; }
 			set { _crit = value;}
 		}
 		
 		[ProtoMember(14, IsRequired = true, Name="tenacity", DataFormat = DataFormat.TwosComplement)]
 		public long tenacity
 		{
+			get { return _tenacity; }
 			set { _tenacity = value;}
 		}
 		
 		[ProtoMember(15, IsRequired = true, Name="brokenarmour", DataFormat = DataFormat.TwosComplement)]
 		public long brokenarmour
 		{
+			get { return _brokenarmour; }
 			set { _brokenarmour = value;}
 		}
 		
 		[ProtoMember(16, IsRequired = true, Name="ward", DataFormat = DataFormat.TwosComplement)]
 		public long ward
 		{
+			get { return _ward; }
 			set { _ward = value;}
 		}
 		
@@ -418,6 +467,7 @@ namespace net_protocol
 		[DefaultValue(0), ProtoMember(17, IsRequired = false, Name="level", DataFormat = DataFormat.TwosComplement)]
 		public int level
 		{
+			get { return _level; }
 			set { _level = value;}
 		}
 
@@ -428,6 +478,7 @@ namespace net_protocol
 		[DefaultValue(0f), ProtoMember(19, IsRequired = false, Name="decDamagePer", DataFormat = DataFormat.FixedSize)]
 		public float decDamagePer
 		{
+			get { return _decDamagePer; }
 			set { _decDamagePer = value;}
 		}
 		
@@ -438,6 +489,7 @@ namespace net_protocol
 		[DefaultValue(0f), ProtoMember(20, IsRequired = false, Name="incDamagePer", DataFormat = DataFormat.FixedSize)]
 		public float incDamagePer
 		{
+			get { return _incDamagePer; }
 			set { _incDamagePer = value;}
 		}
 		
@@ -448,96 +500,112 @@ namespace net_protocol
 		[DefaultValue(0), ProtoMember(21, IsRequired = false, Name="fire", DataFormat = DataFormat.TwosComplement)]
 		public int fire
 		{
+			get { return _fire; }
 			set { _fire = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(22, IsRequired = false, Name="fire_dam", DataFormat = DataFormat.TwosComplement)]
 		public int fire_dam
 		{
+			get { return _fire_dam; }
 			set { _fire_dam = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(23, IsRequired = false, Name="fire_def", DataFormat = DataFormat.TwosComplement)]
 		public int fire_def
 		{
+			get { return _fire_def; }
 			set { _fire_def = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(24, IsRequired = false, Name="fire_eff", DataFormat = DataFormat.TwosComplement)]
 		public int fire_eff
 		{
+			get { return _fire_eff; }
 			set { _fire_eff = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(25, IsRequired = false, Name="ice", DataFormat = DataFormat.TwosComplement)]
 		public int ice
 		{
+			get { return _ice; }
 			set { _ice = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(26, IsRequired = false, Name="ice_dam", DataFormat = DataFormat.TwosComplement)]
 		public int ice_dam
 		{
+			get { return _ice_dam; }
 			set { _ice_dam = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(27, IsRequired = false, Name="ice_def", DataFormat = DataFormat.TwosComplement)]
 		public int ice_def
 		{
+			get { return _ice_def; }
 			set { _ice_def = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(28, IsRequired = false, Name="ice_eff", DataFormat = DataFormat.TwosComplement)]
 		public int ice_eff
 		{
+			get { return _ice_eff; }
 			set { _ice_eff = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(29, IsRequired = false, Name="dark", DataFormat = DataFormat.TwosComplement)]
 		public int dark
 		{
+			get { return _dark; }
 			set { _dark = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(30, IsRequired = false, Name="dark_dam", DataFormat = DataFormat.TwosComplement)]
 		public int dark_dam
 		{
+			get { return _dark_dam; }
 			set { _dark_dam = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(31, IsRequired = false, Name="dark_def", DataFormat = DataFormat.TwosComplement)]
 		public int dark_def
 		{
+			get { return _dark_def; }
 			set { _dark_def = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(32, IsRequired = false, Name="dark_eff", DataFormat = DataFormat.TwosComplement)]
 		public int dark_eff
 		{
+			get { return _dark_eff; }
 			set { _dark_eff = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(33, IsRequired = false, Name="elec", DataFormat = DataFormat.TwosComplement)]
 		public int elec
 		{
+			get { return _elec; }
 			set { _elec = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(34, IsRequired = false, Name="elec_dam", DataFormat = DataFormat.TwosComplement)]
 		public int elec_dam
 		{
+			get { return _elec_dam; }
 			set { _elec_dam = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(35, IsRequired = false, Name="elec_def", DataFormat = DataFormat.TwosComplement)]
 		public int elec_def
 		{
+			get { return _elec_def; }
 			set { _elec_def = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(36, IsRequired = false, Name="elec_eff", DataFormat = DataFormat.TwosComplement)]
 		public int elec_eff
 		{
+			get { return _elec_eff; }
 			set { _elec_eff = value;}
 		}
 		
@@ -548,8 +616,10 @@ namespace net_protocol
 		[DefaultValue(0), ProtoMember(37, IsRequired = false, Name="combat_power", DataFormat = DataFormat.TwosComplement)]
 		public int combat_power
 		{
+			get { return _combat_power; }
 			set { _combat_power = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -599,6 +669,11 @@ namespace net_protocol
 		/// Readonly list, kept as the same instance and filled during deserialization.
 		/// </summary>
 		private readonly List<PBElementElite> _elite = new List<PBElementElite>();
+		[ProtoMember(37, Name="elite", DataFormat = DataFormat.Default)]
+		public List<PBElementElite> elite
+		{
+			get { return _elite; }
+		}
 		private long _gold_soul;
 		private int _dragon_coin;
 		private int _gang_pve_floor_passed;
@@ -613,6 +688,7 @@ namespace net_protocol
 		[DefaultValue(0L), ProtoMember(1, IsRequired = false, Name="role_id", DataFormat = DataFormat.TwosComplement)]
 		public long role_id
 		{
+			get { return _role_id; }
 			set { _role_id = value;}
 		}
 		
@@ -623,66 +699,77 @@ namespace net_protocol
 		[DefaultValue(""), ProtoMember(2, IsRequired = false, Name="name", DataFormat = DataFormat.Default)]
 		public string name
 		{
+			get { return _name; }
 			set { _name = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(3, IsRequired = false, Name="level", DataFormat = DataFormat.TwosComplement)]
 		public int level
 		{
+			get { return _level; }
 			set { _level = value;}
 		}
 		
 		[DefaultValue(0L), ProtoMember(4, IsRequired = false, Name="exp", DataFormat = DataFormat.TwosComplement)]
 		public long exp
 		{
+			get { return _exp; }
 			set { _exp = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(5, IsRequired = false, Name="occupation", DataFormat = DataFormat.TwosComplement)]
 		public int occupation
 		{
+			get { return _occupation; }
 			set { _occupation = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(6, IsRequired = false, Name="bank_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int bank_bag_size
 		{
+			get { return _bank_bag_size; }
 			set { _bank_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(7, IsRequired = false, Name="inventory_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int inventory_bag_size
 		{
+			get { return _inventory_bag_size; }
 			set { _inventory_bag_size = value;}
 		}
 		
 		[DefaultValue(0L), ProtoMember(8, IsRequired = false, Name="money", DataFormat = DataFormat.TwosComplement)]
 		public long money
 		{
+			get { return _money; }
 			set { _money = value;}
 		}
 		
 		[DefaultValue(0L), ProtoMember(9, IsRequired = false, Name="coin", DataFormat = DataFormat.TwosComplement)]
 		public long coin
 		{
+			get { return _coin; }
 			set { _coin = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(10, IsRequired = false, Name="prestige", DataFormat = DataFormat.TwosComplement)]
 		public int prestige
 		{
+			get { return _prestige; }
 			set { _prestige = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(11, IsRequired = false, Name="honor", DataFormat = DataFormat.TwosComplement)]
 		public int honor
 		{
+			get { return _honor; }
 			set { _honor = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(12, IsRequired = false, Name="story", DataFormat = DataFormat.TwosComplement)]
 		public int story
 		{
+			get { return _story; }
 			set { _story = value;}
 		}
 		
@@ -693,30 +780,35 @@ namespace net_protocol
 		[DefaultValue(0), ProtoMember(13, IsRequired = false, Name="loginTime", DataFormat = DataFormat.TwosComplement)]
 		public int loginTime
 		{
+			get { return _loginTime; }
 			set { _loginTime = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(14, IsRequired = false, Name="logoutTime", DataFormat = DataFormat.TwosComplement)]
 		public int logoutTime
 		{
+			get { return _logoutTime; }
 			set { _logoutTime = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(15, IsRequired = false, Name="state", DataFormat = DataFormat.TwosComplement)]
 		public int state
 		{
+			get { return _state; }
 			set { _state = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(16, IsRequired = false, Name="deleteTime", DataFormat = DataFormat.TwosComplement)]
 		public int deleteTime
 		{
+			get { return _deleteTime; }
 			set { _deleteTime = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(17, IsRequired = false, Name="createTime", DataFormat = DataFormat.TwosComplement)]
 		public int createTime
 		{
+			get { return _createTime; }
 			set { _createTime = value;}
 		}
 		
@@ -727,114 +819,133 @@ namespace net_protocol
 		[DefaultValue(""), ProtoMember(18, IsRequired = false, Name="open_battles", DataFormat = DataFormat.Default)]
 		public string open_battles
 		{
+			get { return _open_battles; }
 			set { _open_battles = value;}
 		}
 		
 		[DefaultValue(""), ProtoMember(19, IsRequired = false, Name="unpass_battle", DataFormat = DataFormat.Default)]
 		public string unpass_battle
 		{
+			get { return _unpass_battle; }
 			set { _unpass_battle = value;}
 		}
 		
 		[DefaultValue(""), ProtoMember(20, IsRequired = false, Name="open_scenes", DataFormat = DataFormat.Default)]
 		public string open_scenes
 		{
+			get { return _open_scenes; }
 			set { _open_scenes = value;}
 		}
 		
 		[DefaultValue(""), ProtoMember(21, IsRequired = false, Name="unpass_scene", DataFormat = DataFormat.Default)]
 		public string unpass_scene
 		{
+			get { return _unpass_scene; }
 			set { _unpass_scene = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(22, IsRequired = false, Name="star_stone", DataFormat = DataFormat.TwosComplement)]
 		public int star_stone
 		{
+			get { return _star_stone; }
 			set { _star_stone = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(23, IsRequired = false, Name="stamina", DataFormat = DataFormat.TwosComplement)]
 		public int stamina
 		{
+			get { return _stamina; }
 			set { _stamina = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(24, IsRequired = false, Name="godpower_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int godpower_bag_size
 		{
+			get { return _godpower_bag_size; }
 			set { _godpower_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(25, IsRequired = false, Name="gem_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int gem_bag_size
 		{
+			get { return _gem_bag_size; }
 			set { _gem_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(26, IsRequired = false, Name="rune_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int rune_bag_size
 		{
+			get { return _rune_bag_size; }
 			set { _rune_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(27, IsRequired = false, Name="rune_stone", DataFormat = DataFormat.TwosComplement)]
 		public int rune_stone
 		{
+			get { return _rune_stone; }
 			set { _rune_stone = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(28, IsRequired = false, Name="rune_open_size", DataFormat = DataFormat.TwosComplement)]
 		public int rune_open_size
 		{
+			get { return _rune_open_size; }
 			set { _rune_open_size = value;}
 		}
 		
 		[DefaultValue(""), ProtoMember(29, IsRequired = false, Name="battle_award", DataFormat = DataFormat.Default)]
 		public string battle_award
 		{
+			get { return _battle_award; }
 			set { _battle_award = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(30, IsRequired = false, Name="godpower_piece", DataFormat = DataFormat.TwosComplement)]
 		public int godpower_piece
 		{
+			get { return _godpower_piece; }
 			set { _godpower_piece = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(31, IsRequired = false, Name="soul_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int soul_bag_size
 		{
+			get { return _soul_bag_size; }
 			set { _soul_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(32, IsRequired = false, Name="upgradedOccupation", DataFormat = DataFormat.TwosComplement)]
 		public int upgradedOccupation
 		{
+			get { return _upgradedOccupation; }
 			set { _upgradedOccupation = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(33, IsRequired = false, Name="medal", DataFormat = DataFormat.TwosComplement)]
 		public int medal
 		{
+			get { return _medal; }
 			set { _medal = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(34, IsRequired = false, Name="stone_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int stone_bag_size
 		{
+			get { return _stone_bag_size; }
 			set { _stone_bag_size = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(35, IsRequired = false, Name="enchant_piece", DataFormat = DataFormat.TwosComplement)]
 		public int enchant_piece
 		{
+			get { return _enchant_piece; }
 			set { _enchant_piece = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(36, IsRequired = false, Name="pet_skill_bag_size", DataFormat = DataFormat.TwosComplement)]
 		public int pet_skill_bag_size
 		{
+			get { return _pet_skill_bag_size; }
 			set { _pet_skill_bag_size = value;}
 		}
 
@@ -845,31 +956,37 @@ namespace net_protocol
 		[DefaultValue(0L), ProtoMember(38, IsRequired = false, Name="gold_soul", DataFormat = DataFormat.TwosComplement)]
 		public long gold_soul
 		{
+			get { return _gold_soul; }
 			set { _gold_soul = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(39, IsRequired = false, Name="dragon_coin", DataFormat = DataFormat.TwosComplement)]
 		public int dragon_coin
 		{
+			get { return _dragon_coin; }
 			set { _dragon_coin = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(40, IsRequired = false, Name="gang_pve_floor_passed", DataFormat = DataFormat.TwosComplement)]
 		public int gang_pve_floor_passed
 		{
+			get { return _gang_pve_floor_passed; }
 			set { _gang_pve_floor_passed = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(41, IsRequired = false, Name="convoy_patch", DataFormat = DataFormat.TwosComplement)]
 		public int convoy_patch
 		{
+			get { return _convoy_patch; }
 			set { _convoy_patch = value;}
 		}
 		
 		[DefaultValue(0), ProtoMember(42, IsRequired = false, Name="dragon_bead", DataFormat = DataFormat.TwosComplement)]
 		public int dragon_bead
 		{
+			get { return _dragon_bead; }
 			set { _dragon_bead = value;}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -21,6 +21,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="union_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int union_id
 	  {
+	    get { return _union_id; }
 	    set { _union_id = value;}
 	  }
 	  /// <summary>
@@ -31,9 +32,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long gang_id
 	  {
+	    get { return _gang_id; }
 	    set { _gang_id = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -48,15 +51,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="union_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int union_id
 	  {
+	    get { return _union_id; }
 	    set { _union_id = value;}
 	  }
 	  private long _gang_id;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long gang_id
 	  {
+	    get { return _gang_id; }
 	    set { _gang_id = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -70,12 +76,14 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="union_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int union_id
 	  {
+	    get { return _union_id; }
 	    set { _union_id = value;}
 	  }
 	  private long _leader_gang_id;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="leader_gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long leader_gang_id
 	  {
+	    get { return _leader_gang_id; }
 	    set { _leader_gang_id = value;}
 	  }
 	  /// <summary>
@@ -85,21 +93,25 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="leader_gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string leader_gang_name
 	  {
+	    get { return _leader_gang_name; }
 	    set { _leader_gang_name = value;}
 	  }
 	  private long _old_gang_id;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="old_gang_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long old_gang_id
 	  {
+	    get { return _old_gang_id; }
 	    set { _old_gang_id = value;}
 	  }
 	  private string _old_gang_name;
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="old_gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string old_gang_name
 	  {
+	    get { return _old_gang_name; }
 	    set { _old_gang_name = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -114,9 +126,11 @@ namespace net_protocol
       [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="unionDonate", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public net_protocol.PBUnionDonate unionDonate
       {
+        get { return _unionDonate; }
         set { _unionDonate = value;}
       }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	  //S to C
@@ -129,6 +143,11 @@ namespace net_protocol
 	  /// territories arrive, and protobuf-net adds items to it rather than replacing it.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBMaterialTerritory> _territoryList = new global::System.Collections.Generic.List<net_protocol.PBMaterialTerritory>();
+	  [global::ProtoBuf.ProtoMember(1, Name="territoryList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBMaterialTerritory> territoryList
+	  {
+	    get { return _territoryList; }
+	  }
 	  
 	  /// <summary>
 	  /// Tag 2 follows the territory list. Tag 1 is reserved for that list, so do not reuse it for
@@ -138,9 +157,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="roleCanBid", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool roleCanBid
 	  {
+	    get { return _roleCanBid; }
 	    set { _roleCanBid = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //union
@@ -153,6 +174,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int id
 	  {
+	    get { return _id; }
 	    set { _id = value;}
 	  }
 	  /// <summary>
@@ -162,6 +184,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  
@@ -169,18 +192,25 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId
 	  {
+	    get { return _unionId; }
 	    set { _unionId = value;}
 	  }
 	  private string _unionName;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="unionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string unionName
 	  {
+	    get { return _unionName; }
 	    set { _unionName = value;}
 	  }
 	  /// <summary>
 	  /// This list is never null. An empty list and a missing field look the same on the client.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBUnionBid> _bidList = new global::System.Collections.Generic.List<net_protocol.PBUnionBid>();
+	  [global::ProtoBuf.ProtoMember(5, Name = "bidList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBUnionBid> bidList
+	  {
+	    get { return _bidList; }
+	  }
 	  
 	  /// <summary>
 	  /// Tag 6 comes after the bid list. Tag 5 belongs to that list's position in the schema.
@@ -189,6 +219,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="timeCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timeCount
 	  {
+	    get { return _timeCount; }
 	    set { _timeCount = value;}
 	  }
 	  /// <summary>
@@ -200,6 +231,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="support_unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int support_unionId
 	  {
+	    get { return _support_unionId; }
 	    set { _support_unionId = value;}
 	  }
 	  /// <summary>
@@ -211,9 +243,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="support_unionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string support_unionName
 	  {
+	    get { return _support_unionName; }
 	    set { _support_unionName = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //竞争领地的信息
@@ -229,15 +263,22 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int id
 	  {
+	    get { return _id; }
 	    set { _id = value;}
 	  }
 	  /// <summary>
 	  /// This list is empty, never null, when the server sends no bids.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBUnionBid> _bidList = new global::System.Collections.Generic.List<net_protocol.PBUnionBid>();
+	  [global::ProtoBuf.ProtoMember(2, Name="bidList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBUnionBid> bidList
+	  {
+	    get { return _bidList; }
+	  }
 	 
 
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //支援的信息
@@ -249,12 +290,14 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId
 	  {
+	    get { return _unionId; }
 	    set { _unionId = value;}
 	  }
 	  private string _unionName;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="unionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string unionName
 	  {
+	    get { return _unionName; }
 	    set { _unionName = value;}
 	  }
 	  /// <summary>
@@ -265,15 +308,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="isSuc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isSuc
 	  {
+	    get { return _isSuc; }
 	    set { _isSuc = value;}
 	  }
 	  private int _gold_award;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="gold_award", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int gold_award
 	  {
+	    get { return _gold_award; }
 	    set { _gold_award = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //支援的奖励信息
@@ -285,6 +331,7 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="award", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int award
     {
+      get { return _award; }
       set { _award = value;}
     }
     /// <summary>
@@ -294,9 +341,11 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value;}
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   //竞标领地的信息
@@ -308,18 +357,21 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId
 	  {
+	    get { return _unionId; }
 	    set { _unionId = value;}
 	  }
 	  private string _unionName;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="unionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string unionName
 	  {
+	    get { return _unionName; }
 	    set { _unionName = value;}
 	  }
 	  private int _amount;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int amount
 	  {
+	    get { return _amount; }
 	    set { _amount = value;}
 	  }
 	  /// <summary>
@@ -331,6 +383,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="s_union_leader_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string s_union_leader_name
 	  {
+	    get { return _s_union_leader_name; }
 	    set { _s_union_leader_name = value;}
 	  }
 	  /// <summary>
@@ -342,6 +395,7 @@ namespace net_protocol
 	  [global::System.ComponentModel.DefaultValue(default(int))]
 	  public int s_union_prestige
 	  {
+	    get { return _s_union_prestige; }
 	    set { _s_union_prestige = value;}
 	  }
 	  private int _s_union_sum = default(int);
@@ -349,9 +403,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="s_union_sum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int s_union_sum
 	  {
+	    get { return _s_union_sum; }
 	    set { _s_union_sum = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CBidWnd")]
@@ -362,12 +418,14 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="territoryId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int territoryId
 	  {
+	    get { return _territoryId; }
 	    set { _territoryId = value;}
 	  }
 	  private int _status;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  /// <summary>
@@ -378,9 +436,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="timecount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timecount
 	  {
+	    get { return _timecount; }
 	    set { _timecount = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -395,6 +455,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  /// <summary>
@@ -402,17 +463,24 @@ namespace net_protocol
 	  /// 3.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBUnionPlayer> _players = new global::System.Collections.Generic.List<net_protocol.PBUnionPlayer>();
+	  [global::ProtoBuf.ProtoMember(2, Name="players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBUnionPlayer> players
+	  {
+	    get { return _players; }
+	  }
 
 	  private int _status;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  private int _timeCount;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="timeCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timeCount
 	  {
+	    get { return _timeCount; }
 	    set { _timeCount = value;}
 	  }
 	  /// <summary>
@@ -423,30 +491,35 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="selfLeftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfLeftLife
 	  {
+	    get { return _selfLeftLife; }
 	    set { _selfLeftLife = value;}
 	  }
 	  private int _selfMaxLife;
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="selfMaxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfMaxLife
 	  {
+	    get { return _selfMaxLife; }
 	    set { _selfMaxLife = value;}
 	  }
 	  private int _selfKillCount;
 	  [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="selfKillCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfKillCount
 	  {
+	    get { return _selfKillCount; }
 	    set { _selfKillCount = value;}
 	  }
 	  private int _oppoLeftLife;
 	  [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name="oppoLeftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int oppoLeftLife
 	  {
+	    get { return _oppoLeftLife; }
 	    set { _oppoLeftLife = value;}
 	  }
 	  private int _oppoMaxLife;
 	  [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name="oppoMaxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int oppoMaxLife
 	  {
+	    get { return _oppoMaxLife; }
 	    set { _oppoMaxLife = value;}
 	  }
 
@@ -458,12 +531,14 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name="unionId1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId1
 	  {
+	    get { return _unionId1; }
 	    set { _unionId1 = value;}
 	  }
 	  private int _unionId2;
 	  [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name="unionId2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId2
 	  {
+	    get { return _unionId2; }
 	    set { _unionId2 = value;}
 	  }
 
@@ -474,10 +549,12 @@ namespace net_protocol
     [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name="selfAdmin", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool selfAdmin
     {
+      get { return _selfAdmin; }
       set{_selfAdmin = value;}
     }
 
 	private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -492,51 +569,60 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  private int _status;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  private int _timeCount;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="timeCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timeCount
 	  {
+	    get { return _timeCount; }
 	    set { _timeCount = value;}
 	  }
 	  private int _selfLeftLife;
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="selfLeftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfLeftLife
 	  {
+	    get { return _selfLeftLife; }
 	    set { _selfLeftLife = value;}
 	  }
 	  private int _selfMaxLife;
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="selfMaxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfMaxLife
 	  {
+	    get { return _selfMaxLife; }
 	    set { _selfMaxLife = value;}
 	  }
 	  private int _selfKillCount;
 	  [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="selfKillCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int selfKillCount
 	  {
+	    get { return _selfKillCount; }
 	    set { _selfKillCount = value;}
 	  }
 	  private int _oppoLeftLife;
 	  [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name="oppoLeftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int oppoLeftLife
 	  {
+	    get { return _oppoLeftLife; }
 	    set { _oppoLeftLife = value;}
 	  }
 	  private int _oppoMaxLife;
 	  [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name="oppoMaxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int oppoMaxLife
 	  {
+	    get { return _oppoMaxLife; }
 	    set { _oppoMaxLife = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -551,30 +637,35 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId
 	  {
+	    get { return _unionId; }
 	    set { _unionId = value;}
 	  }
 	  private int _leftLife;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="leftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int leftLife
 	  {
+	    get { return _leftLife; }
 	    set { _leftLife = value;}
 	  }
 	  private int _maxLife;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="maxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int maxLife
 	  {
+	    get { return _maxLife; }
 	    set { _maxLife = value;}
 	  }
 	  private int _killCount;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="killCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int killCount
 	  {
+	    get { return _killCount; }
 	    set { _killCount = value;}
 	  }
 	  private int _status;
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  /// <summary>
@@ -585,9 +676,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="life", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long life
 	  {
+	    get { return _life; }
 	    set { _life = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -602,45 +695,53 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="player", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public net_protocol.PlayerAttr player
 	  {
+	    get { return _player; }
 	    set { _player = value;}
 	  }
 	  private int _unionId;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int unionId
 	  {
+	    get { return _unionId; }
 	    set { _unionId = value;}
 	  }
 	  private int _leftLife;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="leftLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int leftLife
 	  {
+	    get { return _leftLife; }
 	    set { _leftLife = value;}
 	  }
 	  private int _maxLife;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="maxLife", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int maxLife
 	  {
+	    get { return _maxLife; }
 	    set { _maxLife = value;}
 	  }
 	  private int _killCount;
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="killCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int killCount
 	  {
+	    get { return _killCount; }
 	    set { _killCount = value;}
 	  }
 	  private int _status;
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int status
 	  {
+	    get { return _status; }
 	    set { _status = value;}
 	  }
 	  private long _life;
 	  [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="life", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long life
 	  {
+	    get { return _life; }
 	    set { _life = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingPlayerEnter")]
@@ -651,6 +752,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  /// <summary>
@@ -661,9 +763,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="players", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public net_protocol.PBUnionPlayer players
 	  {
+	    get { return _players; }
 	    set { _players = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingPlayerExit")]
@@ -674,6 +778,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int battleId
       {
+        get { return _battleId; }
         set { _battleId = value; }
       }
 	  /// <summary>
@@ -684,9 +789,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public long roleId
       {
+        get { return _roleId; }
         set { _roleId = value; }
       }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingPlayerState")]
@@ -697,6 +804,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long roleId
 	  {
+	    get { return _roleId; }
 	    set { _roleId = value;}
 	  }
 	  /// <summary>
@@ -706,9 +814,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int state
 	  {
+	    get { return _state; }
 	    set { _state = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingBattleTimecount")]
@@ -719,6 +829,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  /// <summary>
@@ -729,15 +840,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="isStart", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isStart
 	  {
+	    get { return _isStart; }
 	    set { _isStart = value;}
 	  }
 	  private int _timecount;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="timecount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timecount
 	  {
+	    get { return _timecount; }
 	    set { _timecount = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingBattleBegin")]
@@ -748,15 +862,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  private int _timecount;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="timecount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timecount
 	  {
+	    get { return _timecount; }
 	    set { _timecount = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingBattleEnd")]
@@ -767,6 +884,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  /// <summary>
@@ -776,9 +894,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int result
 	  {
+	    get { return _result; }
 	    set { _result = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CJoinBattleInfo")]
@@ -789,9 +909,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="setNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int setNum
 	  {
+	    get { return _setNum; }
 	    set { _setNum = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //军团成员列表
@@ -804,6 +926,11 @@ namespace net_protocol
 	  /// after it are optional.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBKingGangRole> _roleList = new global::System.Collections.Generic.List<net_protocol.PBKingGangRole>();
+	  [global::ProtoBuf.ProtoMember(1, Name="roleList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBKingGangRole> roleList
+	  {
+	    get { return _roleList; }
+	  }
 	  
 	  /// <summary>
 	  /// This field is optional with a default of false. A false value is left off the wire, so an
@@ -814,6 +941,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="isSuc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isSuc
 	  {
+	    get { return _isSuc; }
 	    set { _isSuc = value;}
 	  }
 	  /// <summary>
@@ -825,9 +953,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="gangId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long gangId
 	  {
+	    get { return _gangId; }
 	    set { _gangId = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	//军团成员详细信息
@@ -839,45 +969,53 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="roleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long roleId
 	  {
+	    get { return _roleId; }
 	    set { _roleId = value;}
 	  } 
 	  private string _roleName;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public string roleName
 	  {
+	    get { return _roleName; }
 	    set { _roleName = value;}
 	  }
 	  private int _level;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int level
 	  {
+	    get { return _level; }
 	    set { _level = value;}
 	  }
 	  private int _occupation;
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="occupation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int occupation
 	  {
+	    get { return _occupation; }
 	    set { _occupation = value;}
 	  }
 	  private bool _isJoin;
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="isJoin", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isJoin
 	  {
+	    get { return _isJoin; }
 	    set { _isJoin = value;}
 	  }
 	  private bool _isAdmin;
 	  [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="isAdmin", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isAdmin
 	  {
+	    get { return _isAdmin; }
 	    set { _isAdmin = value;}
 	  }
 	  private bool _isOnline;
 	  [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="isOnline", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public bool isOnline
 	  {
+	    get { return _isOnline; }
 	    set { _isOnline = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingUnionBattleMove")]
@@ -888,6 +1026,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long role_id
 	  {
+	    get { return _role_id; }
 	    set { _role_id = value;}
 	  }
 	  /// <summary>
@@ -897,15 +1036,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="position", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public net_protocol.PBVector3 position
 	  {
+	    get { return _position; }
 	    set { _position = value;}
 	  }
 	  private int _battleId;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int battleId
 	  {
+	    get { return _battleId; }
 	    set { _battleId = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   //军团声望
@@ -917,15 +1059,18 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="gangId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public long gangId
 	  {
+	    get { return _gangId; }
 	    set { _gangId = value;}
 	  }
 	  private int _prestige;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="prestige", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int prestige
 	  {
+	    get { return _prestige; }
 	    set { _prestige = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2CKingPowerInfo")]
@@ -939,18 +1084,21 @@ namespace net_protocol
       [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int step
 	  {
+	    get { return _step; }
 	    set { _step = value;}
 	  }
 	  private int _timecount;
 	  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="timecount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int timecount
 	  {
+	    get { return _timecount; }
 	    set { _timecount = value;}
 	  }
 	  private int _fightCount;
 	  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="fightCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int fightCount
 	  {
+	    get { return _fightCount; }
 	    set { _fightCount = value;}
 	  }
 	  /// <summary>
@@ -963,6 +1111,7 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="leftUnion", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public net_protocol.PBUnionInfo leftUnion
 	  {
+	    get { return _leftUnion; }
 	    set { _leftUnion = value;}
 	  }
 	  private net_protocol.PBUnionInfo _rightUnion = null;
@@ -970,14 +1119,25 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="rightUnion", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  public net_protocol.PBUnionInfo rightUnion
 	  {
+	    get { return _rightUnion; }
 	    set { _rightUnion = value;}
 	  }
 	  /// <summary>
 	  /// Tags 6 and 7 belong to these two lists. Both are never null and are empty when not sent.
 	  /// </summary>
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBUnionInfo> _waitSelect = new global::System.Collections.Generic.List<net_protocol.PBUnionInfo>();
+	  [global::ProtoBuf.ProtoMember(6, Name="waitSelect", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBUnionInfo> waitSelect
+	  {
+	    get { return _waitSelect; }
+	  }
 	 
 	  private readonly global::System.Collections.Generic.List<net_protocol.PBUnionBid> _bidList = new global::System.Collections.Generic.List<net_protocol.PBUnionBid>();
+	  [global::ProtoBuf.ProtoMember(7, Name="bidList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	  public global::System.Collections.Generic.List<net_protocol.PBUnionBid> bidList
+	  {
+	    get { return _bidList; }
+	  }
 	 
 	  /// <summary>
 	  /// A support union id of 0 is left off the wire. Reading 0 back cannot separate "no support"
@@ -988,9 +1148,11 @@ namespace net_protocol
 	  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="support_unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public int support_unionId
 	  {
+	    get { return _support_unionId; }
 	    set { _support_unionId = value;}
 	  }
 	  private global::ProtoBuf.IExtension extensionObject;
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -1,0 +1,9 @@
+/// <summary>
+/// Client.InitList calls Init; nothing else uses it, so it holds no state.
+/// </summary>
+public class CAchievement
+{
+    public static void Init()
+    {
+    }
+}

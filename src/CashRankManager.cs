@@ -1,0 +1,13 @@
+/// <summary>
+/// 充值排行管理器. Client.InitList calls Init, Client.UninitList calls UnInit; nothing else uses it, so it holds no state.
+/// </summary>
+public class CashRankManager
+{
+    public void Init()
+    {
+    }
+
+    public void UnInit()
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows a chip count.
+/// </summary>
+public class Chip : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Closes its panel on a touch anywhere but the panel itself.
+/// </summary>
+public class CloseExpectTouchThis : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows a coin count.
+/// </summary>
+public class Coin : MonoBehaviour
+{
+}

@@ -1,0 +1,13 @@
+/// <summary>
+/// Client.InitList calls Init, Client.UninitList calls UnInit; nothing else uses it, so it holds no state.
+/// </summary>
+public class DragonManager
+{
+    public void Init()
+    {
+    }
+
+    public void UnInit()
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// An equipment decraft cell.
+/// </summary>
+public class EquipDeCraftCellController : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The equipment parts panel.
+/// </summary>
+public class EquipPartController : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The fairy's passive skill panel.
+/// </summary>
+public class FairyPassiveSkillUI : MonoBehaviour
+{
+}

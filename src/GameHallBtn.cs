@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A game hall button the guide points at.
+/// </summary>
+public class GameHallBtn : MonoBehaviour
+{
+}

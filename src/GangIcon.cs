@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A guild icon.
+/// </summary>
+public class GangIcon : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The ghost's avatar view.
+/// </summary>
+public class GhostAvatar : MonoBehaviour
+{
+}

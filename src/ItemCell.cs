@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A cell of the inventory grid.
+/// </summary>
+public class ItemCell : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The login input panel.
+/// </summary>
+public class LoginInputUI : MonoBehaviour
+{
+}

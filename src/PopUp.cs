@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A guide popup.
+/// </summary>
+public class PopUp : MonoBehaviour
+{
+}

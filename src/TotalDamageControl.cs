@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows the total damage dealt in battle.
+/// </summary>
+public class TotalDamageControl : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The info panel of the push-tower battle.
+/// </summary>
+public class UIPushTowerInfo : MonoBehaviour
+{
+}

@@ -1,0 +1,19 @@
+/// <summary>
+/// WDB表头：char[3] 标记（"WDB" 或 "NDB"）和其后的 ushort。
+/// </summary>
+public class WDBHeader
+{
+	public static readonly int Size = 5;
+
+	/// <summary>
+	/// The three mark chars read as one little-endian value; "WDB" gives WDBConst.HeadMark.
+	/// </summary>
+	public uint m_Mark;
+	public ushort m_Version;
+
+	public WDBHeader(byte[] data)
+	{
+		m_Mark = (uint)(data[0] | data[1] << 8 | data[2] << 16);
+		m_Version = (ushort)(data[3] | data[4] << 8);
+	}
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Windows that WindowManager closes.
+/// </summary>
+public enum WindowID
+{
+	QuestUI = 1,
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Category of a dropped item, for the name colour of its award line.
+/// </summary>
+public enum et_item_category
+{
+	CurrencyItem,		// gold, exp and the other currencies
+}
