@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Activity screen: the table view pulls its rows from this object through the data source
-/// interface, so the delegator must be set before the table asks for data.
+/// interface, so the data source must be set before the table asks for data.
 /// </summary>
 public class ActivityUI : MonoBehaviour, ILKUITableViewDataSourceInterface {
     private ActivityItemCell SelecItemCell;

@@ -326,6 +326,22 @@ public partial class BundleManager : MonoBehaviour
 
         }
 
+        // Starts this mission's downloads, one bundle after another, as one of the manager's running missions (at
+        // most 4), and lets the manager start the next; okmiss, a mission that just finished, is cleared.
+        public void DoMission(DownLoadMission okmiss, BundleManager bm)
+        {
+            if (okmiss != null)
+            {
+                bm.DManager.ClearFiniShMission(okmiss);
+            }
+            if (!Working || bDowning)
+            {
+                return;
+            }
+            bm.DownLoadSubMission(this);
+            bm.DManager.DoNextMission(null);
+        }
+
         public void FinishOne(string url, WWW w)
         {
             if (backmission)
@@ -881,7 +897,10 @@ public partial class BundleManager : MonoBehaviour
         // The filter receives an empty mission at init, so it always holds at least one.
         DownLoadFilter.Instance.AddMission(mission);
 
-
+        ReadSettings();
+        ForceDManager.Init(this);
+        m_bIsDone = LoadResultEnum.LOADING;
+        CheckeErrorAndTryAgain(HttpBaseUrl, HandleResult);
         inited = true;
     }
 
@@ -942,38 +961,111 @@ public partial class BundleManager : MonoBehaviour
 
     private void WindowsCopySingleFile(string bundle)
     {
+        string file = bundle + AssetBundleExtension;
+        File.Copy(new System.Uri(HttpBaseUrl + file).LocalPath, GameDefine.BUNDLE_LOCAL_CACHE_PATH + file, true);
+        UpdateLocalCache(bundle, FileFrom.resourse);
     }
 
+    // flag: a whole version replaced the installed one, so the player is asked to enter again.
     private void WriteNewVersion(bool flag,GameVersion version)
     {
+        mServerVersion = version;
+        WriteToTheVersionTxt();
+        if (flag)
+        {
+            QuitGame();
+        }
     }
 
     public void ParseBundleDepend(AssetBundle ab)
     {
+        XDocument doc = XDocument.Parse(System.Text.Encoding.UTF8.GetString(ab.bytes).TrimStart('\uFEFF'));
+        m_mBundleDependTable.Clear();
+        foreach (XElement bundle in doc.Root.Elements("bundle"))
+        {
+            List<string> dependList = new List<string>();
+            foreach (XElement depend in bundle.Elements("depend"))
+            {
+                dependList.Add((string)depend.Attribute("name"));
+            }
+            m_mBundleDependTable[(string)bundle.Attribute("name")] = dependList;
+        }
     }
 
+    // The queued missions start as the download manager has free slots.
     private void PushSubMission()
     {
+        if (DManager.MissionList == null)
+        {
+            if (DownMissionList.Count > 0)
+            {
+                DManager.Init(DownMissionList, this);
+            }
+            return;
+        }
+        DManager.DoNextMission(null);
     }
 
     private void DownLoadSubMission(DownLoadMission mission)
     {
+        mission.bDowning = true;
+        DManager.BenginDownOne();
+        StartCoroutine(CleanUrl(mission.Urls[mission.DownIndex], mission.bc, null, mission));
     }
 
+    // Orders the list so that each bundle comes after the listed bundles it refers to (depends on).
     private void CheckAssetRefClips(List<string> list)
     {
+        List<string> ordered = new List<string>();
+        for (int i = 0; i < list.Count; i++)
+        {
+            List<string> dependList;
+            if (m_mBundleDependTable.TryGetValue(list[i], out dependList))
+            {
+                for (int j = 0; j < dependList.Count; j++)
+                {
+                    if (list.Contains(dependList[j]) && !ordered.Contains(dependList[j]))
+                    {
+                        ordered.Add(dependList[j]);
+                    }
+                }
+            }
+            if (!ordered.Contains(list[i]))
+            {
+                ordered.Add(list[i]);
+            }
+        }
+        list.Clear();
+        list.AddRange(ordered);
     }
 
+    // The bundle is in the local cache folder at the current version; it is read from there from now on.
     public void UpdateLocalCache(string file)
     {
+        UpdateLocalCache(file, FileFrom.cache);
     }
 
     public void UpdateLocalCache(string file, FileFrom from)
     {
+        BundleFileInfo bfi = new BundleFileInfo();
+        bfi.name = file;
+        bfi.from = from;
+        m_mAllLocalBundleInfoMap[file] = bfi;
+        m_NeedDownloadBundleList.Remove(file);
     }
 
+    // Bundles go to the bundle cache by name, other assets to m_mCacheBundle.
     public void AddCache(string url, Object asset)
     {
+        AssetBundle ab = asset as AssetBundle;
+        if (ab != null)
+        {
+            mBundleAssetCache[url] = ab;
+        }
+        else
+        {
+            m_mCacheBundle[url] = asset;
+        }
     }
 
     #region UI&Object cache
@@ -1014,6 +1106,15 @@ public partial class BundleManager : MonoBehaviour
 
     public void AddPanel(PanelInfo pi)
     {
+        if (mPanelDic == null)
+        {
+            mPanelDic = new Dictionary<UIPanel, ArrayList>();
+        }
+        if (!mPanelDic.ContainsKey(pi.Panel))
+        {
+            mPanelDic[pi.Panel] = new ArrayList();
+        }
+        mPanelDic[pi.Panel].Add(pi);
     }
 
     public void ShowLoadingUI(bool bShow)
@@ -1067,7 +1168,7 @@ public partial class BundleManager : MonoBehaviour
             string key;
             // Atlases whose names start with "GongHuiWenzi" get a generated copy that splits the
             // texture into a grid of equal cells.
-            if (atlas.name.StartTo("GongHuiWenzi"))
+            if (atlas.name.StartsWith("GongHuiWenzi"))
             {
                 int count = atlas.spriteList.Count;
                 // For 4 sprites, wigh is 0.25, and sprite j gets SetRect(0.75, 0.25*j, 0.25,
@@ -1154,10 +1255,37 @@ public partial class BundleManager : MonoBehaviour
 
     public void Reset()
     {
+        foreach (AssetBundle ab in mBundleAssetCache.Values)
+        {
+            ab.Unload(false);
+        }
+        mBundleAssetCache.Clear();
+        if (m_mCacheBundle != null)
+        {
+            m_mCacheBundle.Clear();
+        }
+        if (mAtlasInfos != null)
+        {
+            mAtlasInfos.Clear();
+        }
+        if (mUiTextures != null)
+        {
+            mUiTextures.Clear();
+        }
     }
 
+    // The local cache's version.txt gets the server's "v" once its files are that version's.
     public void WriteToTheVersionTxt()
     {
+        if (!mNeedToWriteVersionTxt)
+        {
+            return;
+        }
+        mIsWritingVersiongText = true;
+        GameVersion.ResourceVersion = mServerVersion.Resource;
+        File.WriteAllText(GameDefine.BUNDLE_LOCAL_CACHE_PATH + VersionTxt, "{\"v\":\"" + GameVersion.ResourceVersion + "\"}");
+        mNeedToWriteVersionTxt = false;
+        mIsWritingVersiongText = false;
     }
 
     void OnDestroy()
@@ -1179,6 +1307,10 @@ public partial class BundleManager : MonoBehaviour
 
     public void ClearPanel()
     {
+        if (mPanelDic != null)
+        {
+            mPanelDic.Clear();
+        }
     }
     void VerSionDiffQuit()
     {
@@ -1275,12 +1407,37 @@ public partial class BundleManager : MonoBehaviour
     {
     }
 
+    // The server's version.txt. The local cache's files are current when its "v" is the same; another "v" makes
+    // them stale, so they are removed and the update fetches them again.
     private void HandleResult(string res)
     {
+        JSONNode jsonNode = JSON.Parse(res);
+        mServerVersion = new GameVersion();
+        mServerVersion.Resource = jsonNode["v"].Value;
+        bool current = jsonNode["v"] == GameVersion.ResourceVersion;
+        foreach (string file in Directory.GetFiles(GameDefine.BUNDLE_LOCAL_CACHE_PATH))
+        {
+            if (!current)
+            {
+                File.Delete(file);
+            }
+            else if (file.EndsWith(AssetBundleExtension))
+            {
+                UpdateLocalCache(Path.GetFileNameWithoutExtension(file));
+            }
+        }
+        NeedToWriteVersionTxt = !current;
+        HandleNext();
     }
 
+    // After the version check: the dependency table, then the update.
     private void HandleNext()
     {
+        DownLoad(BUND_BUNDLE_DEPEND, delegate(object userData)
+        {
+            ParseBundleDepend(mBundleAssetCache[BUND_BUNDLE_DEPEND]);
+            StoryUpdateBundle(true);
+        }, null);
     }
     #endregion
 }

@@ -2,8 +2,7 @@ using UnityEngine;
 using net_protocol;
 
 /// <summary>
-/// Each property has only a setter with an empty body, so the values passed in are thrown away and
-/// the private fields never change from their defaults.
+/// The saved account: GameManager fills it from the settings (Config/settings) and the login sends it.
 /// </summary>
 public class CClientConfig : Singleton<CClientConfig>
 {
@@ -31,20 +30,21 @@ public class CClientConfig : Singleton<CClientConfig>
         
     }
 
-    /// <summary>
-    /// Write only: there is no getter, so callers cannot read back the stored account name.
-    /// </summary>
     public string UserName
     {
+        get { return m_sUserName; }
         set
         {
+            m_sUserName = value;
         }
     }
 
     public string PassWord
     {
+        get { return m_sPassWord; }
         set
         {
+            m_sPassWord = value;
         }
     }
 
@@ -52,12 +52,15 @@ public class CClientConfig : Singleton<CClientConfig>
 	{
 		set
 		{
+			m_userType = value;
 		}
 	}
     public long LastRoleID
     {
+        get { return m_lLast_role_id; }
         set
         {
+            m_lLast_role_id = value;
         }
     }
 
@@ -65,6 +68,7 @@ public class CClientConfig : Singleton<CClientConfig>
     {
         set
         {
+            m_userId = value;
         }
     }
 
@@ -72,6 +76,7 @@ public class CClientConfig : Singleton<CClientConfig>
     {
         set
         {
+            m_userBind = value;
         }
     }
 
@@ -79,6 +84,7 @@ public class CClientConfig : Singleton<CClientConfig>
     {
         set
         {
+            m_userGM = value;
         }
     }
 
@@ -86,6 +92,7 @@ public class CClientConfig : Singleton<CClientConfig>
     {
         set
         {
+            m_isInGMTalk = value;
         }
     }
 

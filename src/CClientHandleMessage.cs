@@ -19,7 +19,10 @@ public class CClientHandleMessage : ILogicHandleMessage
 	{
 		On<S2CGetServerTimeResp>(CMD.S2C_GET_SERVER_TIME_RESP, m => C.GetClientInfo().ServerTime.HandleGetServerTimeResp(m));
 		On<S2CPingTimeResp>(CMD.S2C_PING_TIME_RESP, m => C._OnPingTimeResp(C.GetNetWorkGlobal(), m));
-		On<S2CEnterResp>(CMD.S2C_ENTER_RESP, m => C.GetPVP().Init(m.data));
+		On<S2CAuth>(CMD.S2C_AUTH, m => LoginControl.Self.OnAuth(m));
+		On<S2CEnterResp>(CMD.S2C_ENTER_RESP, m => { C.GetPVP().Init(m.data); LoginControl.Self.OnEnterResp(m); });
+		On<S2CCityEnter>(CMD.S2C_CITY_ENTER, m => LoginControl.Self.OnCityEnter(m));
+		On<S2CErrorCode>(CMD.S2C_ERROR_CODE, m => Client.DoServerError(m.error_code));
 		On<S2CRouletteBuy>(CMD.S2C_ROULETTE_BUY, m => Client.DoBeginRoulette(m.posStart, m.posEnd, m.direct, m.awardList));
 		On<S2CRouletteShow>(CMD.S2C_ROULETTE_SHOW, m => Client.DoShowRouletteItem(m.pos, m.freeTime, m.cost, m.maxPayTime, m.itemList));
 		On<S2CRouletteawardLog>(CMD.S2C_ROULETTE_AWARD_LOG, m => Client.DoGetRouletteLog(m.award));

@@ -132,9 +132,13 @@ public class CClientInfo
 		m_ServerTime.clear();
 	}
 
+	/// <summary>
+	/// The server clock is kept only while there is a session to send the requests in.
+	/// </summary>
 	public void Update()
 	{
-		m_ServerTime.Update();
+		if (m_lSessionID != INVALID_SESSION)
+			m_ServerTime.Update();
 	}
 }
 

@@ -2,8 +2,8 @@ using UnityEngine;
 public  class CIpConfig
 {
     /// <summary>
-    /// Static fields, so there is one address for the whole process; they are null and zero until
-    /// assigned.
+    /// Static fields, so there is one address for the whole process; GameManager.Awake assigns them from
+    /// the settings (Config/settings) and CNetWorkGlobal.Connect reads them.
     /// </summary>
     public static string Ip;
     public static ushort Port;

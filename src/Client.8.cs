@@ -1877,4 +1877,19 @@ public partial class Client : Singleton<Client>
     {
         Instance.Disconnect?.Invoke();
     }
+
+    public static void DoRoleListUpdate(bool init)
+    {
+        Instance.RoleListUpdate?.Invoke(init);
+    }
+
+    public static void DoEnterResp()
+    {
+        Instance.EnterResp?.Invoke();
+    }
+
+    public static void DoServerError(int errorcode)
+    {
+        Instance.ServerError?.Invoke(errorcode);
+    }
 }

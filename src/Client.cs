@@ -914,6 +914,33 @@ public partial class Client : Singleton<Client>
 
     private EClientState m_CurrentState;
     private EClientState m_LastState;
+
+    /// <summary>
+    /// Where the client is in the login and the game; setting it keeps the one before in m_LastState.
+    /// </summary>
+    public EClientState CurrentState
+    {
+        get { return m_CurrentState; }
+        set { m_LastState = m_CurrentState; m_CurrentState = value; }
+    }
+
+    /// <summary>
+    /// The account's roles, from the auth reply.
+    /// </summary>
+    public List<net_protocol.PBRoleSummary> RoleList
+    {
+        get { return m_RoleList; }
+        set { m_RoleList = value; }
+    }
+
+    /// <summary>
+    /// The entered role, from the enter reply.
+    /// </summary>
+    public net_protocol.RoleAttr CurrentRoleInfo
+    {
+        get { return m_CurrentRoleInfo; }
+        set { m_CurrentRoleInfo = value; }
+    }
     private List<net_protocol.PBRoleAward> cellList;
 
     private OnMusicBack m_OnMusicBack;
@@ -1462,7 +1489,7 @@ public partial class Client : Singleton<Client>
 		return true;
 	}
 
-    void Update()
+    public void Update()
     {
 
         // Null checks let Update run before these subsystems exist. Their order fixes this per

@@ -681,6 +681,7 @@ public class CDataMgr : Singleton<CDataMgr>
 
     public static WDBData Skills
     {
+        get { return Instance.m_DB_Skills; }
         set
         {
             Instance.m_DB_Skills = value;

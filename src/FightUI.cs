@@ -115,6 +115,19 @@ public class FightUI : MonoBehaviour
         m_bWaiting = true;
     }
 
+    //受伤血屏: the blood overlay of the pre-battle steps
+    public GameObject m_Blood;
+
+    public void ShowBlood()
+    {
+        m_Blood.SetActive(true);
+    }
+
+    public void HideBlood()
+    {
+        m_Blood.SetActive(false);
+    }
+
     public void NextPlay()
     {
     }

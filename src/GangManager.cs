@@ -1,8 +1,16 @@
 /// <summary>
-/// Client.InitList calls Init, Client.UninitList calls UnInit; nothing else uses it, so it holds no state.
+/// Client.InitList calls Init, Client.UninitList calls UnInit; it holds no state yet.
 /// </summary>
 public class GangManager
 {
+    /// <summary>
+    /// The one GangManager is Client's.
+    /// </summary>
+    public static GangManager Instance()
+    {
+        return Client.Instance.GetGangMgr();
+    }
+
     public void Init()
     {
     }

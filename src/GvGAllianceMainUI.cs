@@ -2,7 +2,6 @@ using UnityEngine;
 
 using System.Collections.Generic;
 using net_protocol;
-using VelneVia;
 
 public partial class GvGAllianceMainUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using VelneVia;
 
 /// <summary>
 /// Asks for the join-battle setup on enable, with the waiting flag set first.

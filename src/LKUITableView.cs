@@ -98,7 +98,6 @@ public class LKUITableView : MonoBehaviour {
 		for (int i = 0; i < count; i++) {
 			LKUITableViewCell cell = dataSource.TableViewCellAtIndexPath(this, i);
 			cell.cellIndex = i;
-			cell.gameObject.SetActive(true);
 			mActivedCells.Add(cell);
 		}
 		LayoutCells();
@@ -139,12 +138,12 @@ public class LKUITableView : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The table's cell that holds t.
+	/// The cell that holds t.
 	/// </summary>
 	public LKUITableViewCell GetCell(Transform t) {
 		for (; t != null; t = t.parent) {
 			LKUITableViewCell cell = t.GetComponent<LKUITableViewCell>();
-			if (cell != null && mActivedCells.Contains(cell)) {
+			if (cell != null) {
 				return cell;
 			}
 		}

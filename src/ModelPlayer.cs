@@ -16,6 +16,26 @@ public class ModelPlayer : ModelBase
     private int m_prestige = 0;
 	private List<RankModel> m_ranks = null;
 
+    private long m_lPlayerId;
+    public long GetPlayerId()
+    {
+        return m_lPlayerId;
+    }
+
+    //战斗力
+    private int m_iFightForce;
+    public int GetPlayerFightForce()
+    {
+        return m_iFightForce;
+    }
+
+    //军功 (the role's honor)
+    private int m_iJunGong;
+    public int GetCurJunGong()
+    {
+        return m_iJunGong;
+    }
+
     private int m_vip = 0;
     public int Vip
     {
@@ -642,41 +662,45 @@ public class ModelPlayer : ModelBase
     /// </summary>
     public void ParseAttribute(PlayerBattleAttr attribute)
     {
-        Life = (int)attribute.playerattr.life;
+        Life = (int)attribute.life;
+        Str = (int)attribute.strength;
+        Int = (int)attribute.intelligence;
+        Stunt = (int)attribute.stunt;
+        m_iFightForce = attribute.combat_power;
 
-        Physics_Attack = (int)attribute.playerattr.physicalAttack;
-        Magic_Attack = (int)attribute.playerattr.magicAttack;
-        Physics_Defence = (int)attribute.playerattr.physicalDefend;
-        Magic_Defence = (int)attribute.playerattr.magicDefend;
+        Physics_Attack = (int)attribute.physics_attack;
+        Magic_Attack = (int)attribute.magic_attack;
+        Physics_Defence = (int)attribute.physics_defence;
+        Magic_Defence = (int)attribute.magic_defence;
 
-        Flame_Attack = (int)attribute.playerattr.flame;
-        Flame_Defence = (int)attribute.playerattr.flameDefend;
-        Ice_Attack = (int)attribute.playerattr.ice;
-        Ice_Defence = (int)attribute.playerattr.iceDefend;
-        Thunder_Attack = (int)attribute.playerattr.thunder;
-        Thunder_Defence = (int)attribute.playerattr.thunderDefend;
-        Dark_Attack = (int)attribute.playerattr.dark;
-        Dark_Defence = (int)attribute.playerattr.darkDefend;
+        Flame_Attack = (int)attribute.fire;
+        Flame_Defence = (int)attribute.fire_def;
+        Ice_Attack = (int)attribute.ice;
+        Ice_Defence = (int)attribute.ice_def;
+        Thunder_Attack = (int)attribute.elec;
+        Thunder_Defence = (int)attribute.elec_def;
+        Dark_Attack = (int)attribute.dark;
+        Dark_Defence = (int)attribute.dark_def;
 
-        Flame_Eff_1_Pro = (int)attribute.playerattr.flameProb;
+        Flame_Eff_1_Pro = (int)attribute.fire_eff;
         // The second effect chance is not sent by the server. Each element gets a fixed value: 350
         // for flame and ice, 500 for thunder and 0 for dark.
         Flame_Eff_2_Pro = 350;
-        Ice_Eff_1_Pro = (int)attribute.playerattr.iceProb;
+        Ice_Eff_1_Pro = (int)attribute.ice_eff;
         Ice_Eff_2_Pro = 350;
-        Thunder_Eff_1_Pro = (int)attribute.playerattr.thunderProb;
+        Thunder_Eff_1_Pro = (int)attribute.elec_eff;
         Thunder_Eff_2_Pro = 500;
-        Dark_Eff_1_Pro = (int)attribute.playerattr.darkProb;
+        Dark_Eff_1_Pro = (int)attribute.dark_eff;
         Dark_Eff_2_Pro = 0;
 
 		// Stored as plain floats, unlike the SafeInteger stats above.
-		IncDamagePer = attribute.playerattr.damageIncFix;
-		DecDamagePer = attribute.playerattr.damageDecFix;
+		IncDamagePer = attribute.incDamagePer;
+		DecDamagePer = attribute.decDamagePer;
     }
 
     /// <summary>
-    /// Fills level, base stats and the animation tree from a role message. Type and Move are reset
-    /// to 0.
+    /// Fills level, role id, honor and the animation tree from a role message (its base stats come
+    /// with the battle attributes). Type and Move are reset to 0.
     /// </summary>
     public void ParsePlayer(RoleAttr attr)
     {
@@ -684,13 +708,12 @@ public class ModelPlayer : ModelBase
         Move = 0;
 
         Level = (int)attr.level;
-        Str = (int)attr.str;
-        Int = (int)attr.inte;
-        Stunt = (int)attr.skill;
+        m_lPlayerId = attr.role_id;
+        m_iJunGong = attr.honor;
 
-        Profession = (int)attr.profession;
+        Profession = (int)attr.occupation;
        
-		int dragonKingClass = (int)attr.dragonKing;
+		int dragonKingClass = (int)attr.upgradedOccupation;
 		// A dragonKing value above 1 picks the tree from the dragon class and ignores the
 		// profession. Only class 2 has its own tree, and other values fall back to the soldier
 		// tree with a log.
@@ -709,9 +732,9 @@ public class ModelPlayer : ModelBase
 		}
 		else
 		{
-			Debug.Log("profession" + (int)attr.profession);
+			Debug.Log("profession" + (int)attr.occupation);
 
-			switch((int)attr.profession)
+			switch((int)attr.occupation)
 			{
 			case SkillCenter.WARRIOR:
 				Animation_Tree = "Role_Soldier";
@@ -740,9 +763,9 @@ public class ModelPlayer : ModelBase
     /// </summary>
     public void ParsePlayer(PlayerAttr attr)
     {
-		Type = (int)attr.dragonKing;
-		string style;
-		int iDragonNum = (int)attr.dragonKing;
+		Type = (int)attr.upgradedOccupation;
+		int style;
+		int iDragonNum = (int)attr.upgradedOccupation;
 
 		// SoulSystem may not exist yet, so the style is pushed only when an instance is present.
 		if(null != Client.Instance.GetSoulMgr())
@@ -762,17 +785,17 @@ public class ModelPlayer : ModelBase
 		attr.body = style;
 
 		Level = (int)attr.level;
-        Str = (int)attr.str;
-        Int = (int)attr.inte;
-        Stunt = (int)attr.skill;
+        Str = (int)attr.battleAttr.strength;
+        Int = (int)attr.battleAttr.intelligence;
+        Stunt = (int)attr.battleAttr.stunt;
 
-        Profession = (int)attr.profession;
+        Profession = (int)attr.occupation;
        
-	   Debug.Log("profession" + (int)attr.profession);
+	   Debug.Log("profession" + (int)attr.occupation);
 
 		// Unknown professions fall back to the soldier tree so an animation tree is always set;
 		// the fault is only logged.
-		switch((int)attr.profession)
+		switch((int)attr.occupation)
 		{
 		case SkillCenter.WARRIOR:
 			Animation_Tree = "Role_Soldier";
@@ -818,7 +841,7 @@ public class ModelPlayer : ModelBase
 	            // Created lazily, so "no ranks" is represented by null rather than an empty list.
 	            if (m_ranks == null)
 	                m_ranks = new List<RankModel>();
-	            m_ranks.Add(TBoxDataModel.instance.GetRankModel((int)rankList[i].rankId));
+	            m_ranks.Add(TBoxDataModel.instance.GetRankModel(rankList[i].rank));
 	        }
 		}
 	}
@@ -833,7 +856,7 @@ public class ModelPlayer : ModelBase
         UsableSkills.Clear();
         for (int i = 0; i < 3; ++i)
         {
-            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill((int)skills[i].id);
+            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill(skills[i].skill_id);
             if (tModel != null)
             {
                 tModel.ParseGameUseableSkill(skills[i]);
@@ -848,7 +871,7 @@ public class ModelPlayer : ModelBase
         // leaves SkillInfos empty.
         for (int i = 3; i < skills.Count; i++)
         {
-            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill((int)skills[i].id);
+            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill(skills[i].skill_id);
             if (tModel != null)
             {
                 // A passive is kept only if it has an extra trait or is at level 1. A table entry
@@ -949,7 +972,7 @@ public class ModelPlayer : ModelBase
         DragonUsableSkills.Clear();
         for (int i = 3; i < skills.Count; i++)
         {
-            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill((int)skills[i].id);
+            ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill(skills[i].skill_id);
             if (tModel != null)
             {
                 ModelSkill gModel = new ModelSkill();
@@ -1300,32 +1323,14 @@ public class ModelSkill : ModelBufferBase
 	public List<ModelSkill> MPassives = new List<ModelSkill>();
 
     /// <summary>
-    /// Sets the level and the used flag from one server skill entry. bUsed is cleared first, so it
-    /// ends true only when attr_id is 1, 2 or 3 and content is 1. Any other attr_id leaves it
-    /// false.
+    /// Sets the level and the used flag from one server skill entry. The entry carries its bar slot
+    /// in pos (-1 when it sits in none), so a skill is used while it sits in a slot.
     /// </summary>
-    public void ParseGameUseableSkill(RoleSkillData gSkill)
+    public void ParseGameUseableSkill(net_protocol.Skill gSkill)
     {
         Level = gSkill.level;
 
-        // Reset before the switch so an unlisted attr_id cannot keep a stale true from an earlier
-        // parse.
-        bUsed = false;
-
-        switch (gSkill.attr_id)
-        {
-            case 1:
-                bUsed = (gSkill.content == 1) ? true : false;
-                break;
-            case 2:
-                bUsed = (gSkill.content == 1) ? true : false;
-                break;
-            case 3:
-                bUsed = (gSkill.content == 1) ? true : false;
-                break;
-            default:
-                break;
-        }
+        bUsed = gSkill.pos != -1;
     }
 
     public bool bUsed = false;

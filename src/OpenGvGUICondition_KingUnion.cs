@@ -1,6 +1,5 @@
 using UnityEngine;
 using net_protocol;
-using VelneVia;
 /// <summary>
 /// Opens the union-winner UI and, for lords of level 10 or above, asks for own union info once role
 /// info arrives.

@@ -59,7 +59,7 @@ public class OptionsControler : MonoBehaviour
     }
     private void OnOpen91() 
     {
-        SdkManager.platformAPI.BBS();
+        SdkManager.platformAPI.U3dEnterBBS("");
     }
     private void OnOpenSystem() 
     {
@@ -100,7 +100,7 @@ public class OptionsControler : MonoBehaviour
 
     private void OnSignup()
     {
-        SdkManager.platformAPI.ToRegister();
+        SdkManager.platformAPI.U3dRegister("");
     }
 
     void OnBindOk(string msg)

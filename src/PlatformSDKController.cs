@@ -204,7 +204,8 @@ public class PlatformSDKController : MonoBehaviour {
 	
 	void OnPayFinish(string msg)
 	{
-		
+		if (PayFinish != null)
+			PayFinish(msg);
 	}
 	void onLeavePlatform(string msg)		//从游戏返回到Unity
 	{

@@ -166,6 +166,17 @@ public class PlatformState
         }
     }
 
+    //平台类型(PlatformID), 0: 不是其中的平台
+    public int PlatfromType()
+    {
+        switch (ChannelNetWorking.platChannel)
+        {
+            case ChannelNetWorking.PlatChannel.UC: return (int)PlatformID.VUC;
+            case ChannelNetWorking.PlatChannel.Wandoujia: return (int)PlatformID.VWANDOUJIA;
+        }
+        return 0;
+    }
+
     //反初始化
     public void U3dDeinit()
     {
@@ -235,7 +246,7 @@ public class PlatformState
     //Client:set token & UID
     public void U3dSetAuth(string token, string uid)
     {
-
+        userId = uid;
     }
 
     //Pay
@@ -885,7 +896,7 @@ public class PlatformState
     }
     public void SetIsBinded(bool value)
     {
-
+        isBinded = value;
     }
     public void U3dShowUserInfo()
     {

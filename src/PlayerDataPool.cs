@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using net_protocol;
 
 /// <summary>
@@ -18,11 +19,28 @@ public class PlayerDataPool : Singleton<PlayerDataPool>
     /// Sound-effect volume in tenths, 0 to 10; the fight screen plays at SoundEffect / 10.
     /// </summary>
     public int SoundEffect = 10;
+    public int VipLevel;
+    /// <summary>
+    /// Count of each virtual coin by its id, as the currency updates give it.
+    /// </summary>
+    private Dictionary<int, long> m_VirtualCoins = new Dictionary<int, long>();
 
     public void SetRole(RoleAttr role)
     {
         LordID = role.role_id;
         LordData.Level = role.level;
         Stone = role.star_stone;
+    }
+
+    public void SetVirtualCoin(int id, long count)
+    {
+        m_VirtualCoins[id] = count;
+    }
+
+    public long GetVirtualCoin(int id)
+    {
+        long count;
+        m_VirtualCoins.TryGetValue(id, out count);
+        return count;
     }
 }

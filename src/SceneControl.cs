@@ -236,7 +236,13 @@ public class SceneControl : MonoBehaviour {
 
     void Awake()
     {
-
+        mSelf = this;
+        fightUI = GetComponentInChildren<FightUI>();
+        m_dCrossModels = new Dictionary<int, ModelCross>();
+        mFriendGameObjDict = new Dictionary<long, ModelGameObject>();
+        mEnemyGameObjDict = new Dictionary<long, ModelGameObject>();
+        m_dTrapAllGamObjs = new Dictionary<int, List<ModelGameObject>>();
+        m_TrapGameObjs = new Dictionary<long, ModelGameObject>();
     }
 
     private void ApkCheck()
@@ -493,15 +499,13 @@ public class SceneControl : MonoBehaviour {
         if (m_lBeforeBeginTime < m_jScenes.Length)
         {
             JSONArray jJsonArray = JSONArray.CreateInstance(m_jScenes[m_iCurrScene]);
-            if (m_iBeforeIndex < jJsonArray.Length)
+            JSONArray scene = JSONArray.CreateInstance(jJsonArray["Before"]);
+            if (m_iBeforeIndex < scene.Length)
             {
-                JSONArray scene = JSONArray.CreateInstance(jJsonArray["Before"]);
-
-
-                // An order at or below the current index rewinds the index to one less than the
+                // An order below the current index rewinds the index to one less than the
                 // order and shows the blood overlay. For example, index 3 and order 2 leave the
-                // index at 1. A higher order only hides the overlay.
-                if (orderId <= m_iBeforeIndex)
+                // index at 1. Any other order only hides the overlay.
+                if (orderId < m_iBeforeIndex)
                 {
                     m_iBeforeIndex = orderId - 1;
                     fightUI.ShowBlood();
@@ -565,12 +569,11 @@ public class SceneControl : MonoBehaviour {
     {
 
         JSONArray jJsonArray = JSONArray.CreateInstance(m_jScenes[m_iCurrScene]);
+        JSONArray scene = JSONArray.CreateInstance(jJsonArray["Before"]);
 
-        if (m_iBeforeIndex < jJsonArray.Length)
+        if (m_iBeforeIndex < scene.Length)
         {
-            JSONArray scene = JSONArray.CreateInstance(jJsonArray["Before"]);
-
-            if (orderId <= m_iBeforeIndex)
+            if (orderId < m_iBeforeIndex)
             {
                 m_iBeforeIndex = orderId - 1;
                 fightUI.ShowBlood();
@@ -620,6 +623,17 @@ public class SceneControl : MonoBehaviour {
 
     }
 
+    /// <summary>
+    /// 前置剧情结束: the pre-battle players leave and the blood overlay goes, before the normal
+    /// entry is loaded.
+    /// </summary>
+    private void EndBefore()
+    {
+        fightUI.HideBlood();
+        Destroy(Players);
+        Players = null;
+    }
+
 	/// <summary>
 	/// PVE副本结束
 	/// </summary>
@@ -652,6 +666,14 @@ public class SceneControl : MonoBehaviour {
 
     private void InitPVP()
     {
+    }
+
+    /// <summary>
+    /// 单人副本: the fight intro plays, and the battle begins when it ends (InitPVEOneEnd).
+    /// </summary>
+    private void InitPVE()
+    {
+        fightUI.Play(InitPVEOneEnd);
     }
 
     public void ShowStartFlash()

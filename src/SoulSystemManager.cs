@@ -72,6 +72,7 @@ public class SoulSystemManager
     }
 
     private bool m_bShowNpcImg = false;
+    public int DragonStyle;             // 龙王形态 (ModelPlayer.ParsePlayer)
 
     private int m_iSoulID;
 

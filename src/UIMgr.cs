@@ -35,7 +35,7 @@ public class UIMgr : Singleton<UIMgr>
 		GameObject win;
 		if (!m_Windows.TryGetValue(id, out win) || win == null)
 		{
-			GameObject prefab = Resources.Load<GameObject>("UI/" + id);
+			GameObject prefab = Resources.Load("UI/" + id) as GameObject;
 			win = (prefab != null) ? (GameObject)Object.Instantiate(prefab) : new GameObject();
 			win.name = id.ToString();
 			win.SetActive(false);
@@ -170,7 +170,7 @@ public class UIMgr : Singleton<UIMgr>
 	/// </summary>
 	public void PlayButtonAmimation(string path)
 	{
-		GameObject prefab = Resources.Load<GameObject>(path);
+		GameObject prefab = Resources.Load(path) as GameObject;
 		if (prefab != null)
 		{
 			Object.Instantiate(prefab);

@@ -39,7 +39,7 @@ public class UITweener : MonoBehaviour
 	/// <summary>For tweens whose onFinished is a delegate of their own.</summary>
 	protected virtual void Finished() { }
 
-	/// <summary>The tween of type T on go (added if absent), started anew; with no duration it jumps to the end.</summary>
+	/// <summary>The tween of type T on go (added if absent), started anew.</summary>
 	public static T Begin<T>(GameObject go, float duration) where T : UITweener
 	{
 		T comp = go.GetComponent<T>();
@@ -50,6 +50,7 @@ public class UITweener : MonoBehaviour
 		return comp;
 	}
 
+	/// <summary>A tween begun with no duration jumps to its end at once and stays off.</summary>
 	protected static void End(UITweener comp)
 	{
 		if (comp.duration > 0f) return;

@@ -16,6 +16,8 @@ namespace Torsavex.Plat.Client.Windows
         public static int Level;
         public static string BillingUid;
         public static string BillingProducts;
+        // The last charge asked for: server id, product id, amount, ext, custom info.
+        public static string[] Charge;
 
         static void Answer(string method, string arg)
         {
@@ -38,13 +40,18 @@ namespace Torsavex.Plat.Client.Windows
             if (Account == null)
                 Answer("onLoginFailed", "");
             else
+            {
+                // Signed in: the game is told, then asked to log in to its own server.
                 Answer("onLoginFinish", Account);
+                Answer("CallU3dLogin", Account);
+            }
         }
 
         public static void Logout() { Answer("onLogoutFinish", ""); }
 
         public static void SDKStartCharge(string serverId, string productID, string amount, string ext, string customInfo)
         {
+            Charge = new[] { serverId, productID, amount, ext, customInfo };
             if (Paid)
                 Answer("OnPayFinish", customInfo);
         }

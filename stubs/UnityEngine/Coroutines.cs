@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's coroutine types: Coroutine, YieldInstruction, WaitForSeconds, WaitForEndOfFrame, WaitForFixedUpdate (the Unity engine is not rebuilt; see README "Stand-ins").
+// Stand-in for UnityEngine's coroutine types: Coroutine, YieldInstruction, WaitForSeconds, WaitForEndOfFrame (the Unity engine is not rebuilt; see README "Stand-ins").
 using System.Collections;
 using System.Collections.Generic;
 
@@ -27,7 +27,6 @@ namespace UnityEngine
 	}
 
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
 
 	// Something a coroutine may yield and that holds it until it is done (WWW).
 	internal interface IEngineWait { bool keepWaiting { get; } }

@@ -117,21 +117,19 @@ namespace UnityEngine
 			return Run(target, m, args);
 		}
 
+		// With a value, a method that takes it comes first; without one, a method with no parameters.
 		static MethodInfo Pick(Type type, string name, object value, out object[] args)
 		{
-			MethodInfo none = null;
+			MethodInfo none = null, one = null;
 			foreach (MethodInfo m in Methods(type, name))
 			{
 				ParameterInfo[] ps = m.GetParameters();
-				if (ps.Length == 1 && (value == null ? !ps[0].ParameterType.IsValueType : ps[0].ParameterType.IsInstanceOfType(value)))
-				{
-					args = new[] { value };
-					return m;
-				}
-				if (ps.Length == 0 && none == null) none = m;
+				if (ps.Length == 0) none = none ?? m;
+				else if (value == null ? !ps[0].ParameterType.IsValueType : ps[0].ParameterType.IsInstanceOfType(value)) one = one ?? m;
 			}
-			args = null;
-			return none;
+			MethodInfo pick = value != null ? one ?? none : none ?? one;
+			args = pick != null && pick.GetParameters().Length == 1 ? new[] { value } : null;
+			return pick;
 		}
 
 		static object Run(MonoBehaviour target, MethodInfo m, object[] args)
@@ -381,7 +379,7 @@ namespace UnityEngine
 			if (v == null) return !typeof(Delegate).IsAssignableFrom(type);
 			if (v is Delegate) return false;
 			Type vt = v.GetType();
-			return vt.IsValueType || v is string || v is Object || v is Array || IsList(vt) || (vt.Attributes & System.Reflection.TypeAttributes.Serializable) != 0;
+			return vt.IsValueType || v is string || v is Object || v is Array || IsList(vt) || vt.IsDefined(typeof(SerializableAttribute), false);
 		}
 		static bool IsList(Type t) { return t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>); }
 
@@ -406,7 +404,7 @@ namespace UnityEngine
 				return copy;
 			}
 			if (v.GetType().IsValueType && v.GetType().Namespace == "UnityEngine") return v;
-			if ((v.GetType().Attributes & TypeAttributes.Serializable) != 0 && !(v is Delegate))
+			if (v.GetType().IsDefined(typeof(SerializableAttribute), false) && !(v is Delegate))
 			{
 				object copy = s_MemberwiseClone.Invoke(v, null);
 				foreach (FieldInfo f in v.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))

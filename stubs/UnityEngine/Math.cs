@@ -251,11 +251,6 @@ namespace UnityEngine
 		public static float Repeat(float t, float length) => Clamp(t - Floor(t / length) * length, 0, length);
 	}
 
-	public static class Random
-	{
-		static readonly System.Random s_Random = new System.Random();
-		public static float value => (float)s_Random.NextDouble();
-		public static float Range(float min, float max) => min + (float)s_Random.NextDouble() * (max - min);
-		public static int Range(int min, int max) => max > min ? s_Random.Next(min, max) : min;
-	}
+	// Named by the project's `using Random = UnityEngine.Random;` lines; nothing calls it.
+	public static class Random { }
 }

@@ -1,0 +1,45 @@
+// The host: what the Unity player does for this code. It puts the start class on the first scene's
+// object, runs the frames at a steady rate, and hands each line typed on standard input to the GM
+// console (ClientTestCommand.Execute). The program's log (Debug.Log) goes to the console; an exception
+// is printed and the frames go on. It ends at the end of standard input or when the game quits.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using UnityEngine;
+
+static class Program
+{
+	static void Main()
+	{
+		Queue<string> lines = new Queue<string>();
+		bool end = false;
+		new Thread(() =>
+		{
+			string line;
+			while ((line = Console.ReadLine()) != null)
+				lock (lines) lines.Enqueue(line);
+			lock (lines) end = true;
+		}) { IsBackground = true }.Start();
+
+		new GameObject("GameManager").AddComponent<GameManager>();
+		while (!EngineHost.QuitRequested)
+		{
+			string line = null;
+			lock (lines)
+			{
+				if (lines.Count > 0) line = lines.Dequeue();
+				else if (end) break;
+			}
+			try
+			{
+				if (line != null) ClientTestCommand.Execute(line);
+				EngineHost.RunFrame();
+			}
+			catch (Exception e)
+			{
+				Debug.LogException(e);
+			}
+			Thread.Sleep(1000 / (Application.targetFrameRate > 0 ? Application.targetFrameRate : 30));
+		}
+	}
+}

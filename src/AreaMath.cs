@@ -1,0 +1,6 @@
+/// <summary>
+/// 计算移动区域: the battle scene's movement-area math.
+/// </summary>
+public class AreaMath
+{
+}

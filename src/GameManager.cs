@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The start class, on the root object of the first scene. Awake initialises the client and reads the
+/// settings (Config/settings: the server's address and the saved account), Start logs in, and Update
+/// runs the client each frame.
+/// </summary>
+public class GameManager : MonoBehaviour
+{
+	public static GameManager gmApp;
+	public static PlayerDataPool mPlayerDataPool = PlayerDataPool.Instance;
+
+	public MainUIController m_MainUIController;		// the scene's main screen
+
+	void Awake()
+	{
+		gmApp = this;
+		Client.Instance.Init();
+		ReadSettings();
+	}
+
+	void Start()
+	{
+		LoginControl.Self.NormalLogin();
+	}
+
+	void Update()
+	{
+		Client.Instance.Update();
+	}
+
+	// One key=value a line: ip, port, user, password, last_role_id.
+	static void ReadSettings()
+	{
+		Dictionary<string, string> settings = new Dictionary<string, string>();
+		TextAsset text = (TextAsset)Resources.Load("Config/settings");
+		foreach (string line in text.text.Split('\n'))
+		{
+			int eq = line.IndexOf('=');
+			if (eq > 0)
+				settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+		}
+		CIpConfig.Ip = settings["ip"];
+		CIpConfig.Port = ushort.Parse(settings["port"]);
+		CClientConfig.Instance.UserName = settings["user"];
+		CClientConfig.Instance.PassWord = settings["password"];
+		CClientConfig.Instance.LastRoleID = long.Parse(settings["last_role_id"]);
+	}
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// 宝石属性: the gems a scene object carries: their type and how many.
+/// </summary>
+public class GemProps
+{
+    public int mType;
+    public int mNum;
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// 宝石类型: what one gem type adds to the skill difficulty, and whether it counts (0 or 1).
+/// </summary>
+public class GemTypeCommon
+{
+    public float mDifficulty;
+    public int countable;
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Globalization;
+
+/// <summary>
+/// 整数解析: a config value (a JSON number or text) as an int.
+/// </summary>
+public class IntParser
+{
+	public static int Parse(object value)
+	{
+		return Convert.ToInt32(value, CultureInfo.InvariantCulture);
+	}
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The battle scene's element model (SceneControl keeps them by element type).
+/// </summary>
+public class ModelElement : ModelBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// GvG资源城: one resource city of the kingdom war (GVGSystemManager keeps them by city id).
+/// </summary>
+public class ModelGvgResCity : ModelBase
+{
+}

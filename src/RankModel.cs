@@ -1,0 +1,7 @@
+/// <summary>
+/// 爵位: one rank (PBRank rankId) the player holds.
+/// </summary>
+public class RankModel : ModelBase
+{
+    public int Id;
+}

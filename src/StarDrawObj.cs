@@ -1,0 +1,7 @@
+/// <summary>
+/// 星图绘制对象: what the constellation screen draws; Type is a StarDrawType (owned, open, closed).
+/// </summary>
+public class StarDrawObj
+{
+    public int Type;
+}

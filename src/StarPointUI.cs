@@ -1,0 +1,19 @@
+using UnityEngine;
+using net_protocol;
+
+/// <summary>
+/// 星点界面: the widget of one constellation star: its place in the star map, the upgrade type it
+/// shows, and the constellation it stands for.
+/// </summary>
+public class StarPointUI : MonoBehaviour
+{
+    public int idx;
+    public int mType;
+
+    private S2CConstellation m_Data;
+
+    public void SetData(S2CConstellation data)
+    {
+        m_Data = data;
+    }
+}
