@@ -19,7 +19,7 @@ public class AcountManagerController : MonoBehaviour
 	void Start () 
     {
         // The account name and region id are shown as they are when the panel starts.
-        lblName.Text = Client.Instance.Account;
+        lblName.Text = CClientConfig.Instance.UserName;
         lblServerNumber.Text = DataRecord.Instance.regionid.ToString();
 
         SetBindBtn();

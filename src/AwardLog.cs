@@ -83,7 +83,7 @@ public class AwardLogCell : MonoBehaviour
             return;
         }
 
-        m_name.text = CItem.Find(itemID).Name;
+        m_name.text = CDataMgr.Item.GetStrByID(itemID, CItemTableField.ItemName);
         m_count.text = "X" + itemCount;
     }
 

@@ -219,6 +219,18 @@ public partial class BoultAnimation : MonoBehaviour
     }
 
     /// <summary>
+    /// 停止后，下一帧通知播放结束
+    /// </summary>
+    System.Collections.IEnumerator StopAnimation()
+    {
+        yield return null;
+        if (mAnimEnd != null)
+        {
+            mAnimEnd();
+        }
+    }
+
+    /// <summary>
     /// 重新构建当前动画，根据文件名
     /// </summary>
     public void RebuildSpriteList()

@@ -42,6 +42,14 @@ public class FServerTime
 		m_fTickTime = GemTime.Instance.curTime;
 	}
 
+	/// <summary>
+	/// The server's time now in milliseconds: the local ticks moved by the adjust of the replies.
+	/// </summary>
+	public long GetServerTimeMills()
+	{
+		return GemTime.Instance.GetTicksLongMills() + m_lLocalTimeAdjust;
+	}
+
     public void SendGetServerTime()
     {
 		// send request

@@ -57,19 +57,21 @@ public class CInventory
     /// </summary>
     public void GetSpace(int bag, out int used, out int total)
     {
-       
+        CContainer container = (CContainer)m_Bags[bag];
+        used = container.ItemCount;
+        total = container.Capability;
     }
     public void GetMainBagSpace(out int used, out int total)
     {
-       
+        GetSpace((int)EBagSection.E_BS_INVENTORY, out used, out total);
     }
     public void GetGemBagSpace(out int used, out int total)
     {
-      
+        GetSpace((int)EBagSection.E_BS_GEMINVENTORY, out used, out total);
     }
     public void GetBankSpace(out int used, out int total)
     {
-        
+        GetSpace((int)EBagSection.E_BS_BANK, out used, out total);
     }
 
     public void ChangeRoleEquip(List<PBTransEntry> lists)

@@ -525,6 +525,14 @@ public partial class Client : Singleton<Client>
         return m_ClientInfoData;
     }
 
+    /// <summary>
+    /// The server's time now as text, in the local time zone, for the screens that show it.
+    /// </summary>
+    public string CurrentTime
+    {
+        get { return System.DateTimeOffset.FromUnixTimeMilliseconds(m_ClientInfoData.ServerTime.GetServerTimeMills()).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss"); }
+    }
+
     /////////////////////////////////////////////////////////////////////////////
     public BattleManager GetBattleMgr()
     {

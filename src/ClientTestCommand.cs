@@ -693,6 +693,17 @@ public class CClientSendMessage
 		msg.body = sender.ProtoBufSerialize<PBInt> (netobj);
 		sender.Send ((int)CMD.C2S_GET_CASH_AWARD_INFO, msg);
 	}
+	//GM命令, 服务器按命令名处理
+	public static void SendTestMsg(string command, string[] command_params)
+	{
+		NetMsg msg = new NetMsg ();
+		msg.head = sender.InitHead (sender.m_nPlayerID, sender.m_nSessionID);
+		C2STestMsg netobj = new C2STestMsg ();
+		netobj.command = command;
+		netobj.command_params.AddRange (command_params);
+		msg.body = sender.ProtoBufSerialize<C2STestMsg> (netobj);
+		sender.Send ((int)CMD.C2S_TEST_MSG, msg);
+	}
 
 }
 //客户端命令，对客户端的操作
@@ -742,6 +753,21 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 
 	public static void Execute(string str)
 	{
+		//命令名 参数1 参数2 ...
+		string[] words = str.Split(new char[] { ' ', '\t' }, System.StringSplitOptions.RemoveEmptyEntries);
+		if (words.Length < 1)
+		{
+			return;
+		}
+		OnProcessCommand method;
+		if (!Instance.commandMethod.TryGetValue(words[0], out method))
+		{
+			Logger.Debug("Unknown command: ", words[0]);
+			return;
+		}
+		string[] command_params = new string[words.Length - 1];
+		System.Array.Copy(words, 1, command_params, 0, command_params.Length);
+		method(words[0], command_params);
 	}
 
 	#region 命令模块
@@ -763,7 +789,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		{
 			num = int.Parse(command_params[1]);
 		}
-		
+		CClientSendMessage.SendTestMsg(command, new string[] { item_id.ToString(), num.ToString() });
 	}
 
 	private void CommandLookBag(string command, string[] command_params)
@@ -773,6 +799,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 	//整理背包
 	private void CommandInventoryRearrange(string command, string[] command_params)
 	{
+		CClientSendMessage.SendTestMsg(command, command_params);
 	}
 
 	//删除物品
@@ -792,6 +819,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		{
 			num = int.Parse(command_params[1]);
 		}
+		CClientSendMessage.SendTestMsg(command, new string[] { item_id.ToString(), num.ToString() });
 	}
 
 	private void CommandUseItem(string command, string[] command_params)
@@ -810,11 +838,19 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		{
 			num = int.Parse(command_params[1]);
 		}
+		CClientSendMessage.SendTestMsg(command, new string[] { item_id.ToString(), num.ToString() });
 	}
 
 	private void CommandRoleInfo(string command, string[] command_params)
 	{
-		
+		RoleAttr role = Client.Instance.CurrentRoleInfo;
+		if (role == null)
+		{
+			Logger.Debug("No role entered");
+			return;
+		}
+		Logger.Debug("Role ", role.role_id, " ", role.name, " level ", role.level, " exp ", role.exp,
+			" occupation ", role.occupation, " money ", role.money, " coin ", role.coin);
 	}
 
 	private void CommandSystemCDInit(string command, string[] command_params)
@@ -836,11 +872,21 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 
 	private void Command2Server(string command, string[] command_params)
 	{
+		//server-cmd 命令名 参数...
+		if (command_params.Length < 1)
+		{
+			return;
+		}
+		string[] server_params = new string[command_params.Length - 1];
+		System.Array.Copy(command_params, 1, server_params, 0, server_params.Length);
+		CClientSendMessage.SendTestMsg(command_params[0], server_params);
 	}
 
 
 	void HideNetPlayer(string command,string[] command_params)
 	{
+		Client.HideNetPlayer = Client.HideNetPlayer == 0 ? 1 : 0;
+		Logger.Debug("HideNetPlayer = ", Client.HideNetPlayer);
 	}
 
 	void BuyTreasure(string command, string[] command_params)
@@ -862,6 +908,8 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 
 	void ClearCache(string command,string[] command_params)
 	{
+		Client.Instance.GetBundleManager().Reset();
+		Logger.Debug("Bundle cache cleared");
 	}
 
 	void SetHpBar(string command,string[] command_params)

@@ -70,4 +70,6 @@ public enum DayCountEnum
 	GANG_HANG_RESET = 61, //重置公会副本挂机面板上的接口 
 
 	WREST_BUY_COUNT = 62,//购买体力劫掠次数
+
+	DIRECT_GOD_POWER = 63,//神力直接招募次数
 }

@@ -58,7 +58,7 @@ public class EquipGild : MonoBehaviour
         for (uint m = 0; m < MenuBaseManager.Instance.CurEquipInfo.mCount; m++)
         {
             Skill skill = MenuBaseManager.Instance.CurEquipInfo.mSkills[m];
-            stuntFrom = stuntFrom + skill.mName + "(" + skill.mLevel + ")";
+            stuntFrom = stuntFrom + CDataMgr.Skills.GetStrByID(skill.skill_id, WDB_SkillTableField.Skill_Name) + "(" + skill.level + ")";
             // A separator goes only between entries, for example two skills give "A(3) B(1)". When
             // mCount is 0 the loop does not run, so the uint subtraction cannot wrap.
             if (m != MenuBaseManager.Instance.CurEquipInfo.mCount - 1)

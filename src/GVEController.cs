@@ -20,7 +20,7 @@ public class GVEController : MonoBehaviour {
 	private bool m_updateTimeFlag = false;
 	private int seconds;
 	private float mDelta;
-	private KingGVEState m_preState = KingGVEState.None;
+	private KingGVEState m_preState = KingGVEState.KGS_Close;
 	// Use this for initialization
 	void Awake () {
 	}

@@ -47,8 +47,9 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 	/// </summary>
 	void OnEnable()
 	{
-		GameDataMgr.singleton.doSearchLKGVERank();
-		RefreshUI( GameDataMgr.singleton.getKingGVERank() );
+		Client.Instance.KingGVERankUpdate += RefreshUI;
+		CClientSendMessage.Send( net_protocol.CMD.C2S_KING_GVE_RANK, new net_protocol.PBInt() );
+		RefreshUI( Client.Instance.GetGVGMgr().m_KingGveRank );
 		// The personal list is always the one shown when the page opens.
 		isPersonShow = false;
 		OnShowPersonTopTen();
@@ -71,39 +72,40 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 		if( ranks == null )
 			return;
 
-		m_personKills.text = ranks.roleRankSelf.ToString();
-		m_personOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.roleRankSelf );
-		m_unionKills.text = ranks.unionRankSelf.ToString();
+		m_personKills.text = ranks.roleKillNum.ToString();
+		m_personOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.roleRankIndex );
+		m_unionKills.text = ranks.unionKillNum.ToString();
 		
 		// A union rank of zero or below is treated as not being in a union.
-		if( ranks.unionRankSelf > 0 )
-			m_unionOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.unionRankSelf );
+		if( ranks.unionRankIndex > 0 )
+			m_unionOrders.text = InnerLocalization.Instance.GetText( "KING_GVE_OBTAIN_RANK", ranks.unionRankIndex );
 		else
 			m_unionOrders.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_IN_UNION");
 
 
 
 		// Lists are replaced, not appended, so a repeated reply never duplicates rows.
-		personList = new System.Collections.Generic.List<KingGVERankMember>( ranks.roleRanks.Count );
-		for( int index = 0; index < ranks.roleRanks.Count; ++ index )
+		// The lists come in rank order, so a row's order is its place in the list.
+		personList = new System.Collections.Generic.List<KingGVERankMember>( ranks.roleList.Count );
+		for( int index = 0; index < ranks.roleList.Count; ++ index )
 		{
 			personList.Add( 
-			                new KingGVERankMember( ranks.roleRanks[index].rankOrder, 
-			                  					ranks.roleRanks[index].rankName,
-			                  					ranks.roleRanks[index].rankValue,
-			                  					ranks.roleRanks[index].roleID,
-			                  					ranks.roleRanks[index].unionID ));
+			                new KingGVERankMember( index + 1, 
+			                  					ranks.roleList[index].roleName,
+			                  					ranks.roleList[index].killNum,
+			                  					ranks.roleList[index].roleId,
+			                  					0 ));
 
 		}
 
-		unionList = new System.Collections.Generic.List<KingGVERankMember>( ranks.unionRanks.Count );
-		for( int index = 0; index < ranks.unionRanks.Count; ++ index )
+		unionList = new System.Collections.Generic.List<KingGVERankMember>( ranks.unionList.Count );
+		for( int index = 0; index < ranks.unionList.Count; ++ index )
 		{
-			unionList.Add( new KingGVERankMember( ranks.unionRanks[index].rankOrder,
-			                 					ranks.unionRanks[index].rankName,
-			                 					ranks.unionRanks[index].rankValue,
-			                 					ranks.unionRanks[index].roleID,
-			                 					ranks.unionRanks[index].unionID ));
+			unionList.Add( new KingGVERankMember( index + 1,
+			                 					ranks.unionList[index].unionName,
+			                 					ranks.unionList[index].killNum,
+			                 					0,
+			                 					ranks.unionList[index].unionId ));
 		}
 
 
@@ -113,7 +115,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 
 		// Only the personal list decides visibility here, even if the union tab is the one
 		// showing.
-		if( ranks.roleRanks.Count == 0 )
+		if( ranks.roleList.Count == 0 )
 		{
 			m_tipsLabel.text = InnerLocalization.Instance.GetText("KING_GVE_NOT_ON_RANK");
 			m_tableView.gameObject.SetActive( false );
@@ -193,7 +195,7 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 	 */
 	void OnObtainAward()
 	{
-		GameDataMgr.singleton.OnDoObtainGVEAwardCmd();
+		CClientSendMessage.Send( net_protocol.CMD.C2S_KING_GVE_AWARD, new net_protocol.PBInt() );
 	}
 
 	public int NumberOfRowsForTableView(LKUITableView tableView)

@@ -36,6 +36,7 @@ public class GVGSystemManager
 	
 	//圣域，上次战斗的结束
 	public PBKingGVE m_KingGVE;
+	public S2CKingGveRank m_KingGveRank;//最近的击杀排名
 	public ENUM_GVG_PVP_TYPE GvGPvPBattle;
 	public ENUM_ZHANGESTATE ZhangGeRoomState;
 	#endregion
@@ -179,6 +180,19 @@ public class GVGSystemManager
 
 	public void InitUnionData(List<PBUnion> unions)
 	{
+		foreach (PBUnion union in unions)
+		{
+			m_unionList[union.id] = union;
+			// 自己帮派所在的同盟
+			if (union.unionMember.Exists(m => m.gang_id == PlayerDataMgr.singleton.PlayerInfoEx.gangID))
+				m_MyUnion = union;
+		}
+		Client.DoRefreshUnionList();
+	}
+
+	public List<PBUnion> UnionList
+	{
+		get { return new List<PBUnion>(m_unionList.Values); }
 	}
 
 	public void ClearUnionData()
@@ -195,6 +209,8 @@ public class GVGSystemManager
 
 	public void AddUnionApply(PBUnionApply apply)
 	{
+		m_MyUnion.unionApply.Add(apply);
+		Client.DoRefreshKingUnionApply();
 	}
 
 	public void AddUnionApplyToMember(PBUnionMember member)
@@ -203,6 +219,8 @@ public class GVGSystemManager
 
 	public void ChangeMemberJob(long gangID, int job)
 	{
+		m_MyUnion.unionMember.Find(m => m.gang_id == gangID).union_job = job;
+		PlayerDataMgr.DoMemberJobChange(gangID, job);
 	}
 
 	/// <summary>
@@ -241,8 +259,10 @@ public class GVGSystemManager
 
 	public List<PBKingGangRole> GangMemberList
 	{
+		get { return m_gangMemberList; }
 		set
 		{
+			m_gangMemberList = value;
 		}
 	}
 
@@ -301,6 +321,7 @@ public class GVGSystemManager
 	/// </summary>
 	public void SetHitRewardInfo(S2CKingGveRank ranks)
 	{
+		m_KingGveRank = ranks;
 	}
 
 	public List<HitRewardItem> HitRewardItemList

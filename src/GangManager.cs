@@ -1,3 +1,5 @@
+using net_protocol;
+
 /// <summary>
 /// Client.InitList calls Init, Client.UninitList calls UnInit; it holds no state yet.
 /// </summary>
@@ -9,6 +11,16 @@ public class GangManager
     public static GangManager Instance()
     {
         return Client.Instance.GetGangMgr();
+    }
+
+    /// <summary>
+    /// The local role's guild-member entry; null while none is known.
+    /// </summary>
+    PBUnionPlayer m_SelfPBPlayer;
+
+    public PBUnionPlayer GetSelfPBPlayer()
+    {
+        return m_SelfPBPlayer;
     }
 
     public void Init()

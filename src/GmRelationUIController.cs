@@ -12,7 +12,7 @@ public class GmRelationUIController : MonoBehaviour {
     /// <summary>
     /// The player-info category is selected until the player picks another type.
     /// </summary>
-    private EGM_QuestType mCurQuestType = EGM_QuestType.EGM_QUEST_TYPE_PLAYER_INFO;
+    private EGM_QuestType mCurQuestType = EGM_QuestType.QuestOne;
     private struct St_GmMsg
     {
         public EGM_QuestType QuestTP;

@@ -9,6 +9,7 @@ public partial class GvGAllianceApplyController : MonoBehaviour, ILKUITableViewD
 
     void OnEnable()
     {
+        Client.Instance.RefreshKingUnionApply += RefreshUI;
         m_tableView.dataSource = this;
         m_tableView.ReloadData();
 
@@ -17,10 +18,14 @@ public partial class GvGAllianceApplyController : MonoBehaviour, ILKUITableViewD
 
     void OnDisable()
     {
+        Client.Instance.RefreshKingUnionApply -= RefreshUI;
     }
 
     void RefreshUI()
     {
+        net_protocol.PBUnion union = Client.Instance.GetGVGMgr().m_MyUnion;
+        applyList = (null == union) ? null : union.unionApply;
+        m_tableView.ReloadData();
     }
 
     public int NumberOfRowsForTableView(LKUITableView tableView)

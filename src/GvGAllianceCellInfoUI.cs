@@ -21,14 +21,15 @@ public class GvGAllianceCellInfoUI : MonoBehaviour
 
     public void SetData(PBUnion union, int index, bool isChoose)
     {
-        m_unionID = union.unionID;
-        labelSort.text = union.sortId.ToString();
+        m_unionID = union.id;
+        labelSort.text = (index + 1).ToString();
         labelName.text = union.name;
         // Shown as current size over capacity, e.g. "12/30".
-        labelPeople.text = union.unionSize + "/" + union.unionUpper;
-        // Shown as chairman name with the server in brackets, e.g. "Name(S1)".
-        labelMaster.text = union.chairman + "(" + union.chairmanServer + ")";
-        labelBase.text = union.@base;
+        labelPeople.text = union.memberNum + "/" + union.memberLimit;
+        // Shown as chairman name with the server of the leading gang in brackets, e.g. "Name(S1)".
+        PBUnionMember leader = union.unionMember.Find(m => m.gang_id == union.leader_gang_id);
+        labelMaster.text = union.leader_role_name + "(" + (leader != null ? leader.server_name : "") + ")";
+        labelBase.text = union.kingdom_id.ToString();
         
         // The highlight and isChoosed are set together so they stay in step.
         m_choose.SetActive(isChoose);

@@ -40,11 +40,13 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
         m_tableView.dataSource = this;
         m_tableView.ReloadData();
 
+        Client.Instance.RefreshUnionList += RefreshUI;
         RefreshUI();
     }
 
     void OnDisable()
     {
+        Client.Instance.RefreshUnionList -= RefreshUI;
     }
     void ChangeApplyFlag(int unionID, long gangID)
     {
@@ -53,6 +55,8 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
     }
     void RefreshUI()
     {
+        unionList = Client.Instance.GetGVGMgr().UnionList;
+        m_tableView.ReloadData();
     }
     void OnCreateAlliance()
     {
@@ -62,6 +66,9 @@ public partial class GvGAllianceEnterUI : MonoBehaviour, ILKUITableViewDataSourc
     }
     void OnSearchAlliance()
     {
+        C2SKingSearchUnion search = new C2SKingSearchUnion();
+        search.name = m_searchInput.text;
+        CClientSendMessage.Send(CMD.C2S_KING_SEARCH_UNION, search);
     }
     void OnJoinAlliance()
     {

@@ -48,6 +48,8 @@ public class GvGAllianceGiveupInfoUI : MonoBehaviour
 
     void RefreshMemberJob(long gangID, int job)
     {
+        if (gangID == m_gangID)
+            MemberJobText(job);
     }
 
     void OnGiveUp()

@@ -55,6 +55,11 @@ public class GvGAllianceGroupInfoUI : MonoBehaviour
     }
     void RefreshMemberJob(long gangID, int job)
     {
+        if (gangID == m_gangID)
+        {
+            m_job = job;
+            MemberJobText(job);
+        }
     }
     void OnEnable()
     {
@@ -68,12 +73,23 @@ public class GvGAllianceGroupInfoUI : MonoBehaviour
     void RefreshUI(long gangID)
     {
     }
+    // 升职：职位的数值越小越高
     void OnJobUp()
     {
+        SendJob(m_job - 1);
     }
 
 
     void OnJobDown()
     {
+        SendJob(m_job + 1);
+    }
+
+    void SendJob(int job)
+    {
+        C2SKingChangeMemberJob change = new C2SKingChangeMemberJob();
+        change.gang_id = m_gangID;
+        change.union_job = job;
+        CClientSendMessage.Send(CMD.C2S_KING_CHANGE_MEMBER_JOB, change);
     }
 }

@@ -58,6 +58,18 @@ public partial class GvGAllianceMainUI : MonoBehaviour, ILKUITableViewDataSource
     }
     void RefreshUI()
     {
+        PBUnion union = Client.Instance.GetGVGMgr().m_MyUnion;
+        if (null == union)
+            return;
+        m_AllianceName.text = union.name;
+        m_masterName.text = union.leader_role_name;
+        m_masterGang.text = union.leader_gang_name;
+        m_money.text = union.money.ToString();
+        m_peopleNum.text = union.memberNum + "/" + union.memberLimit;
+        m_callboard.text = union.intro;
+        memberList = union.unionMember;
+        m_tableView.dataSource = this;
+        m_tableView.ReloadData();
     }
     void OnCloseManageAlliance()
     {

@@ -30,13 +30,12 @@ public class GvGAllianceMemberInfoUI : MonoBehaviour
 
     public void SetData(PBUnionMember member)
     {
-        lblmember.text = member.name;
-        lblServer.text = member.server;
-        MemberJobText(member.job);
+        lblmember.text = member.gang_name;
+        lblServer.text = member.server_name;
+        MemberJobText(member.union_job);
         lblContribute.text = member.prestige.ToString();
-        lblMaster.text = member.unionPrestige.ToString();
-        // Stored from roleID even though the field name says gang.
-        m_gangID = member.roleID;
+        lblMaster.text = member.contribution.ToString();
+        m_gangID = member.gang_id;
     }
     void MemberJobText(int job)
     {
@@ -58,5 +57,7 @@ public class GvGAllianceMemberInfoUI : MonoBehaviour
 
     void RefreshMemberJob(long gangID, int job)
     {
+        if (gangID == m_gangID)
+            MemberJobText(job);
     }
 }

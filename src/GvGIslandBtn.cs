@@ -11,11 +11,12 @@ public class GvGIslandBtn : MonoBehaviour {
     private int kingID;
     void Awake()
     {
+        Client.Instance.UpdateKingDomName += UpdateKingDomName;
     }
     
     void OnDestroy()
     {
-        
+        Client.Instance.UpdateKingDomName -= UpdateKingDomName;
     }
 
     void UpdateKingDomName(string name)

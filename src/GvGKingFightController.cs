@@ -75,6 +75,15 @@ public partial class GvGKingFightController : MonoBehaviour
 		// 刷新支持流程统计信息	
 		RefreshSupportUI();
 
+		Client.Instance.UpdateKingPowerTime += UpdateKingPowerTimes;
+	}
+
+	// 材料详情到达：显示当前的王权信息（未给出时用管理器里的），并开始倒计时
+	void GvGKR_POWER_MATERIAL_DETAIL(S2CKingPowerInfo info)
+	{
+		m_curKingInfo = (info != null) ? info : Client.Instance.GetGVGMgr().kingPowerInfo;
+		if (m_curKingInfo != null)
+			UpdateKingPowerTimes(m_curKingInfo.timecount);
 	}
 
 
@@ -126,6 +135,7 @@ public partial class GvGKingFightController : MonoBehaviour
 	
     void OnDisable()
     {
+        Client.Instance.UpdateKingPowerTime -= UpdateKingPowerTimes;
     }
     void RefreshSupportUI()
 	{

@@ -27,13 +27,16 @@ public partial class GvgPageController : MonoBehaviour {
 	
 	void UpdateKingDomName( string name )
 	{
+		m_kingName.text = name;
 	}
 	
 	void RefreshFood( int food )
 	{
+		m_foodNum.text = food.ToString();
 	}
 	void RefreshStone( int stone )
 	{
+		m_mineNum.text = stone.ToString();
 	}
 
     public void CreatePage()

@@ -62,9 +62,9 @@ public class HallController : MonoBehaviour
     /// </summary>
     public void GetRoomList()
     {
-        WorldManager.GetInstance().SendReqRooms();
+        CClientSendMessage.Send(CMD.C2S_ROOM_LIST, new C2SRooomList());
 
-        WorldManager.GetInstance().WinTimesReq();
+        CClientSendMessage.Send(CMD.C2S_ROOM_WIN_TIMES, new PBInt());
     }
 
     /// <summary>

@@ -11,8 +11,9 @@ public class HelpRuleController : MonoBehaviour
     {
         m_content.text = "";
 		
-		// Falls back to 1001 when the config key is missing.
-		int kingID = ID.LoadSingleInt32("config.kingpower.kingDomID" , 1001);
+		// Falls back to 1001 when the config key is missing (it reads 0).
+		int kingID = ResourceTemplate.GetHardcodeSingleValue("config.kingpower.kingDomID");
+		if (kingID == 0) kingID = 1001;
 		LordManager.singleton.LordInfo2.kp_card_king_domain_id = kingID;
 		CClientSendMessage.SendWorldMapInfo(  LordManager.singleton.LordInfo2.kp_card_king_domain_id );
     }

@@ -14,9 +14,9 @@ public class HeroResult : MonoBehaviour {
     {
         bool isWin = false;
         // The loop finds the local player but never sets isWin.
-        for (int i = 0; i < req.PlayerInfo.Count; i++)
+        for (int i = 0; i < req.resultList.Count; i++)
         {
-            if (GameManager.mPlayerDataPool.LordID == req.PlayerInfo[i].ID)
+            if (GameManager.mPlayerDataPool.LordID == req.resultList[i].roleId)
             {
                
                 break;
@@ -29,9 +29,9 @@ public class HeroResult : MonoBehaviour {
         // Only as many rows are filled as there are players; the rest keep their old text.
         for (int i = 0; i < Results.Length; i++ )
         {
-            if (i < req.PlayerInfo.Count)
+            if (i < req.resultList.Count)
             {
-                Results[i].InitValue(req.PlayerInfo[i], longjadd);
+                Results[i].InitValue(req.resultList[i], longjadd);
             }
             else
             {

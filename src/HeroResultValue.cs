@@ -13,11 +13,11 @@ public class HeroResultValue : MonoBehaviour
     
     public void InitValue(PBHeroTowerResult result , long LongJAdd)
     {
-        rolename.text = result.Name;
-        killnum.text =  "击杀 " + result.KillNum;
-        deadnum.text = "死亡 " + result.DeadNun;
+        rolename.text = result.roleName;
+        killnum.text =  "击杀 " + result.kill_count;
+        deadnum.text = "死亡 " + result.dead_count;
         // Every row shows the same shared LongJAdd, not a per-player value.
         longjin.text = "" + LongJAdd;
-        jiFen.text = ""+result.Score;
+        jiFen.text = ""+result.score;
     }
 }

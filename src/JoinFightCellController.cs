@@ -32,6 +32,6 @@ public class JoinFightCellController : MonoBehaviour
 	/// </summary>
 	void OnSetOrder()
 	{
-        LKGame.NotifyDelegate("LKGVE_Notify_ChooseFighter_Selected", m_gangID);
+        Client.DoChooseUnionMember(m_gangID);
 	}
 }

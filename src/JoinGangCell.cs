@@ -22,8 +22,8 @@ public class JoinGangCell : MonoBehaviour
     public void SetCell(PBUnionMember cell)
     {
 		member = cell;
-        m_NameLabel.text = cell.name;
-        m_ServerLabel.text = cell.server;
+        m_NameLabel.text = cell.gang_name;
+        m_ServerLabel.text = cell.server_name;
     }
 
     void OnControl()
@@ -31,7 +31,7 @@ public class JoinGangCell : MonoBehaviour
 		// No notice is sent before SetCell has given a member.
 		if( member != null )
 		{
-			Client.DoRefreshJoinGangCell(member.roleID);
+			Client.DoRefreshJoinGangCell(member.gang_id);
 		}
     }
 

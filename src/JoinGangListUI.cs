@@ -13,7 +13,7 @@ public class JoinGangListUI : MonoBehaviour {
 		C2SKingJoinBattleSet send = new C2SKingJoinBattleSet();
 		// A gang ID of zero or less sends nothing.
 		if( PlayerDataMgr.singleton.PlayerInfoEx.gangID > 0 ) {
-			send.gangID = PlayerDataMgr.singleton.PlayerInfoEx.gangID;
+			send.gangId = PlayerDataMgr.singleton.PlayerInfoEx.gangID;
 			CClientSendMessage.Send(CMD.C2S_KING_JOIN_BATTLE_SET, send);
 		}
     }

@@ -22,6 +22,15 @@ public class KingSystemManager : GangBaseSystem
     /// </summary>
     List<KingBattleParticipants> mKingBattleParticipants = new List<KingBattleParticipants>();
     int miResult;
+    /// <summary>
+    /// The battle's players as the king battle shows them, each found by its role id.
+    /// </summary>
+    List<CKPlayer> mPlayers = new List<CKPlayer>();
+
+    CKPlayer GetCKPlayer(long roleid)
+    {
+        return mPlayers.Find(p => p.roleid == roleid);
+    }
 
     public S2CKingBattleEnter KingBattleEnter
     {
@@ -52,7 +61,7 @@ public class KingSystemManager : GangBaseSystem
     	if (pbup == null)
     		return;
     	// Nothing is updated unless the local player is already in this battle's player list.
-    	CKPlayer player = GetCKPlayer(pbup.roleid);
+    	CKPlayer player = GetCKPlayer(pbup.player.role_id);
     	if (player == null)
     		return;
 
@@ -60,11 +69,11 @@ public class KingSystemManager : GangBaseSystem
     	{
 			// The role id is formatted and parsed back because CKPlayer.roleid is an int while the
 			// protocol id is wider; an id past int range throws OverflowException.
-			player.roleid = Int32.Parse(pbup.roleid.ToString());
+			player.roleid = Int32.Parse(pbup.player.role_id.ToString());
 			player.m_nIcon = pbup.icon;
-			player.m_strRoleName = pbup.rolename;
+			player.m_strRoleName = pbup.player.name;
 			player.sex = pbup.sex;
-			player.m_nProf = pbup.prof;
+			player.m_nProf = pbup.player.occupation;
 			player.guild_title = pbup.guild_title;
 
 			// An Id of -1 means no hero is spawned for this player yet, so only the stored data
@@ -73,7 +82,7 @@ public class KingSystemManager : GangBaseSystem
 			{
 				Hero hero=KingBattleEntity.Instance().GetHero(player.Id);
 				if(hero!=null)
-					hero.playerName = pbup.rolename;
+					hero.playerName = pbup.player.name;
 			}
     	}
     }

@@ -45,7 +45,7 @@ public class MemberCell : MonoBehaviour
     {
         if (member != null)
         {
-            Client.DoChooseUnionMember(member.roleID);
+            Client.DoChooseUnionMember(member.roleId);
         }
     }
 

@@ -20,6 +20,7 @@ public class MemberListController : MonoBehaviour
 
     void OnEnable()
     {
+        PlayerDataMgr.MemberListDelegate += OnMemberLoaded;
     }
     void OnDisable()
     {

@@ -22,8 +22,8 @@ public class NewTigerController : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        // The count is refreshed once at start using the NewTigerGet counter.
-        OnUpdateTimes(DayCountEnum.NewTigerGet);
+        // The count is refreshed once at start using the slot-machine counter.
+        OnUpdateTimes(DayCountEnum.DC_SLOT_MACHINE);
     }
 
     void OnUpdateTimes(DayCountEnum daycount)

@@ -14,7 +14,7 @@ public class OpenGvGUICondition_KingDom : OpenGvGUICondition {
 	{
 		// Load starts before the base shows the mask; a load that finishes at once still runs the
 		// close.
-		CResLoader.LoadPrefabs("Interface/KingDom", LoadPrefabOver);
+		LoadPrefabOver(ResourceLibrary.GetUIInstance("KingDom"));
 		base.CheckUIStatus();
 		
 	}

@@ -16,7 +16,7 @@ public class OpenGvGUICondition_KingUnion : OpenGvGUICondition {
 		// Added before loading starts so a role-info packet during the load is not missed.
 		Client.Instance.GetClientHandle().Register((int)CMD.S2C_ROLE_INFO, pkt => HandlePck(pkt));
 
-		CResLoader.LoadPrefabs("Interface/UnionWinner", LoadPrefabOver);
+		LoadPrefabOver(ResourceLibrary.GetUIInstance("UnionWinner"));
 		base.CheckUIStatus();
 	}
 

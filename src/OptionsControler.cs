@@ -31,12 +31,12 @@ public class OptionsControler : MonoBehaviour
     void Awake() 
     {
         // Registered in Awake, so the bind event is received even while the menu is hidden.
-        MessageBoxExt.Instance.Push(EventDefine.OnBindOK, OnBindOk);
+        CEventSystem.Instance.AddEventListener<string>(EGameEvent.eGameEvent_BindOK, OnBindOk);
     }
 
-    void Destroy() 
+    void OnDestroy() 
     {
-        MessageBoxExt.Instance.Remove(EventDefine.OnBindOK, OnBindOk);
+        CEventSystem.Instance.RemoveEventListener<string>(EGameEvent.eGameEvent_BindOK, OnBindOk);
     }
 
     /// <summary>
@@ -80,17 +80,17 @@ public class OptionsControler : MonoBehaviour
     {
     }
 
-    private void OnChangeVolume(float val) { }
+    private void OnChangeVolume(float val) { SystemConfigManager.Singleton().systemconf.Volume = val; }
 
-    private void OnChangeBackMusic(float val) { }
+    private void OnChangeBackMusic(float val) { SystemConfigManager.Singleton().systemconf.Backmusic = val; }
 
-    private void OnSaveVolume(float val) { }
+    private void OnSaveVolume(float val) { SystemConfigManager.Singleton().systemconf.Volume = val; }
 
-    private void OnCheckHidePlayers(bool hide) { }
+    private void OnCheckHidePlayers(bool hide) { SystemConfigManager.Singleton().systemconf.HidePlayers = hide; }
 
-    private void OnCheckShake(bool shake) { }
+    private void OnCheckShake(bool shake) { SystemConfigManager.Singleton().systemconf.Shake = shake; }
 
-    private void OnCheckMute(bool Mute) { }
+    private void OnCheckMute(bool Mute) { SystemConfigManager.Singleton().systemconf.Mute = Mute; }
 
     void OnDisable() 
     {

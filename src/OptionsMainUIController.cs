@@ -23,14 +23,14 @@ public partial class OptionsMainUIController : MonoBehaviour
     {
         // Cost activity events show or hide the server award entry. Each registration is removed
         // again in OnDestroy.
-        MessageBoxExt.Instance.Push(EventDefine.OnCostActive, OpenServerAward);
-        MessageBoxExt.Instance.Push(EventDefine.OnCostDeActive, CloseServerAward);
+        CEventSystem.Instance.AddEventListener<E_COST_ACTIVE>(EGameEvent.eGameEvent_CostActive, OpenServerAward);
+        CEventSystem.Instance.AddEventListener<E_COST_ACTIVE>(EGameEvent.eGameEvent_CostDeActive, CloseServerAward);
     }
 
     void OnDestroy()
     {
-        MessageBoxExt.Instance.Remove(EventDefine.OnCostActive, OpenServerAward);
-        MessageBoxExt.Instance.Remove(EventDefine.OnCostDeActive, CloseServerAward);
+        CEventSystem.Instance.RemoveEventListener<E_COST_ACTIVE>(EGameEvent.eGameEvent_CostActive, OpenServerAward);
+        CEventSystem.Instance.RemoveEventListener<E_COST_ACTIVE>(EGameEvent.eGameEvent_CostDeActive, CloseServerAward);
     }
 
     private void OpenServerAward(E_COST_ACTIVE activeInHierarchy) { }
@@ -41,7 +41,7 @@ public partial class OptionsMainUIController : MonoBehaviour
 
     void OnEnable()
     {
-        bool isKakao = SceneMgr.Instance.IsKakaoScene();
+        bool isKakao = ResourceTemplate.GetHardcodeSingleValue(PlatformSDKConfig.IsShowKakaoLogoutBtnInOption) == 1;
         Btn91.SetActive(false);
         KakaoLogoutBtn.SetActive(isKakao);
         // These platform accounts are managed by the platform, so the account button is hidden for
@@ -90,7 +90,10 @@ public partial class OptionsMainUIController : MonoBehaviour
     {
     }
 
-    private void OnShowServerTime(string time) { }
+    private void OnShowServerTime(string time) { serverTimeLabel.text = time; }
+
+    // The V360 server time, as the web reply's text.
+    private void H60GetServerTime(string time) { OnShowServerTime(time); }
 
     private void TickLocalServerTime() { }
 

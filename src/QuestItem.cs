@@ -66,6 +66,8 @@ public class QuestItem : MonoBehaviour
     {
 
         this.m_Quest = quest;
+        // A new row's OnEnable runs before the table puts it under its cell; by now it is there.
+        mTableViewCell = m_QuestUI.questTableView.GetCell(gameObject.transform.parent);
 
         Init();
 

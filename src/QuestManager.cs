@@ -561,6 +561,21 @@ public class QuestManager
         return ref m_NoCount;
     }
 
+    /// <summary>
+    /// The quests of a page of the quest window: 0 accepted (also those ready to hand in),
+    /// 1 acceptable, 2 today's daily quests.
+    /// </summary>
+    public List<Quest> GetQuestList(int page)
+    {
+        List<int> ids = new List<int>(page == 2 ? m_DailyQuests : page == 1 ? m_AcceptableQuests : m_AcceptedQuests);
+        if (page == 0)
+            ids.AddRange(m_FinishableQuests);
+        List<Quest> list = new List<Quest>();
+        foreach (int id in ids)
+            list.Add(m_Quests[id]);
+        return list;
+    }
+
     public bool IsDailyQuestEmpty()
     {
         return m_DailyQuests.Count == 0;

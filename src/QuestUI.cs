@@ -45,13 +45,13 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
     void Awake()
     {
         // The window closes whenever a quest goal changes state.
-        EventDispatcher.AddEventListener(QuestEvent.QUEST_GOAL_STATE_CHANGED, OnClose);
+        CEventSystem.Instance.AddEventListener(EGameEvent.eGameEvent_QuestGoalStateChanged, OnClose);
         questTableView.dataSource = this;
     }
 
     void OnDestroy()
     {
-        EventDispatcher.RemoveEventListener(QuestEvent.QUEST_GOAL_STATE_CHANGED, OnClose);
+        CEventSystem.Instance.RemoveEventListener(EGameEvent.eGameEvent_QuestGoalStateChanged, OnClose);
     }
 
     void OnEnable()
@@ -70,6 +70,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnAcceptedActive()
     {
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(0);
         mCurrentPageTag = QuestPageTag.Accepted;
         if (mCurrentQuestList.Count > 0)
         {
@@ -84,6 +85,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnAcceptableActive()
     {
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(1);
         mCurrentPageTag = QuestPageTag.Acceptable;
         if (mCurrentQuestList.Count > 0)
         {
@@ -98,6 +100,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnDailyActive()
     {
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(2);
         mCurrentPageTag = QuestPageTag.Daily;
         if (mCurrentQuestList.Count > 0)
         {
@@ -114,6 +117,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void LoadDailyQuest()
     {
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(2);
         if (mCurrentQuestList.Count > 0)
         {
             NGUITools.SetActive(m_DailyLabel.transform.Find("TopNode").gameObject, true);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The reconnect button. A click asks the logging manager to connect.
+/// The reconnect button. A click connects to the server again.
 /// </summary>
 public class Reconnect : MonoBehaviour
 {
@@ -15,7 +15,7 @@ public class Reconnect : MonoBehaviour
 
     void OnClick()
     {
-        LoggingManager.GetInstance().connect();
+        Client.Instance.GetNetWorkGlobal().Connect();
 
         CloseSelf();
     }

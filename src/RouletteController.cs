@@ -47,12 +47,12 @@ public class RouletteController : MonoBehaviour
     {
         // Removes the listener added in OnEnable. OnDisable does not remove it, so each re-enable
         // adds another.
-        EventDispatcher.RemoveEventListener<DayCountEnum>(RouletteEvent.ROULETTE_FREE_TIMES_UPDATE, FreeNumberUpdate);
+        CEventSystem.Instance.RemoveEventListener<DayCountEnum>(EGameEvent.eGameEvent_RouletteFreeTimesUpdate, FreeNumberUpdate);
     }
 
     void OnEnable()
     {
-        EventDispatcher.AddEventListener<DayCountEnum>(RouletteEvent.ROULETTE_FREE_TIMES_UPDATE, FreeNumberUpdate);
+        CEventSystem.Instance.AddEventListener<DayCountEnum>(EGameEvent.eGameEvent_RouletteFreeTimesUpdate, FreeNumberUpdate);
         RefreshFreePlay();
     }
 
@@ -76,7 +76,7 @@ public class RouletteController : MonoBehaviour
             maxPlayCount = playCount;
             
             // The red diamond shows only when free spins remain and the global flag is 1.
-            bool m_haveDiaminos = GameDataTemplate.GetGlobaValueByKey("roulette_diamond_flash") == 1; 
+            bool m_haveDiaminos = ResourceTemplate.GetHardcodeSingleValue("roulette_diamond_flash") == 1; 
 
             if (freeCount > 0 && m_haveDiaminos) {
                 m_diamondRed.SetActive(true);

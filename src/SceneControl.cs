@@ -327,6 +327,15 @@ public class SceneControl : MonoBehaviour {
 	{
 	}
 
+	/// <summary>
+	/// Puts the role (MainObject) at the end of the scene, SceneTotalLength along x.
+	/// </summary>
+	public void MoveRoleToEnd()
+	{
+		Vector3 pos = MainObject.transform.localPosition;
+		MainObject.transform.localPosition = new Vector3(SceneTotalLength, pos.y, pos.z);
+	}
+
 	public void ClearOrderEnemy()
 	{
 		
@@ -1440,14 +1449,14 @@ public class SceneControl : MonoBehaviour {
     {
         // The listener is added on every enable and removed on every disable, so toggling the
         // component never leaves duplicate registrations.
-        Dispatcher.AddListener(Dispatcher.CLOSE_ON_DISCONNECT, CloseOnDisconnect);
+        CEventSystem.Instance.AddEventListener(EGameEvent.eGameEvent_CloseOnDisconnect, CloseOnDisconnect);
     }
 
     void OnDisable()
     {
         // This must mirror the AddListener call in OnEnable with the same handler, or a disabled
         // controller would still receive disconnect events.
-        Dispatcher.RemoveListener(Dispatcher.CLOSE_ON_DISCONNECT, CloseOnDisconnect);
+        CEventSystem.Instance.RemoveEventListener(EGameEvent.eGameEvent_CloseOnDisconnect, CloseOnDisconnect);
     }
 
     void CloseOnDisconnect()

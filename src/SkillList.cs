@@ -21,6 +21,7 @@ public class RoleSkillData : DBProtoBase
     /// <summary>
     /// Starts at level 0 and locked.
     /// </summary>
+    public int id;                                  // 技能ID
     public SafeInteger skill_level = new SafeInteger(0);
     public bool isLock = true;
     public int skillPos = SkillList.MAX_SKILL_COUNT;

@@ -31,8 +31,8 @@ public class SpeekInfo : MonoBehaviour
     {
         Visible = true;
         UIContext.text = context;
-        uiCamera = GameObjectTable.Instance.UICamera;
-        camera2d = GameObjectTable.Instance.MainCamera;
+        uiCamera = SceneControl.mSelf.mUICamera;
+        camera2d = SceneControl.mSelf.mCamera2D;
         //重置背景图大小
         {
 			Vector2 size = UIContext.font.CalculatePrintedSize(UIContext.text,UIContext.bitmapFont ,UIContext.spacingX);

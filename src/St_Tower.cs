@@ -17,6 +17,10 @@ public class St_Tower
     /// True when this stage has been cleared.
     /// </summary>
     public bool bPass;
+    /// <summary>
+    /// The map the tower stands on (SysTowerConfigMgr.GetArrListBytower_type).
+    /// </summary>
+    public int type;
 }
 #endregion
 
@@ -33,7 +37,34 @@ public class TowerManager
 
     public void Init()
     {
+        mTowerList = new System.Collections.ArrayList();
+    }
 
+    /// <summary>
+    /// The player's record of the tower, or null when the server has sent none.
+    /// </summary>
+    public TowerProtocol GetProtocolById(int id)
+    {
+        foreach (TowerProtocol pro in mTowerList)
+        {
+            if (pro.Id == id)
+                return pro;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// How many towers are open (level above 0).
+    /// </summary>
+    public int GetCurOpenNum()
+    {
+        int num = 0;
+        foreach (TowerProtocol pro in mTowerList)
+        {
+            if (pro.Level > 0)
+                ++num;
+        }
+        return num;
     }
 }
 #endregion

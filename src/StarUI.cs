@@ -108,9 +108,9 @@ public class StarUI : MonoBehaviour
 	void OnEnable()
 	{
         //获得服务器传回来的数据 
-        NotificationCenter.Instance.AddObserver(OnConstellationGet, S2CConstellation.EventName);
+        CEventSystem.Instance.AddEventListener(EGameEvent.eGameEvent_ConstellationGet, OnConstellationGet);
 
-        NotificationCenter.Instance.AddObserver(OnUpdateStarPro, EventName.UpdateStarPro);
+        CEventSystem.Instance.AddEventListener(EGameEvent.eGameEvent_UpdateStarPro, OnUpdateStarPro);
 
 
         // The connection flag is read once per enable and is not refreshed while the screen stays
@@ -155,8 +155,8 @@ public class StarUI : MonoBehaviour
 	
 	void OnDisable()
 	{ 
-        NotificationCenter.Instance.RemoveObserver(OnConstellationGet, S2CConstellation.EventName);
-        NotificationCenter.Instance.RemoveObserver(OnUpdateStarPro, EventName.UpdateStarPro);
+        CEventSystem.Instance.RemoveEventListener(EGameEvent.eGameEvent_ConstellationGet, OnConstellationGet);
+        CEventSystem.Instance.RemoveEventListener(EGameEvent.eGameEvent_UpdateStarPro, OnUpdateStarPro);
 	}
 	
 	void OnConstellationGet()

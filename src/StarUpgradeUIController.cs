@@ -29,7 +29,7 @@ public class StarUpgradeUIController : MonoBehaviour {
         UpgradeBtn.OnClick += OnStarUpgradeBtn;
         UpNextBtn.OnClick += OnStarNextBtn;        
         
-        NotificationCenter.Instance.AddObserver(OnStarUpgrade, S2CUpgradeConstellResult.EventName);
+        CEventSystem.Instance.AddEventListener<PBStar>(EGameEvent.eGameEvent_UpgradeConstellResult, OnStarUpgrade);
         
 
     }
@@ -38,7 +38,7 @@ public class StarUpgradeUIController : MonoBehaviour {
     {
         UpgradeBtn.OnClick -= OnStarUpgradeBtn;
         UpNextBtn.OnClick -= OnStarNextBtn;
-        NotificationCenter.Instance.RemoveObserver(OnStarUpgrade, S2CUpgradeConstellResult.EventName);
+        CEventSystem.Instance.RemoveEventListener<PBStar>(EGameEvent.eGameEvent_UpgradeConstellResult, OnStarUpgrade);
     }
 
 	// Update is called once per frame

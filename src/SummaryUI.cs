@@ -120,7 +120,7 @@ public class SummaryUI : MonoBehaviour
         }
 
         // The role is moved to the end position before the failure panels are shown.
-        GameSceneMgr.Instance.GameLogic.MoveRoleToEnd();
+        SceneControl.mSelf.MoveRoleToEnd();
 
         m_WinBack.SetActive(true);
         m_Grade.SetActive(false);

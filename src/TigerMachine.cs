@@ -62,6 +62,45 @@ public class TigerMachine : MonoBehaviour
     public UISprite CostSprite_2;
     public UISprite CostSprite_3;
 
+    /// <summary>
+    /// 转动中：三个group都停下（OnStopGroupMove）之前
+    /// </summary>
+    public bool IsRouting()
+    {
+        return mWorking;
+    }
+
+    /// <summary>
+    /// delay秒后回调back
+    /// </summary>
+    public void StartCo(float delay, TigerVipStart.callback back)
+    {
+        StartCoroutine(WaitCallback(delay, back));
+    }
+
+    System.Collections.IEnumerator WaitCallback(float delay, TigerVipStart.callback back)
+    {
+        yield return new WaitForSeconds(delay);
+        back(0);
+    }
+
+    /// <summary>
+    /// 按服务器的结果开始转动
+    /// </summary>
+    public void StartArc(int status)
+    {
+        mWorking = true;
+        RollGroup();
+    }
+
+    /// <summary>
+    /// 拉杆：播放按钮动画
+    /// </summary>
+    public void Go(bool state)
+    {
+        PlayBuyBtnAnimation(state);
+    }
+
     void Awake()
     {
 

@@ -24,8 +24,7 @@ public partial class TigerVipStart : MonoBehaviour {
 		// message first, then waits for the StartCo sequence before refreshing the cost labels.
 		Client.Instance.GetClientHandle().Register((int)net_protocol.CMD.S2C_TIGER_ME, (CNetRecvMsg stream) =>
 		{
-			S2CMillionActivityMe pro = new S2CMillionActivityMe();
-			pro.process(stream.m_DataMsg);
+			S2CMillionActivityMe pro = ProtoBuf.Serializer.Deserialize<S2CMillionActivityMe>(stream.m_DataMsg);
 
 			string tip = PeerBoard.GetInstance().GetTipString((int)pro.msg);
 			if (!string.IsNullOrEmpty(tip))
@@ -52,8 +51,7 @@ public partial class TigerVipStart : MonoBehaviour {
 		// starts the spin and a negative one changes nothing.
 		Client.Instance.GetClientHandle().Register((int)net_protocol.CMD.S2C_TIGER_PLAY, (CNetRecvMsg stream) =>
 		{
-			S2CMillionActivityPlay pro = new S2CMillionActivityPlay();
-			pro.process(stream.m_DataMsg);
+			S2CMillionActivityPlay pro = ProtoBuf.Serializer.Deserialize<S2CMillionActivityPlay>(stream.m_DataMsg);
 			
 			string tip = PeerBoard.GetInstance().GetTipString((int)pro.msg);
 			if (!string.IsNullOrEmpty(tip)) {
@@ -118,7 +116,7 @@ public partial class TigerVipStart : MonoBehaviour {
 	void OnClick()
 	{
 		int index = SysGlobalConfigMgr.GetMillionStartType();
-		UIMgr.Instance.UILoadEffectManager.PlayButton(index);
+		UIMgr.Instance.PlayButtonAmimation(string.Format("ui_button_02/ui_button_{0:D3}", index));
 		if (null != Target) {
 			Target.Go(false);
 		}

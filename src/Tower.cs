@@ -31,7 +31,7 @@ public class Tower : MonoBehaviour
 
 	void OnClick()
 	{
-		MainUIController.Instance.ShowTowerEnemyUI (mTower.tower_id);
+		MainUIController.Instance.ShowTowerEnemyUI (mTower.Id);
 	}
 
 	void InitTower()
@@ -39,10 +39,10 @@ public class Tower : MonoBehaviour
 		// For type 1, ids with remainder 0 or 3 mod 6 get the gold background and the rest green;
 		// e.g. id 9 is gold, id 7 is green.
 		if (mTower.type == 1) {
-			if (1 == mTower.tower_id % 6
-			    || 2 == mTower.tower_id % 6
-			    || 4 == mTower.tower_id % 6
-			    || 5 == mTower.tower_id % 6) {
+			if (1 == mTower.Id % 6
+			    || 2 == mTower.Id % 6
+			    || 4 == mTower.Id % 6
+			    || 5 == mTower.Id % 6) {
 				BackSpr.spriteName = "BtnBackGrenn";
 			}
 			else {
@@ -50,12 +50,12 @@ public class Tower : MonoBehaviour
 			}
 		}
 		else {
-			lbl_name.text = mTower.name;
+			lbl_name.text = mTower.Name;
 		}
 		
 		// Ids of 100 and above use their last two digits, zero-padded: 105 gives towerSprite_05, 7
 		// gives towerSprite_07.
-		string sImagse = string.Format("towerSprite_{0:D2}", (mTower.tower_id < 100) ? mTower.tower_id : mTower.tower_id % 100);
+		string sImagse = string.Format("towerSprite_{0:D2}", (mTower.Id < 100) ? mTower.Id : mTower.Id % 100);
 
 		if (NameSpr.atlas.GetSprite (sImagse)!= null) {
 			NameSpr.spriteName = sImagse;
@@ -66,13 +66,13 @@ public class Tower : MonoBehaviour
 
 		// The tower is hidden when there is no protocol or its level is 0 or less; it is grayed
 		// when that level is below the tower's required level.
-		TowerProtocol pro = Client.Instance.GetTowerMgr().GetProtocolById (mTower.tower_id);
+		TowerProtocol pro = Client.Instance.GetTowerMgr().GetProtocolById (mTower.Id);
 		if (null != pro) {
 			if (pro.Level <= 0) {
 				this.gameObject.SetActive (false);
 			}
 
-			if (pro.Level < mTower.level) {
+			if (pro.Level < mTower.UnLockLevel) {
 				NameSpr.color = Globe.GetNameColor (NameColor.gray);
 				lbl_name.color = Globe.GetNameColor(NameColor.gray);
 				BackSpr.enabled = false;

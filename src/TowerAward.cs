@@ -88,7 +88,7 @@ public partial class TowerAward : MonoBehaviour {
 	public void SetAward(net_protocol.S2CActivityOutScene req)
 	{
 		string s_Exp = "", s_Gold = "", s_Item = "";
-		BuildStrByAAward((net_protocol.PBAward)req.award, ref s_Exp, ref s_Gold, ref s_Item);
+		BuildStrByAAward(req.awards, ref s_Exp, ref s_Gold, ref s_Item);
 		
 		mAwardInfos[0,0].text = s_Gold;
 		mAwardInfos[0,1].text = NameColorMgr.GetDropItemName( et_item_category.CurrencyItem, s_Exp);
@@ -99,15 +99,15 @@ public partial class TowerAward : MonoBehaviour {
 	public void SetAward(net_protocol.S2CRooomSceneAward req)
 	{
 		string s_Exp = "", s_Gold = "", s_Item = "";
-		// Reads two entries from awardroles.
-		BuildStrByAAward(req.awardroles[0], ref s_Exp, ref s_Gold, ref s_Item);
+		// Reads two entries from room_award.
+		BuildStrByAAward(req.room_award[0].awards, ref s_Exp, ref s_Gold, ref s_Item);
 		
 		mAwardInfos[0,0].text = s_Gold;
 		mAwardInfos[0,1].text = NameColorMgr.GetDropItemName( et_item_category.CurrencyItem, s_Exp);
 		mAwardInfos[0,2].text = NameColorMgr.GetDropItemName( et_item_category.CurrencyItem, s_Gold);
 		mAwardInfos[0,3].text = s_Item;
 		
-		BuildStrByAAward(req.awardroles[1], ref s_Exp, ref s_Gold, ref s_Item);
+		BuildStrByAAward(req.room_award[1].awards, ref s_Exp, ref s_Gold, ref s_Item);
 		
 		mAwardInfos[1,0].text = s_Gold;
 		mAwardInfos[1,1].text = NameColorMgr.GetDropItemName( et_item_category.CurrencyItem, s_Exp);
@@ -116,32 +116,30 @@ public partial class TowerAward : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Item id 1 is gold and 3 is exp, each defaulting to "0" when absent; a later entry with the
-	/// same id overwrites. Other items become a colored name, X and the count, joined by "||".
+	/// Item id (type) 1 is gold and 3 is exp, counted by param1, each defaulting to "0" when absent;
+	/// a later entry with the same id overwrites. Other items become the item's name, X and the
+	/// count, joined by "||".
 	/// </summary>
-	public static void  BuildStrByAAward(net_protocol.PBAward aw, ref string exp, ref string gold, ref string item){
+	public static void  BuildStrByAAward(System.Collections.Generic.List<net_protocol.PBAward> aw, ref string exp, ref string gold, ref string item){
 		item = "";
 		exp = "0";
 		gold = "0";
 		
-		for(int ii=0; ii<aw.items.Length; ii++){
-			if(aw.items[ii].itemId == 1){
-				gold = aw.items[ii].count.ToString("N0");
-			}else if(aw.items[ii].itemId == 3){
-				exp = aw.items[ii].count.ToString("N0");
+		for(int ii=0; ii<aw.Count; ii++){
+			if(aw[ii].type == 1){
+				gold = aw[ii].param1.ToString("N0");
+			}else if(aw[ii].type == 3){
+				exp = aw[ii].param1.ToString("N0");
 			}else{
 				if(string.IsNullOrEmpty(item))
 				{
-					// An NGUI color tag needs six hex digits, so 0xff becomes "0000ff".
-					string color = Convert.ToString((uint)(aw.items[ii].color), 16).PadLeft(6, '0');
-					string name = string.Format("[{0}]{1}", color, aw.items[ii].name);
-					item = name + "X"+aw.items[ii].count;
+					string name = CDataMgr.Item.GetStrByID(aw[ii].type, CItemTableField.ItemName);
+					item = name + "X"+aw[ii].param1;
 				}
 				else
 				{
-					string color = Convert.ToString((uint)(aw.items[ii].color), 16).PadLeft(6, '0');
-					string name = string.Format("[{0}]{1}", color, aw.items[ii].name);
-					item += "||"+name + "X"+aw.items[ii].count;
+					string name = CDataMgr.Item.GetStrByID(aw[ii].type, CItemTableField.ItemName);
+					item += "||"+name + "X"+aw[ii].param1;
 				}
 			}
 		}

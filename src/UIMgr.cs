@@ -12,6 +12,7 @@ public class UIMgr : Singleton<UIMgr>
 	private Dictionary<UIEnumWIN, GameObject> m_Windows = new Dictionary<UIEnumWIN, GameObject>();
 	private List<UIEnumWIN> m_OpenWindows = new List<UIEnumWIN>();
 	private bool m_LockCursor;
+	private List<KeyValuePair<et_chat_channelid, miwScrollText>> m_ChatMessages = new List<KeyValuePair<et_chat_channelid, miwScrollText>>();
 
 	/// <summary>
 	/// Set while the UI must not take clicks, e.g. while the slot machine turns.
@@ -146,6 +147,14 @@ public class UIMgr : Singleton<UIMgr>
 		Instance.OpenMessageBox(msg, true).SetOnOK(delegate() {
 			Instance.ShowWin((UIEnumWIN)uiType);
 		});
+	}
+
+	/// <summary>
+	/// Posts a message to the chat channel.
+	/// </summary>
+	public void AddChatMessage(et_chat_channelid channel, miwScrollText msg)
+	{
+		m_ChatMessages.Add(new KeyValuePair<et_chat_channelid, miwScrollText>(channel, msg));
 	}
 
 	/// <summary>

@@ -2093,7 +2093,7 @@ public class AnimationNodeIns
 public class AnimationStatusIns : AnimationNodeIns
 {
     private float m_fFadeTime;           //渐隐时间
-    public FadeColorMode m_eFadeColorMode = FadeColorMode.eFCM_None;      //渐变色
+    public FadeColorMode m_eFadeColorMode = FadeColorMode.E_FCM_Default;      //渐变色
 
     private string/*file*/ m_strEffectFile;      //开始效果的文件名
     private string/*name*/ m_strEffectName;      //开始效果的名字

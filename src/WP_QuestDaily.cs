@@ -675,23 +675,23 @@ public class QuestEffectPlay : MonoBehaviour
         Logger.Debug("in Awake Play Effect, command window is:" + this.cams.activeSelf);
         setcamsVis(false);
         Logger.Debug("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
-        EventDispatcher.AddEventListener<int>(QuestEvent.UPDATE_QUEST_TYPE, PlayAcceptedEffect);
-        EventDispatcher.AddEventListener<int>(QuestEvent.QUEST_GOAL_STATE_CHANGED, PlayFinishedEffect);
+        CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_UpdateQuestType, PlayAcceptedEffect);
+        CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_QuestGoalStateChanged, PlayFinishedEffect);
 
-        EventDispatcher.AddEventListener<int>(QuestEvent.DAILY_QUEST_TYPE, PlayDailyAcceptedEffect);
+        CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_DailyQuestType, PlayDailyAcceptedEffect);
 
-        EventDispatcher.AddEventListener<int>(QuestEvent.DAILY_QUEST_GOAL_STATE_CHANGED, PlayDailyFinishedEffect);
-        EventDispatcher.AddEventListener<long, int>(CityGlobal.EVENT_ONLEVELUP, OnUpdateCityLevel);
+        CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_DailyQuestGoalStateChanged, PlayDailyFinishedEffect);
+        CEventSystem.Instance.AddEventListener<long, int>(EGameEvent.eGameEvent_CityLevelUp, OnUpdateCityLevel);
     }
 
     void OnDestroy()
     {
-        EventDispatcher.RemoveEventListener<int>(QuestEvent.UPDATE_QUEST_TYPE, PlayAcceptedEffect);
-        EventDispatcher.RemoveEventListener<int>(QuestEvent.QUEST_GOAL_STATE_CHANGED, PlayFinishedEffect);
+        CEventSystem.Instance.RemoveEventListener<int>(EGameEvent.eGameEvent_UpdateQuestType, PlayAcceptedEffect);
+        CEventSystem.Instance.RemoveEventListener<int>(EGameEvent.eGameEvent_QuestGoalStateChanged, PlayFinishedEffect);
 
-        EventDispatcher.RemoveEventListener<int>(QuestEvent.DAILY_QUEST_TYPE, PlayDailyAcceptedEffect);
-        EventDispatcher.RemoveEventListener<int>(QuestEvent.DAILY_QUEST_GOAL_STATE_CHANGED, PlayDailyFinishedEffect);
-        EventDispatcher.RemoveEventListener<long, int>(CityGlobal.EVENT_ONLEVELUP, OnUpdateCityLevel);
+        CEventSystem.Instance.RemoveEventListener<int>(EGameEvent.eGameEvent_DailyQuestType, PlayDailyAcceptedEffect);
+        CEventSystem.Instance.RemoveEventListener<int>(EGameEvent.eGameEvent_DailyQuestGoalStateChanged, PlayDailyFinishedEffect);
+        CEventSystem.Instance.RemoveEventListener<long, int>(EGameEvent.eGameEvent_CityLevelUp, OnUpdateCityLevel);
 
         System.GC.Collect();
     }

@@ -1307,6 +1307,14 @@ namespace net_protocol
                 _loseBase = value;
             }
         }
+
+        private int _LongJAdd;
+        [ProtoMember(5, IsRequired=false, Name="LongJAdd", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int LongJAdd
+        {
+            get { return _LongJAdd; }
+            set { _LongJAdd = value; }
+        }
         IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 

@@ -68,6 +68,13 @@ namespace net_protocol
             set { _type = value; }
         }
 
+        private readonly global::System.Collections.Generic.List<PBAward> _awardList = new global::System.Collections.Generic.List<PBAward>();
+        [global::ProtoBuf.ProtoMember(7, Name="awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<PBAward> awardList
+        {
+            get { return _awardList; }
+        }
+
         /// <summary>
         /// Keeps fields the contract does not declare.
         /// </summary>

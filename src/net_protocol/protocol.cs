@@ -740,6 +740,27 @@ namespace net_protocol
 	    get { return _life; }
 	    set { _life = value;}
 	  }
+	  private int _icon;
+	  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	  public int icon
+	  {
+	    get { return _icon; }
+	    set { _icon = value;}
+	  }
+	  private int _sex;
+	  [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	  public int sex
+	  {
+	    get { return _sex; }
+	    set { _sex = value;}
+	  }
+	  private int _guild_title;
+	  [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name="guild_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	  public int guild_title
+	  {
+	    get { return _guild_title; }
+	    set { _guild_title = value;}
+	  }
 	  private global::ProtoBuf.IExtension extensionObject;
 	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
