@@ -1,0 +1,161 @@
+using System.IO;
+using System.Text;
+using net_protocol;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	// Quests, tower, slot machine, wheel and popups, each driven from its entry with stand-in widgets.
+	[Collection("Engine")]
+	public class ScreensPart1Tests
+	{
+		static T W<T>(string name, GameObject parent = null) where T : Component
+		{
+			GameObject go = new GameObject(name);
+			if (parent != null) go.transform.SetParent(parent.transform);
+			return go.AddComponent<T>();
+		}
+
+		static GameObject WithChild(string child)
+		{
+			GameObject go = new GameObject("Label");
+			new GameObject(child).transform.SetParent(go.transform);
+			return go;
+		}
+
+		static void Begin()
+		{
+			EngineHost.Reset();
+			UIMgr.Instance.CleanUIs();
+			if (Client.Instance.GetClientHandle() == null)
+				Client.Instance.Init();
+		}
+
+		[Fact]
+		public void QuestWindowListsTodaysDailyQuestsWithTheirRewards()
+		{
+			Begin();
+			QuestManager quests = QuestManager.GetInstance();
+			quests.Init();
+			quests.InitDailyQuest(new System.Collections.Generic.List<PBQuestState> {
+				new PBQuestState { quest_id = 7, state = (int)QuestState.QS_Acceptable, level = 2 },
+				new PBQuestState { quest_id = 8, state = (int)QuestState.QS_Accepted, level = 1 } });
+			quests.GetQuestList(2)[1].gold = 50;
+
+			GameObject row = new GameObject("QuestRow");
+			row.SetActive(false);
+			QuestItem item = row.AddComponent<QuestItem>();
+			item.m_Back = W<UISlicedSprite>("Back", row);
+			item.m_Button = W<UILabel>("Button", row);
+			item.m_QuestName = W<UILabel>("Name", row); item.m_RequestTitle = W<UILabel>("RequestTitle", row);
+			item.m_AwardTitle = W<UILabel>("AwardTitle", row); item.m_Request = W<UILabel>("Request", row);
+			item.m_Award = W<UILabel>("Award", row);
+			item.m_Line1 = W<UISprite>("Line1", row); item.m_Line3 = W<UISprite>("Line3", row);
+
+			GameObject win = new GameObject("QuestUI");
+			win.SetActive(false);
+			QuestUI ui = win.AddComponent<QuestUI>();
+			item.m_QuestUI = ui;
+			ui.m_QuestItemPreb = row;
+			ui.questTableView = W<QuestTableView>("Table", win);
+			ui.m_AcceptedLabel = WithChild("TopNode"); ui.m_DailyLabel = WithChild("TopNode");
+			ui.m_DailyQuestCountPreb = new GameObject("Count");
+			row.SetActive(true);
+			win.SetActive(true);
+
+			QuestItem[] rows = ui.questTableView.GetComponentsInChildren<QuestItem>();
+			Assert.Equal(2, rows.Length);
+			Assert.Equal(InnerLocalization.Instance.GetText("QUEST_TEXT_MONEY") + "*50", rows[1].m_Award.text);
+			Assert.True(ui.m_DailyLabel.transform.Find("TopNode").gameObject.activeSelf);
+			Assert.False(ui.m_AcceptedLabel.transform.Find("TopNode").gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void TowerWithoutARecordIsHiddenAndItsClickShowsItsEnemies()
+		{
+			Begin();
+			new GameObject("MainUI").AddComponent<MainUIController>();
+			Tower tower = W<Tower>("Tower");
+			tower.NameSpr = W<UISprite>("Name"); tower.BackSpr = W<UISprite>("Back"); tower.lbl_name = W<UILabel>("Label");
+			tower.NameSpr.atlas = W<UIAtlas>("Atlas");
+			tower.NameSpr.atlas.spriteList.Add(new UISpriteData { name = "towerSprite_09" });
+			tower.STower = new St_Tower { Id = 9, type = 1, UnLockLevel = 3 };
+
+			tower.SendMessage("OnClick");
+			Assert.Equal(9, MainUIController.Instance.m_TowerEnemyID);
+			Assert.Equal(UIEnumWIN.TOWER_ENEMY_WIN, UIMgr.Instance.GetCurrentUIWindow());
+
+			EngineHost.RunFrame();
+			Assert.Equal("towerSprite_09", tower.NameSpr.spriteName);
+			Assert.Equal("BtnBackGold", tower.BackSpr.spriteName);
+			Assert.False(tower.gameObject.activeSelf);
+			GameObject number = new GameObject("Number");
+			number.SetActive(false);
+			UILabel count = number.AddComponent<UILabel>();
+			number.AddComponent<TowerNumber>();
+			number.SetActive(true);
+			Assert.Equal("0", count.text);
+		}
+
+		[Fact]
+		public void SlotMachineLampPlaysItsFramesAndReportsTheEnd()
+		{
+			EngineHost.Reset();
+			BoultAnimation lamp = W<BoultAnimation>("Lamp");
+			lamp.gameObject.AddComponent<UISprite>();
+			bool ended = false;
+			lamp.SetSpriteName("lamp0"); lamp.SetSpriteName("lamp1"); lamp.SetSpriteName("lamp2");
+
+			lamp.PlayOneMoment(0.3f, 3, delegate() { ended = true; });
+			while (Time.time < 0.25f) EngineHost.RunFrame();
+			Assert.Equal("lamp2", lamp.GetComponent<UISprite>().spriteName);
+			Assert.False(ended);
+			while (Time.time < 0.5f) EngineHost.RunFrame();
+			Assert.False(lamp.enabled);
+			Assert.True(ended);
+		}
+
+		[Fact]
+		public void WheelWithoutFreeSpinsShowsTheCostOfTheNextSpin()
+		{
+			Begin();
+			MemoryStream ms = new MemoryStream();
+			BinaryWriter w = new BinaryWriter(ms);
+			w.Write(Encoding.ASCII.GetBytes("WDB")); w.Write((ushort)1); w.Write((byte)0); w.Write((byte)2);
+			foreach (string column in new[] { "id", "config1" }) { w.Write((byte)1); w.Write(column.Length); w.Write(Encoding.ASCII.GetBytes(column)); }
+			w.Write(1); w.Write((int)BasicGlobalID.TURNTABLE_COST_ID);
+			w.Write((int)BasicGlobalID.TURNTABLE_COST_ID); w.Write(30);
+			WDBData config = new WDBData();
+			config.LoadNDB(ms.ToArray(), null);
+			CDataMgr.GameConfig = config;
+
+			GameObject go = new GameObject("Roulette");
+			go.SetActive(false);
+			RouletteController wheel = go.AddComponent<RouletteController>();
+			wheel.m_freeTips0 = W<UILabel>("Free"); wheel.m_freeTips1 = W<UILabel>("Cost"); wheel.m_myScore = W<UILabel>("Score");
+			go.SetActive(true);
+
+			Assert.False(wheel.m_freeTips0.gameObject.activeSelf);
+			Assert.Equal("30", wheel.m_freeTips1.text);
+			Assert.Equal("0", wheel.m_myScore.text);
+		}
+
+		[Fact]
+		public void DamagePanelShowsEachSidesShareOfTheDamage()
+		{
+			EngineHost.Reset();
+			DamagePanleUI panel = W<DamagePanleUI>("Damage");
+			DamageUI side = panel.m_OneselfDamage = W<DamageUI>("Self");
+			side.m_PhysicalBar = W<DamageBarUI>("Physical");
+			side.m_PhysicalBar.m_Bar = W<UISlider>("Bar"); side.m_PhysicalBar.m_Label = W<UILabel>("Label");
+			side.m_PhysicalBar.m_DisplayPercent = true;
+
+			panel.SetOneselfValue(30, 50, 20);
+			panel.SetDuiFangValue(1, 1, 1);
+
+			Assert.Equal(0.3f, side.m_PhysicalBar.m_Bar.value, 3);
+			Assert.StartsWith("30", side.m_PhysicalBar.m_Label.text);
+		}
+	}
+}
