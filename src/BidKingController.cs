@@ -18,13 +18,14 @@ public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSource
     private float mDelta;
 
     void OnEnable() {
-      
+        Client.Instance.UpdateKingPowerTime += UpdateKingPowerTimes;
 
         RefreshUI();
     }
 
     void OnDisable()
     {
+        Client.Instance.UpdateKingPowerTime -= UpdateKingPowerTimes;
     }
 
     void RefreshUI()

@@ -16,19 +16,19 @@ public enum SystemEvent
 public enum EGameEvent
 {
     eGameEvent_OnResponsePing = 1001,
-    eGameEvent_UpdateQuestType,                 // 接受任务: quest id
-    eGameEvent_QuestGoalStateChanged,           // 任务目标完成: quest id
-    eGameEvent_DailyQuestType,                  // 接受日常任务: quest id
-    eGameEvent_DailyQuestGoalStateChanged,      // 日常任务目标完成: quest id
-    eGameEvent_CityLevelUp,                     // 主城升级: role id, level
-    eGameEvent_RouletteFreeTimesUpdate,         // 转盘免费次数: DayCountEnum
-    eGameEvent_ConstellationGet,                // 星座数据到达
-    eGameEvent_UpdateStarPro,                   // 星石/成功率标签
-    eGameEvent_UpgradeConstellResult,           // 星座升级结果: PBStar
-    eGameEvent_CostActive,                      // 消费活动开启: E_COST_ACTIVE
-    eGameEvent_CostDeActive,                    // 消费活动关闭: E_COST_ACTIVE
-    eGameEvent_BindOK,                          // 账号绑定成功: message
-    eGameEvent_CloseOnDisconnect,               // 断线, 场景关闭
+    eGameEvent_UpdateQuestType,                 // a quest taken: quest id
+    eGameEvent_QuestGoalStateChanged,           // a quest goal reached: quest id
+    eGameEvent_DailyQuestType,                  // a daily quest taken: quest id
+    eGameEvent_DailyQuestGoalStateChanged,      // a daily quest goal reached: quest id
+    eGameEvent_CityLevelUp,                     // the city levelled up: role id, level
+    eGameEvent_RouletteFreeTimesUpdate,         // the roulette free uses changed: DayCountEnum
+    eGameEvent_ConstellationGet,                // the constellations arrived
+    eGameEvent_UpdateStarPro,                   // star stone / success labels changed
+    eGameEvent_UpgradeConstellResult,           // a constellation upgrade result: PBStar
+    eGameEvent_CostActive,                      // a cost activity opened: E_COST_ACTIVE
+    eGameEvent_CostDeActive,                    // a cost activity closed: E_COST_ACTIVE
+    eGameEvent_BindOK,                          // the account was bound: message
+    eGameEvent_CloseOnDisconnect,               // the connection is lost: the scene closes
 }
 
 /// <summary>

@@ -738,6 +738,11 @@ public partial class Client : Singleton<Client>
         return m_Items;
     }
 
+    public CInventory GetInventory()
+    {
+        return m_Inventory;
+    }
+
 
     public SkillList GetSkillList()
     {

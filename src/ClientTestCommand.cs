@@ -794,6 +794,14 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 
 	private void CommandLookBag(string command, string[] command_params)
 	{
+		int used, total;
+		CInventory inventory = Client.Instance.GetInventory();
+		inventory.GetMainBagSpace(out used, out total);
+		Logger.Debug("Bag: ", used, "/", total);
+		inventory.GetGemBagSpace(out used, out total);
+		Logger.Debug("Gem bag: ", used, "/", total);
+		inventory.GetBankSpace(out used, out total);
+		Logger.Debug("Bank: ", used, "/", total);
 	}
 
 	//整理背包

@@ -2,9 +2,10 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The start class, on the root object of the first scene. Awake initialises the client and reads the
-/// settings (Config/settings: the server's address and the saved account), Start logs in, and Update
-/// runs the client each frame.
+/// The start class, on the root object of the first scene. Awake initialises the client, reads the
+/// settings (Config/settings: the server's address and the saved account) and puts the platform SDK's
+/// receiver on this object; Start checks the bundles and sets the SDK going, whose init and login lead
+/// to the game's login (PlatformSDKController); Update runs the client each frame.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -18,11 +19,14 @@ public class GameManager : MonoBehaviour
 		gmApp = this;
 		Client.Instance.Init();
 		ReadSettings();
+		gameObject.AddComponent<PayControl>();
+		gameObject.AddComponent<PlatformSDKController>();
 	}
 
 	void Start()
 	{
-		LoginControl.Self.NormalLogin();
+		Client.Instance.GetBundleManager().DoInit();
+		PlatformSDKController.mSelf.InitSDK();
 	}
 
 	void Update()

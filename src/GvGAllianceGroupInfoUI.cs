@@ -73,7 +73,7 @@ public class GvGAllianceGroupInfoUI : MonoBehaviour
     void RefreshUI(long gangID)
     {
     }
-    // 升职：职位的数值越小越高
+    // A smaller job value is the higher job, so promotion subtracts one.
     void OnJobUp()
     {
         SendJob(m_job - 1);

@@ -15,9 +15,11 @@ public class JoinGangCell : MonoBehaviour
 
     void OnEnable()
     {
+        Client.Instance.RefreshJoinGangCell += RefreshJoinGangCell;
     }
     void OnDisable()
     {
+        Client.Instance.RefreshJoinGangCell -= RefreshJoinGangCell;
     }
     public void SetCell(PBUnionMember cell)
     {
@@ -35,7 +37,9 @@ public class JoinGangCell : MonoBehaviour
 		}
     }
 
+    // Only the row of the chosen gang shows the selection mark.
     void RefreshJoinGangCell(long id)
     {
+        m_select.SetActive(member != null && member.gang_id == id);
     }
 }

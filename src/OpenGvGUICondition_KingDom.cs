@@ -12,10 +12,9 @@ public class OpenGvGUICondition_KingDom : OpenGvGUICondition {
 
 	override public void CheckUIStatus()
 	{
-		// Load starts before the base shows the mask; a load that finishes at once still runs the
-		// close.
-		LoadPrefabOver(ResourceLibrary.GetUIInstance("KingDom"));
+		// The base shows the mask before the load, so a load that finishes at once removes it.
 		base.CheckUIStatus();
+		LoadPrefabOver(ResourceLibrary.GetUIInstance("KingDom"));
 		
 	}
 }

@@ -88,6 +88,7 @@ public partial class OptionsMainUIController : MonoBehaviour
 
     void OnDisable()
     {
+        CancelInvoke("TickLocalServerTime");
     }
 
     private void OnShowServerTime(string time) { serverTimeLabel.text = time; }
@@ -95,7 +96,13 @@ public partial class OptionsMainUIController : MonoBehaviour
     // The V360 server time, as the web reply's text.
     private void H60GetServerTime(string time) { OnShowServerTime(time); }
 
-    private void TickLocalServerTime() { }
+    // Shows the client's server time again each second while the page is open.
+    private void TickLocalServerTime()
+    {
+        localServerTime = Client.Instance.CurrentTime;
+        serverTimeLabel.text = localServerTime;
+        Invoke("TickLocalServerTime", 1f);
+    }
 
     private void JumpTo() { }
 

@@ -166,6 +166,9 @@ public class PlatformSDKController : MonoBehaviour {
 		//获取设备信息判断接收信年等插件初始化完成之后 才將值傳送給SDK
 		//判断接收消息
 		SendMessageToSdkHelp.SendMsgToSdk("onReceiveRemoteNotification","");
+
+		// SDK 初始化完成后登录: its answer CallU3dLogin starts the game's login
+		SdkManager.platformAPI.U3dLogin("");
 	}
 
 	void CallU3dLogin(string msg)

@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using net_protocol;
 using EasyMotion2D;
+using UnityEngine.EventSystems;
 
 /// <summary>
 /// One daily-quest row in the quest table. It shows the quest's reward, accept, pay and refresh

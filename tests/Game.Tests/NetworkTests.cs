@@ -10,6 +10,7 @@ using Xunit;
 
 namespace Game.Tests
 {
+	[Collection("Engine")]
 	public class NetworkTests : IReaderHandleMessage, ILogicHandleMessage, IDisposable
 	{
 		readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);

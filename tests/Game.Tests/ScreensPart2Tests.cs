@@ -29,6 +29,7 @@ namespace Game.Tests
 				m_Listener.Start();
 				m_Client.Connect((IPEndPoint)m_Listener.LocalEndpoint);
 				m_Server = m_Listener.AcceptSocket();
+				m_Server.ReceiveTimeout = 5000;
 				CClientSendMessage.sender = new CNetSendMsgBuilder();
 				CClientSendMessage.sender.m_Socket = m_Client;
 				CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
@@ -210,6 +211,13 @@ namespace Game.Tests
 			UnityEngine.Object.DestroyImmediate(map.gameObject);
 			Assert.Equal("Sunland", island.lbl_name.text);
 
+			OpenGvGUICondition_KingDom opener = new GameObject("OpenKingDom").AddComponent<OpenGvGUICondition_KingDom>();
+			opener.CheckUIStatus();
+			EngineHost.RunFrame();
+			Assert.NotNull(GameObject.Find("KingDom"));
+			Assert.Null(GameObject.Find("KRealActReceiver"));
+			Assert.True(opener == null);
+
 			using (Wire wire = new Wire())
 			{
 				HelpRuleController help = Off<HelpRuleController>("Help");
@@ -217,10 +225,11 @@ namespace Game.Tests
 				help.gameObject.SetActive(true);
 				Assert.Equal(1001, wire.Read<PBInt>(CMD.C2S_KING_WORLD_MAP_INFO).int_value);
 
+				int level = PlayerDataPool.Instance.LordData.Level;
 				PlayerDataPool.Instance.LordData.Level = 12;
 				LordManager.singleton.KingGVEInfo.selfGVEInfo.gangID = 9;
 				bool passed = new GameObject("Opener").AddComponent<OpenGvGUICondition_KingUnion>().HandlePck(new CNetRecvMsg { m_nMsgID = (int)CMD.S2C_ROLE_INFO });
-				PlayerDataPool.Instance.LordData.Level = 0;
+				PlayerDataPool.Instance.LordData.Level = level;
 				Assert.False(passed);
 				Assert.Equal(9, wire.Read<PBLong>(CMD.C2S_KING_SELF_UNION_INFO).long_value);
 			}
@@ -249,6 +258,17 @@ namespace Game.Tests
 			fight.gameObject.SetActive(false);
 
 			Assert.Equal("00:01:04", fight.m_TimeLabel.text);
+
+			JoinGangCell[] cells = new JoinGangCell[2];
+			for (int i = 0; i < 2; i++)
+			{
+				cells[i] = new GameObject("Gang" + i).AddComponent<JoinGangCell>();
+				cells[i].m_NameLabel = Label(); cells[i].m_ServerLabel = Label(); cells[i].m_select = new GameObject("Select");
+				cells[i].SetCell(new PBUnionMember { gang_id = 20 + i, gang_name = "G" + i, server_name = "S" });
+			}
+			cells[1].SendMessage("OnControl");
+			foreach (JoinGangCell cell in cells) cell.gameObject.SetActive(false);
+			Assert.Equal(new[] { false, true }, new[] { cells[0].m_select.activeSelf, cells[1].m_select.activeSelf });
 		}
 
 		[Fact]
