@@ -93,7 +93,12 @@ public class CEventSystem : Singleton<CEventSystem>
                 if (h != null)
                     h(e.Value);
                 else
-                    handle.DynamicInvoke(e.Value);
+                {
+                    // A listener takes the event's first arguments, as many as it has parameters.
+                    object[] args = new object[handle.Method.GetParameters().Length];
+                    Array.Copy(e.Value, args, Math.Min(args.Length, e.Value.Length));
+                    handle.DynamicInvoke(args);
+                }
             }
         }
     }

@@ -7,15 +7,14 @@ using System.Collections.Generic;
 public delegate void OnProcessCommand(string command, string[] command_params);
 
 /// <summary>
-/// Static request builders. Every method needs sender to be set before the call, because it starts
-/// out null and each method reads the player id and session id from it.
+/// Static request builders. Each method reads the player id and session id from sender, which
+/// CNetWorkGlobal.Connect sets.
 /// </summary>
 public class CClientSendMessage
 {
 
     /// <summary>
-    /// This has to be assigned before any Send method is used, or the first access to sender
-    /// throws.
+    /// Null until CNetWorkGlobal.Connect creates it and gives it the socket.
     /// </summary>
     public static CNetSendMsgBuilder sender = null;
 

@@ -317,7 +317,7 @@ public class GVGSystemManager
 	}
 
 	/// <summary>
-	/// Reads the kill counts and ranks for the reward fields below.
+	/// Keeps the rank reply in m_KingGveRank; the reward fields below are not filled.
 	/// </summary>
 	public void SetHitRewardInfo(S2CKingGveRank ranks)
 	{

@@ -1,7 +1,7 @@
 using net_protocol;
 
 /// <summary>
-/// Client.InitList calls Init, Client.UninitList calls UnInit; it holds no state yet.
+/// Client.InitList calls Init, Client.UninitList calls UnInit; neither touches the local role's entry.
 /// </summary>
 public class GangManager
 {

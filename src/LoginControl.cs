@@ -2,10 +2,11 @@ using UnityEngine;
 using net_protocol;
 
 /// <summary>
-/// The login: connects to the server of the settings and sends the saved account (C2SAuth); when the
+/// The login: connects to the server of the settings and sends the saved account (C2SAuth); the auth
+/// reply opens the session (the account's user id), which keeps the server clock going; when the
 /// role list comes it enters with the last role, or the first one (C2SEnter); the enter reply makes that
 /// role the current one, and the city reply puts the client in the city. Client.CurrentState follows
-/// each step. The platform SDK's login callback (PlatformSDKController.CallU3dLogin) starts it too.
+/// each step. The platform SDK's login callback (PlatformSDKController.CallU3dLogin) starts it.
 /// </summary>
 public class LoginControl : Singleton<LoginControl>
 {
@@ -18,6 +19,7 @@ public class LoginControl : Singleton<LoginControl>
 	{
 		Client.Instance.RoleListUpdate += OnRoleListUpdate;
 		Client.Instance.ServerError += OnServerError;
+		Client.Instance.Disconnect += OnDisconnect;
 	}
 
 	public void NormalLogin()
@@ -37,6 +39,7 @@ public class LoginControl : Singleton<LoginControl>
 	public void OnAuth(S2CAuth auth)
 	{
 		Client.Instance.CurrentState = Client.EClientState.ClientState_Login;
+		Client.Instance.GetClientInfo().SessionID = auth.user_id;
 		Client.Instance.RoleList = auth.roles;
 		Client.DoRoleListUpdate(true);
 	}
@@ -83,5 +86,12 @@ public class LoginControl : Singleton<LoginControl>
 	void OnServerError(int errorcode)
 	{
 		Debug.LogError("The server answered error " + errorcode);
+	}
+
+	// The session ends with the connection: the server clock is no longer asked for.
+	void OnDisconnect()
+	{
+		Client.Instance.GetClientInfo().clear();
+		Debug.LogError("Lost the connection to the game server");
 	}
 }

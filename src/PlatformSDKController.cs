@@ -167,7 +167,7 @@ public class PlatformSDKController : MonoBehaviour {
 		//判断接收消息
 		SendMessageToSdkHelp.SendMsgToSdk("onReceiveRemoteNotification","");
 
-		// SDK 初始化完成后登录: its answer CallU3dLogin starts the game's login
+		//SDK初始化完成后登录, SDK登录成功后回调CallU3dLogin进入游戏登录
 		SdkManager.platformAPI.U3dLogin("");
 	}
 

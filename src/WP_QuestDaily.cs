@@ -409,7 +409,7 @@ public class QuestEffectController : MonoBehaviour
 
     private void LoadUITexture()
     {
-        // Runs every frame but does nothing while isCheckPlay is false.
+        // Runs every frame but does nothing until an effect has been started.
         if (!isCheckPlay)
             return;
 
@@ -433,6 +433,7 @@ public class QuestEffectController : MonoBehaviour
 
             displayEffec = null;
         }
+        isCheckPlay = false;
     }
 
     private void LoadUITextureForDaily()
@@ -460,6 +461,7 @@ public class QuestEffectController : MonoBehaviour
 
             displayEffec = null;
         }
+        isCheckPlay = false;
     }
 
     public void PlayAcceptedEffect()
@@ -493,6 +495,8 @@ public class QuestEffectController : MonoBehaviour
             }
         }
 
+        displayEffec = effectGameObject.GetComponent<DisplayQuestEffect>();
+        isCheckPlay = true;
         LoadUITexture();
     }
 
@@ -521,6 +525,8 @@ public class QuestEffectController : MonoBehaviour
             }
         }
 
+        displayEffec = effectGameObject.GetComponent<DisplayQuestEffect>();
+        isCheckPlay = true;
         LoadUITexture();
     }
 
@@ -551,6 +557,8 @@ public class QuestEffectController : MonoBehaviour
             }
         }
 
+        displayEffec = effectGameObject.GetComponent<DisplayQuestEffect>();
+        isCheckPlay = true;
         LoadUITextureForDaily();
     }
 
@@ -579,6 +587,8 @@ public class QuestEffectController : MonoBehaviour
             }
         }
 
+        displayEffec = effectGameObject.GetComponent<DisplayQuestEffect>();
+        isCheckPlay = true;
         LoadUITextureForDaily();
     }
 

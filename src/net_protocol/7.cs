@@ -372,8 +372,7 @@ namespace net_protocol
 		}
 
 		/// <summary>
-		/// The number 2 is not used by any member in this part of the class, so room_type sits at
-		/// 3. Giving field 2 a different type here would clash with anything already using it.
+		/// The room list is field 2, so room_type sits at 3.
 		/// </summary>
 		[ProtoMember(3, IsRequired = false, Name=@"room_type", DataFormat = DataFormat.TwosComplement)]
 			[DefaultValue(default(int))]
@@ -639,7 +638,7 @@ namespace net_protocol
       set { _order = value; }
     }
     /// <summary>
-    /// before_order is field 5, and 4 is not used by the members shown here. Together with order,
+    /// before_order is field 5, after the award list at 4. Together with order,
     /// it gives the ranking before and after the match.
     /// </summary>
     [ProtoMember(5, IsRequired = true, Name=@"before_order", DataFormat = DataFormat.TwosComplement)]

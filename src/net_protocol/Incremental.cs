@@ -67,8 +67,7 @@ namespace net_protocol
         }
 
         /// <summary>
-        /// Tag 2 has to stay 2 even though it is the only tagged property here, because the number,
-        /// not the position, identifies the field.
+        /// Tag 2 follows the element list at tag 1; the number, not the position, identifies the field.
         /// </summary>
         [ProtoMember(2, IsRequired=true, Name="awardId", DataFormat=DataFormat.TwosComplement)]
         public int awardId

@@ -277,8 +277,7 @@ namespace net_protocol {
         }
 
         /// <summary>
-        /// The numbering of this class starts at field 2. Number 1 must not be given to a new
-        /// scalar member, or two members would end up sharing the same number.
+        /// Field 1 is the person list, so the scalars start at field 2.
         /// </summary>
         private int _remainBetTime2;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="remainBetTime2", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]

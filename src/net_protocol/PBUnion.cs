@@ -117,8 +117,7 @@ namespace net_protocol
         }
 
         /// <summary>
-        /// These three lists are never null and may be empty. The numbered fields skip from 12 to
-        /// 16.
+        /// These three lists are never null and may be empty. They are fields 13 to 15.
         /// </summary>
         private readonly List<PBUnionMember> _unionMember = new List<PBUnionMember>();
         [global::ProtoBuf.ProtoMember(13, Name="unionMember", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -24,8 +24,7 @@ namespace net_protocol
     
 
     /// <summary>
-    /// Participants sit between field 1 and field 3, which suggests field number 2. That number
-    /// must stay unused by any other member.
+    /// Participants are field 2, between territory (1) and state (3).
     /// </summary>
     private readonly global::System.Collections.Generic.List<PBGangBattleParticipant> _participants = new global::System.Collections.Generic.List<PBGangBattleParticipant>();
     [global::ProtoBuf.ProtoMember(2, Name = @"participants", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -38,7 +38,7 @@ namespace net_protocol
             get { return _itemList; }
         }
         /// <summary>
-        /// Field numbers skip 3; changing any number breaks compatibility with the server.
+        /// Field 3 is the item list; changing any number breaks compatibility with the server.
         /// </summary>
         private int _freeTime;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="freeTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

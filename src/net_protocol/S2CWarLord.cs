@@ -135,8 +135,7 @@ namespace net_protocol
     public partial class S2CWarLordAwardList : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Field 1 is not used by any attributed member here; winNum stays at 2 to match the
-        /// server.
+        /// The award list is field 1; winNum stays at 2 to match the server.
         /// </summary>
         private readonly global::System.Collections.Generic.List<PBWarLordAward> _awards = new global::System.Collections.Generic.List<PBWarLordAward>();
         [global::ProtoBuf.ProtoMember(1, Name = @"awards", DataFormat = global::ProtoBuf.DataFormat.Default)]

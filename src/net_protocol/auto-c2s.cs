@@ -454,7 +454,7 @@ public partial class C2SOutScene : ProtoBuf.IExtensible
     }
 
     /// <summary>
-    /// Tag 7 is skipped; tags 8 and 9 are optional and omitted when zero, so a boss_id of 0 means
+    /// Tag 7 is the monster list; tags 8 and 9 are optional and omitted when zero, so a boss_id of 0 means
     /// none sent.
     /// </summary>
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

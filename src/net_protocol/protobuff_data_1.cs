@@ -288,8 +288,7 @@ namespace net_protocol {
   [global::System.Serializable]
   public partial class S2CHoleList : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Tag 2 is skipped among the scalar members, between buId at 1 and holeId at 3. No other field
-    /// may be given tag 2 without clashing with whatever uses it on the sender's side.
+    /// Tag 2 is the hole list, between buId at 1 and holeId at 3.
     /// </summary>
     private int _buId;
     [ProtoMember(1, IsRequired = true, Name = @"buId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -318,7 +317,7 @@ namespace net_protocol {
   [global::System.Serializable]
   public partial class S2CLandList : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// As in S2CHoleList, tag 2 is left out of the scalar members, and numbering resumes at 3.
+    /// As in S2CHoleList, tag 2 is the list, and the scalar members resume at 3.
     /// </summary>
     private int _farmId;
     [ProtoMember(1, IsRequired = true, Name = @"farmId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -1,0 +1,1 @@
+<bundles><bundle name="ui"><depend name="base"/></bundle><bundle name="base"/></bundles>
