@@ -27,6 +27,6 @@ public class Reconnect : MonoBehaviour
 
     void CloseSelf()
     {
-
+        this.gameObject.SetActive(false);
     }
 }

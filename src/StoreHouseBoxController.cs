@@ -34,9 +34,18 @@ public class StoreHouseBoxController : MonoBehaviour
 
     public void SetTitle(string title)
     {
+        titleLabel.text = title;
     }
 
+    /// <summary>
+    /// Closes the dialog and runs the callback that Show gave.
+    /// </summary>
     void OnOKClicked()
-    {       
+    {
+        UIMgr.Instance.ExitCurrentWindow(UIEnumWIN.STORE_HOUSE_DIALOG_WIN);
+        if (pressed != null)
+        {
+            pressed();
+        }
     }
 }

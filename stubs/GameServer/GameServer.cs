@@ -4,6 +4,7 @@
 // only logs the other requests. Its accounts and their roles live in a JSON file of its own, written
 // with one account on the first run.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -187,6 +188,9 @@ public class GameServer
 			C2SGetServerTimeReq time = Read<C2SGetServerTimeReq>(cmd, body);
 			c.Send(CMD.S2C_GET_SERVER_TIME_RESP, new S2CGetServerTimeResp { client_time = time.client_time, server_time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
 			break;
+		case CMD.C2S_TEST_MSG:
+			Read<C2STestMsg>(cmd, body);
+			break;
 		default:
 			Log(cmd + " " + WireFields(body));
 			break;
@@ -200,7 +204,11 @@ public class GameServer
 		string fields = "";
 		foreach (PropertyInfo p in typeof(T).GetProperties())
 			if (p.IsDefined(typeof(ProtoMemberAttribute)) && p.CanRead)
-				fields += " " + p.Name + "=" + p.GetValue(msg);
+			{
+				object value = p.GetValue(msg);
+				System.Collections.IEnumerable list = value as System.Collections.IEnumerable;
+				fields += " " + p.Name + "=" + (list != null && !(value is string) ? "[" + string.Join(" ", list.Cast<object>()) + "]" : value);
+			}
 		Log(cmd + fields);
 		return msg;
 	}
