@@ -22,6 +22,10 @@ public class CClientHandleMessage : ILogicHandleMessage
 		On<S2CAuth>(CMD.S2C_AUTH, m => LoginControl.Self.OnAuth(m));
 		On<S2CEnterResp>(CMD.S2C_ENTER_RESP, m => { C.GetPVP().Init(m.data); LoginControl.Self.OnEnterResp(m); });
 		On<S2CCityEnter>(CMD.S2C_CITY_ENTER, m => LoginControl.Self.OnCityEnter(m));
+		On<S2CQuests>(CMD.S2C_QUESTS, m => C.GetQuestMgr().OnUpdateQuestState(m.quests));
+		On<S2CQuestData>(CMD.S2C_QUEST_DATA, m => C.GetQuestMgr().OnQuestCondition(m.questData));
+		On<S2CDailyQuest>(CMD.S2C_DAILY_QUEST, m => C.GetQuestMgr().InitDailyQuest(m.quest));
+		On<S2CSkills>(CMD.S2C_SKILLS, m => ModelManager.Player.ParseSkills(m.skills));
 		On<S2CErrorCode>(CMD.S2C_ERROR_CODE, m => Client.DoServerError(m.error_code));
 		On<S2CRouletteBuy>(CMD.S2C_ROULETTE_BUY, m => Client.DoBeginRoulette(m.posStart, m.posEnd, m.direct, m.awardList));
 		On<S2CRouletteShow>(CMD.S2C_ROULETTE_SHOW, m => Client.DoShowRouletteItem(m.pos, m.freeTime, m.cost, m.maxPayTime, m.itemList));

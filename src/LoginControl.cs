@@ -58,8 +58,8 @@ public class LoginControl : Singleton<LoginControl>
 	}
 
 	/// <summary>
-	/// The role's data fills the current role, the player's model and the data pool; the server clock is
-	/// asked for at once.
+	/// The role's data fills the current role, the player's model, the data pool and the quests; the server
+	/// clock is asked for at once.
 	/// </summary>
 	public void OnEnterResp(S2CEnterResp resp)
 	{
@@ -68,6 +68,11 @@ public class LoginControl : Singleton<LoginControl>
 		ModelManager.Player.ParsePlayer(role);
 		ModelManager.Player.ParseAttribute(resp.data.battle_attr);
 		GameManager.mPlayerDataPool.SetRole(role);
+		QuestManager quests = Client.Instance.GetQuestMgr();
+		if (resp.data.questData != null && resp.data.quests != null)
+			quests.Init(resp.data.questData.questData, resp.data.quests.quests);
+		if (resp.data.daily_quest != null)
+			quests.InitDailyQuest(resp.data.daily_quest.quest);
 		CClientConfig.Instance.LastRoleID = role.role_id;
 		CClientSendMessage.sender.m_nPlayerID = role.role_id;
 		Client.Instance.CurrentState = Client.EClientState.ClientState_Enter;

@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
+	[Collection("Engine")]
 	public class OwnClassTests
 	{
 		static PBQuestState Daily(int id, QuestState state, int level)
@@ -19,13 +20,13 @@ namespace Game.Tests
 			sent.quest.Add(Daily(7, QuestState.QS_Finished, 2));
 			sent.quest.Add(Daily(8, QuestState.QS_Accepted, 4));
 			sent.quest.Add(Daily(9, QuestState.QS_Acceptable, 1));
-			var ms = new MemoryStream();
-			Serializer.Serialize(ms, sent);
-			ms.Position = 0;
+			var recv = new CNetRecvMsg { m_nMsgID = (int)CMD.S2C_DAILY_QUEST, m_DataMsg = new MemoryStream() };
+			Serializer.Serialize(recv.m_DataMsg, sent);
+			recv.m_DataMsg.Position = 0;
 
-			var quests = new QuestManager();
+			var quests = Client.Instance.GetQuestMgr();
 			quests.Init();
-			quests.InitDailyQuest(Serializer.Deserialize<S2CDailyQuest>(ms).quest);
+			Client.Instance.GetClientHandle().ClientHandleMessage(recv);
 
 			Assert.Equal(1, quests.GetDailyQuestPassCount());
 			Assert.Equal(3, quests.GetDailyQuestMaxAcceptCount());
