@@ -49,16 +49,7 @@ public partial class BundleManager
 
     private void ReadSettings()
     {
-        Dictionary<string, string> settings = new Dictionary<string, string>();
-        TextAsset text = Resources.Load("Config/bundle") as TextAsset;
-        foreach (string line in text.text.Split('\n'))
-        {
-            int eq = line.IndexOf('=');
-            if (eq > 0 && !line.StartsWith("#"))
-            {
-                settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
-            }
-        }
+        Dictionary<string, string> settings = ConfigText.Load("Config/bundle");
         string root = Path.GetDirectoryName(Application.dataPath);
         if (string.IsNullOrEmpty(HttpBaseUrl))
         {

@@ -24,11 +24,6 @@ public class ChannelNetWorking
 
 	static PlatChannel ReadChannel()
 	{
-		string channel = null;
-		TextAsset settings = (TextAsset)Resources.Load("Config/settings");
-		foreach (string line in settings.text.Split('\n'))
-			if (line.StartsWith("channel="))
-				channel = line.Substring("channel=".Length).Trim();
-		return (PlatChannel)Enum.Parse(typeof(PlatChannel), channel);
+		return (PlatChannel)Enum.Parse(typeof(PlatChannel), ConfigText.Load("Config/settings")["channel"]);
 	}
 }

@@ -37,14 +37,7 @@ public class GameManager : MonoBehaviour
 	// One key=value a line: ip, port, user, password, last_role_id.
 	static void ReadSettings()
 	{
-		Dictionary<string, string> settings = new Dictionary<string, string>();
-		TextAsset text = (TextAsset)Resources.Load("Config/settings");
-		foreach (string line in text.text.Split('\n'))
-		{
-			int eq = line.IndexOf('=');
-			if (eq > 0)
-				settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
-		}
+		Dictionary<string, string> settings = ConfigText.Load("Config/settings");
 		CIpConfig.Ip = settings["ip"];
 		CIpConfig.Port = ushort.Parse(settings["port"]);
 		CClientConfig.Instance.UserName = settings["user"];

@@ -21,12 +21,8 @@ public class GemConfig
 	public void Load(string texts)
 	{
 		m_Data = texts;
-		foreach (string line in texts.Split('\n'))
-		{
-			int eq = line.IndexOf('=');
-			if (eq > 0)
-				SetString(line.Substring(0, eq).Trim(), line.Substring(eq + 1).Trim());
-		}
+		foreach (KeyValuePair<string, string> value in ConfigText.Parse(texts))
+			SetString(value.Key, value.Value);
 	}
 
 	/// <summary>

@@ -22,12 +22,7 @@ public class InnerLocalization : Singleton<InnerLocalization> {
 	/// txtBytes is UTF-8 text, one KEY=value line per text.
 	/// </summary>
 	public void ChangedLanguage(byte[] txtBytes) {
-		mLocalizationTextsDic = new Dictionary<string, string>();
-		foreach (string line in System.Text.Encoding.UTF8.GetString(txtBytes).Split('\n')) {
-			int eq = line.IndexOf('=');
-			if (eq > 0)
-				mLocalizationTextsDic[line.Substring(0, eq)] = line.Substring(eq + 1).TrimEnd('\r');
-		}
+		mLocalizationTextsDic = ConfigText.Parse(System.Text.Encoding.UTF8.GetString(txtBytes));
 		if (innerLocalizionListenner != null)
 			innerLocalizionListenner();
 	}

@@ -122,5 +122,14 @@ public class PlatformSDKConfig
 
     public void AddConfig(string key, string value)
     {
+        configDic[key] = value;
+    }
+
+    /// <summary>
+    /// Whether the platform's config holds the key; no config yet, no key.
+    /// </summary>
+    public static bool isExistPCParam(string key)
+    {
+        return config != null && config.configDic.ContainsKey(key);
     }
 }

@@ -15,16 +15,7 @@ public class ResourceConfigManager
 		if (s_Instance == null)
 		{
 			s_Instance = new ResourceConfigManager();
-			TextAsset text = Resources.Load("Config/resource") as TextAsset;
-			if (text != null)
-			{
-				foreach (string line in text.text.Split('\n'))
-				{
-					int eq = line.IndexOf('=');
-					if (eq > 0)
-						s_Instance.m_Values[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
-				}
-			}
+			s_Instance.m_Values = ConfigText.Load("Config/resource");
 		}
 		return s_Instance;
 	}

@@ -14,16 +14,8 @@ public static class ResourceTemplate
 		if (m_Values == null)
 		{
 			m_Values = new Dictionary<string, int>();
-			TextAsset text = Resources.Load("Config/hardcode") as TextAsset;
-			if (text != null)
-			{
-				foreach (string line in text.text.Split('\n'))
-				{
-					int eq = line.IndexOf('=');
-					if (eq > 0)
-						m_Values[line.Substring(0, eq).Trim()] = int.Parse(line.Substring(eq + 1).Trim());
-				}
-			}
+			foreach (KeyValuePair<string, string> line in ConfigText.Load("Config/hardcode"))
+				m_Values[line.Key] = int.Parse(line.Value);
 		}
 		int value;
 		m_Values.TryGetValue(key, out value);

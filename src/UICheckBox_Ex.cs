@@ -44,7 +44,11 @@ public class UICheckBox_Ex : MonoBehaviour
 
     public void SetEnable(bool bEnable)
     {
-      
+        mIsEnable = bEnable;
+        if (disableSprite != null)
+        {
+            disableSprite.enabled = !bEnable;
+        }
     }
 
 

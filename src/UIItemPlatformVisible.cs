@@ -13,6 +13,6 @@ public class UIItemPlatformVisible : MonoBehaviour {
 			return;
 		}
 		
-		gameObject.SetActive(OemConfig.isExistPCParam(mVisibleKeyInPlatformConfig));
+		gameObject.SetActive(PlatformSDKConfig.isExistPCParam(mVisibleKeyInPlatformConfig));
 	}
 }

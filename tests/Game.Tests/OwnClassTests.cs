@@ -24,6 +24,8 @@ namespace Game.Tests
 			Serializer.Serialize(recv.m_DataMsg, sent);
 			recv.m_DataMsg.Position = 0;
 
+			if (Client.Instance.GetClientHandle() == null)
+				Client.Instance.Init();
 			var quests = Client.Instance.GetQuestMgr();
 			quests.Init();
 			Client.Instance.GetClientHandle().ClientHandleMessage(recv);
