@@ -379,7 +379,10 @@ public class CItem : CItemData
         
     }
 
-    
+    public void SetCount(int count)
+    {
+        m_nQuantity = count;
+    }
 }
 //----------------------------------------------------------------
 

@@ -1064,6 +1064,7 @@ public class CDataMgr : Singleton<CDataMgr>
 
 	public static WDBData Tower
 	{
+		get { return Instance.m_DB_Tower; }
 		set
 		{
 			Instance.m_DB_Tower = value;
@@ -2267,7 +2268,7 @@ public class DBProtoBase
 
 	public void InitDB(WDBSheetLine line_data)
 	{
-
+		lineData = line_data;
 	}
 
 	public void UnInitDB()

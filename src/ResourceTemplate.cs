@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UnityEngine;
 
 /// <summary>
 /// The hard-coded values of the game, by name: one key=value a line in Config/hardcode
@@ -7,18 +6,13 @@ using UnityEngine;
 /// </summary>
 public static class ResourceTemplate
 {
-	private static Dictionary<string, int> m_Values;
+	private static Dictionary<string, string> m_Values;
 
 	public static int GetHardcodeSingleValue(string key)
 	{
 		if (m_Values == null)
-		{
-			m_Values = new Dictionary<string, int>();
-			foreach (KeyValuePair<string, string> line in ConfigText.Load("Config/hardcode"))
-				m_Values[line.Key] = int.Parse(line.Value);
-		}
-		int value;
-		m_Values.TryGetValue(key, out value);
-		return value;
+			m_Values = ConfigText.Load("Config/hardcode");
+		string value;
+		return m_Values.TryGetValue(key, out value) ? int.Parse(value) : 0;
 	}
 }

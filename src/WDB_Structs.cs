@@ -1991,6 +1991,14 @@ public class WDBData
 	/// <summary>
 	/// The row with this id, read from the data; null when the index has no such id.
 	/// </summary>
+	/// <summary>
+	/// The ids of the rows, in the order of the index.
+	/// </summary>
+	public IEnumerable<int> IDs
+	{
+		get { return mIndex.Keys; }
+	}
+
 	public WDBSheetLine GetSheetLineByID(int id)
 	{
 		int record;

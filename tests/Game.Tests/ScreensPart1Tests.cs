@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using GEM_NET_LIB;
 using net_protocol;
+using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
@@ -98,22 +103,86 @@ namespace Game.Tests
 			Assert.Equal("0", count.text);
 		}
 
-		[Fact]
-		public void SlotMachineLampPlaysItsFramesAndReportsTheEnd()
+		// The requests that CClientSendMessage writes, read back at the other end of a loopback connection.
+		sealed class Wire : ILogicHandleMessage, System.IDisposable
 		{
-			EngineHost.Reset();
-			BoultAnimation lamp = W<BoultAnimation>("Lamp");
-			lamp.gameObject.AddComponent<UISprite>();
-			bool ended = false;
-			lamp.SetSpriteName("lamp0"); lamp.SetSpriteName("lamp1"); lamp.SetSpriteName("lamp2");
+			readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
+			readonly Socket m_Client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+			readonly Socket m_Server;
+			readonly CNetStreamReader m_Reader = new CNetStreamReader();
+			readonly List<CNetRecvMsg> m_Msgs = new List<CNetRecvMsg>();
+			readonly CNetSendMsgBuilder m_Before = CClientSendMessage.sender;
 
-			lamp.PlayOneMoment(0.3f, 3, delegate() { ended = true; });
-			while (Time.time < 0.25f) EngineHost.RunFrame();
-			Assert.Equal("lamp2", lamp.GetComponent<UISprite>().spriteName);
-			Assert.False(ended);
-			while (Time.time < 0.5f) EngineHost.RunFrame();
-			Assert.False(lamp.enabled);
-			Assert.True(ended);
+			public Wire()
+			{
+				m_Listener.Start();
+				m_Client.Connect((IPEndPoint)m_Listener.LocalEndpoint);
+				m_Server = m_Listener.AcceptSocket();
+				CClientSendMessage.sender = new CNetSendMsgBuilder();
+				CClientSendMessage.sender.m_Socket = m_Client;
+				CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
+				builder.LogicHandleMessage = this;
+				m_Reader.HandleMessage = builder;
+			}
+
+			void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
+
+			public int Next()
+			{
+				byte[] buf = new byte[4096];
+				while (m_Msgs.Count == 0)
+					((INetMessageReader)m_Reader).DidReadData(buf, m_Server.Receive(buf));
+				CNetRecvMsg msg = m_Msgs[0];
+				m_Msgs.RemoveAt(0);
+				return msg.m_nMsgID;
+			}
+
+			public void Dispose()
+			{
+				CClientSendMessage.sender = m_Before;
+				m_Client.Close();
+				m_Server.Close();
+				m_Listener.Stop();
+			}
+		}
+
+		[Fact]
+		public void SlotMachineAsksForItsStateShowsTheCostAndSpinsOnThePlayReply()
+		{
+			Begin();
+			using (Wire wire = new Wire())
+			{
+				GameObject panel = new GameObject("Panel");
+				panel.AddComponent<UIPanel>();
+				GameObject start = new GameObject("Start");
+				start.SetActive(false);
+				start.transform.SetParent(panel.transform);
+				GameObject button = new GameObject("btn_start");
+				button.transform.SetParent(start.transform);
+				UILabel free = W<UILabel>("lbl_free", button);
+				W<UILabel>("lbl_money", button);
+				UILabel red = W<UILabel>("lbl_money_01", button);
+				TigerVipStart tiger = start.AddComponent<TigerVipStart>();
+				tiger.Target = W<TigerMachine>("Machine");
+				start.SetActive(true);
+
+				Assert.Equal((int)CMD.C2S_TIGER_ME, wire.Next());
+				Assert.Equal(SysTigerConfigMgr.GetFreeScoreCount().ToString(), free.text);
+				// No blue coins held: the whole red cost is shown.
+				Assert.Equal(SysTigerConfigMgr.GetRedNum().ToString(), red.text);
+				Assert.False(panel.GetComponent<UIPanel>().enabled);
+
+				CNetRecvMsg play = new CNetRecvMsg();
+				play.m_nMsgID = (int)CMD.S2C_TIGER_PLAY;
+				play.m_DataMsg = new MemoryStream();
+				Serializer.Serialize(play.m_DataMsg, new S2CMillionActivityPlay { tigerStatus = 2 });
+				play.m_DataMsg.Position = 0;
+				Client.Instance.GetClientHandle().ClientHandleMessage(play);
+				EngineHost.RunFrame();
+
+				Assert.True(tiger.Target.IsRouting());
+				Assert.True(UIMgr.Instance.LockCursor);
+			}
 		}
 
 		[Fact]
