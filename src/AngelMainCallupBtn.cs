@@ -17,15 +17,15 @@ public class AngelMainCallupBtn : MonoBehaviour {
     void OnClick()
     {
         // Coins are read into chip and checked against the single upgrade cost.
-        int chip = Pal.X.UserInfo.Coin;
+        long chip = Client.Instance.CurrentRoleInfo.coin;
         if (EventSortSendGodPowerRecruitReq.free_num <= 0)
         {
             // With no free recruits left, the request is sent only if coins reach the cost;
             // otherwise the not-enough message is shown.
-            if (chip >= gamedata.system_config.single_upgrade_cost)
+            if (chip >= ResourceTemplate.GetHardcodeSingleValue("single_upgrade_cost"))
                 EventSortSendGodPowerRecruitReq.Instance.eventSortSendGodPowerRecruitReq(C2SGodPowerRecruitRecruitType.DIRECT);
             else
-                Pal.X.MessageUI.ShowNoEnoughChips();
+                UIMgr.Instance.OpenMessageBox(InnerLocalization.Instance.GetText("NO_ENOUGH_CHIPS"), false);
         }
         else
         {

@@ -29,6 +29,9 @@ public enum EGameEvent
     eGameEvent_CostDeActive,                    // a cost activity closed: E_COST_ACTIVE
     eGameEvent_BindOK,                          // the account was bound: message
     eGameEvent_CloseOnDisconnect,               // the connection is lost: the scene closes
+    eGameEvent_EquipList,                       // the equipment list is asked for: the asking screen
+    eGameEvent_EquipOk,                         // an equipment was chosen
+    eGameEvent_EquipClose,                      // the equipment choice was closed
 }
 
 /// <summary>

@@ -618,6 +618,22 @@ namespace net_protocol
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
+	[Serializable, ProtoContract(Name="C2SGodPowerRecruit")]
+	public class C2SGodPowerRecruit : IExtensible
+	{
+		private C2SGodPowerRecruitRecruitType _type;
+		private IExtension extensionObject;
+
+		[ProtoMember(1, IsRequired = true, Name="type", DataFormat = DataFormat.TwosComplement)]
+		public C2SGodPowerRecruitRecruitType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
 	[ProtoContract(Name="C2SGodPowerRecruitRecruitType")]
 	public enum C2SGodPowerRecruitRecruitType
 	{
