@@ -103,49 +103,6 @@ namespace Game.Tests
 			Assert.Equal("0", count.text);
 		}
 
-		// The requests that CClientSendMessage writes, read back at the other end of a loopback connection.
-		sealed class Wire : ILogicHandleMessage, System.IDisposable
-		{
-			readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
-			readonly Socket m_Client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-			readonly Socket m_Server;
-			readonly CNetStreamReader m_Reader = new CNetStreamReader();
-			readonly List<CNetRecvMsg> m_Msgs = new List<CNetRecvMsg>();
-			readonly CNetSendMsgBuilder m_Before = CClientSendMessage.sender;
-
-			public Wire()
-			{
-				m_Listener.Start();
-				m_Client.Connect((IPEndPoint)m_Listener.LocalEndpoint);
-				m_Server = m_Listener.AcceptSocket();
-				CClientSendMessage.sender = new CNetSendMsgBuilder();
-				CClientSendMessage.sender.m_Socket = m_Client;
-				CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
-				builder.LogicHandleMessage = this;
-				m_Reader.HandleMessage = builder;
-			}
-
-			void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
-
-			public int Next()
-			{
-				byte[] buf = new byte[4096];
-				while (m_Msgs.Count == 0)
-					((INetMessageReader)m_Reader).DidReadData(buf, m_Server.Receive(buf));
-				CNetRecvMsg msg = m_Msgs[0];
-				m_Msgs.RemoveAt(0);
-				return msg.m_nMsgID;
-			}
-
-			public void Dispose()
-			{
-				CClientSendMessage.sender = m_Before;
-				m_Client.Close();
-				m_Server.Close();
-				m_Listener.Stop();
-			}
-		}
-
 		[Fact]
 		public void SlotMachineAsksForItsStateShowsTheCostAndSpinsOnThePlayReply()
 		{
@@ -166,7 +123,7 @@ namespace Game.Tests
 				tiger.Target = W<TigerMachine>("Machine");
 				start.SetActive(true);
 
-				Assert.Equal((int)CMD.C2S_TIGER_ME, wire.Next());
+				wire.Read<CS2STigerProTocol>(CMD.C2S_TIGER_ME);
 				Assert.Equal(SysTigerConfigMgr.GetFreeScoreCount().ToString(), free.text);
 				// No blue coins held: the whole red cost is shown.
 				Assert.Equal(SysTigerConfigMgr.GetRedNum().ToString(), red.text);

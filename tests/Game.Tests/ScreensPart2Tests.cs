@@ -14,51 +14,6 @@ namespace Game.Tests
 	[Collection("Engine")]
 	public class ScreensPart2Tests
 	{
-		// The requests that CClientSendMessage writes, read back at the other end of a loopback connection.
-		sealed class Wire : ILogicHandleMessage, IDisposable
-		{
-			readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
-			readonly Socket m_Client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-			readonly Socket m_Server;
-			readonly CNetStreamReader m_Reader = new CNetStreamReader();
-			readonly List<CNetRecvMsg> m_Msgs = new List<CNetRecvMsg>();
-			readonly CNetSendMsgBuilder m_Before = CClientSendMessage.sender;
-
-			public Wire()
-			{
-				m_Listener.Start();
-				m_Client.Connect((IPEndPoint)m_Listener.LocalEndpoint);
-				m_Server = m_Listener.AcceptSocket();
-				m_Server.ReceiveTimeout = 5000;
-				CClientSendMessage.sender = new CNetSendMsgBuilder();
-				CClientSendMessage.sender.m_Socket = m_Client;
-				CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
-				builder.LogicHandleMessage = this;
-				m_Reader.HandleMessage = builder;
-			}
-
-			void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
-
-			public T Read<T>(CMD id)
-			{
-				byte[] buf = new byte[4096];
-				while (m_Msgs.Count == 0)
-					((INetMessageReader)m_Reader).DidReadData(buf, m_Server.Receive(buf));
-				CNetRecvMsg msg = m_Msgs[0];
-				m_Msgs.RemoveAt(0);
-				Assert.Equal((int)id, msg.m_nMsgID);
-				return Serializer.Deserialize<T>(msg.m_DataMsg);
-			}
-
-			public void Dispose()
-			{
-				CClientSendMessage.sender = m_Before;
-				m_Client.Close();
-				m_Server.Close();
-				m_Listener.Stop();
-			}
-		}
-
 		// A fresh engine and a started client (its handler, managers and texts).
 		static void Start()
 		{
