@@ -915,6 +915,7 @@ public class CDataMgr : Singleton<CDataMgr>
 	}
 	public static WDBData Star
 	{
+		get { return Instance.m_DB_Star; }
 		set
 		{
 			Instance.m_DB_Star = value;

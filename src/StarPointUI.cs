@@ -10,9 +10,9 @@ public class StarPointUI : MonoBehaviour
     public int idx;
     public int mType;
 
-    private S2CConstellation m_Data;
+    private StarBase m_Data;
 
-    public void SetData(S2CConstellation data)
+    public void SetData(StarBase data)
     {
         m_Data = data;
     }

@@ -89,7 +89,7 @@ public class StarUI : MonoBehaviour
     private System.Collections.Generic.List<int> mEnabedType; //是否打开新的星座
 
     public UIPanel PagePanel;
-    private Dictionary<int, StarPoint> m_Points;
+    private Dictionary<int, StarPoint> m_Points = new Dictionary<int, StarPoint>();
     private Dictionary<string, StarLine> m_Lines;
 
     private ArrayList m_StarEffect; //星座升级时的tween动画
@@ -121,13 +121,14 @@ public class StarUI : MonoBehaviour
 		lbl_Stone.text =""+ GameManager.mPlayerDataPool.Stone;
 
         
+        StarBase.Load();
         // This must run before the page setup below, because it fills mEnabedType, which picks the
         // starting page.
         GenerateStarMap(); //生成星点
 
-        // One "Ping"+i child is expected per S2CConstellation entry; if a child is missing,
+        // One "Ping"+i child is expected per star table entry; if a child is missing,
         // FindChild returns null and .gameObject throws.
-        mPageCount = S2CConstellation.Array.Count;
+        mPageCount = StarBase.Array.Count;
         mPages = new GameObject[mPageCount];
 
 
@@ -246,7 +247,7 @@ public class StarUI : MonoBehaviour
        
      
        // Size holds the constellation ID, not a pixel size; the lookup here relies on that.
-       S2CConstellation data = S2CConstellation.Find(a => a.ID == pt.Size);
+       StarBase data = StarBase.Find(a => a.ID == pt.Size);
        ui.SetData(data);
        // Position comes from StarsMap indexed by the constellation's Idx, so Idx must be a valid
        // index into StarsMap.
@@ -264,8 +265,6 @@ public class StarUI : MonoBehaviour
     /// </summary>
     void GenerateStarMap()
     {
-        // m_Points is never assigned in this class, so Clear needs it to be set somewhere else
-        // first.
         this.m_Points.Clear();//生成的粒子根据mStarpoints产生
         // This keeps a reference to the manager's list, so the Sort below also reorders
         // StarManager's own list.
@@ -279,9 +278,9 @@ public class StarUI : MonoBehaviour
             mEnabedType.Sort();
         }
 
-        for(int k = 0; k < S2CConstellation.Array.Count; k++)
+        for(int k = 0; k < StarBase.Array.Count; k++)
         {
-           S2CConstellation cons = S2CConstellation.Array[k];
+           StarBase cons = StarBase.Array[k];
 
            bool bopen = true; //是否已经达到开启条件
            // A constellation opens only if the player's level is at least cons.Lv and every
@@ -326,6 +325,7 @@ public class StarUI : MonoBehaviour
            }
 
            CreatePoint(pt, bopen);
+           m_Points[pt.Size] = pt;
 
         }
 
