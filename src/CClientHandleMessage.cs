@@ -26,6 +26,7 @@ public class CClientHandleMessage : ILogicHandleMessage
 		On<S2CQuestData>(CMD.S2C_QUEST_DATA, m => C.GetQuestMgr().OnQuestCondition(m.questData));
 		On<S2CDailyQuest>(CMD.S2C_DAILY_QUEST, m => C.GetQuestMgr().InitDailyQuest(m.quest));
 		On<S2CSkills>(CMD.S2C_SKILLS, m => ModelManager.Player.ParseSkills(m.skills));
+		On<S2CConstellation>(CMD.S2C_CONSTELLATION, m => { C.GetStarMgr().Init(m.constellation); CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_ConstellationGet); });
 		On<S2CErrorCode>(CMD.S2C_ERROR_CODE, m => Client.DoServerError(m.error_code));
 		On<S2CRouletteBuy>(CMD.S2C_ROULETTE_BUY, m => Client.DoBeginRoulette(m.posStart, m.posEnd, m.direct, m.awardList));
 		On<S2CRouletteShow>(CMD.S2C_ROULETTE_SHOW, m => Client.DoShowRouletteItem(m.pos, m.freeTime, m.cost, m.maxPayTime, m.itemList));

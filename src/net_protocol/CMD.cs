@@ -196,5 +196,6 @@ namespace net_protocol
 		S2C_QUEST_DATA = 10110,
 		S2C_DAILY_QUEST = 10111,
 		S2C_SKILLS = 10112,
+		S2C_CONSTELLATION = 10113,
 	}
 }
