@@ -21,11 +21,16 @@ namespace UnityEngine
 		static readonly string[] s_ImageExtensions = { ".png", ".jpg", ".jpeg" };
 		static readonly string[] s_AudioExtensions = { ".wav", ".mp3", ".ogg" };
 		static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
+		// Engine data that no file holds (a prefab of the scenes, which are not written), given by the host or a test.
+		internal static readonly Dictionary<string, Object> s_Assets = new Dictionary<string, Object>();
 
 		// `path` is relative to Assets/Resources, without extension. Text files load as TextAsset, images as
 		// Texture2D, sounds as AudioClip; anything else (prefabs, materials: engine data that is not written) gives null.
 		public static Object Load(string path)
 		{
+			Object asset;
+			if (s_Assets.TryGetValue(path, out asset) && asset)
+				return asset;
 			string full = Path.Combine(Application.dataPath, "Resources", path.Replace('\\', '/'));
 			string dir = Path.GetDirectoryName(full), name = Path.GetFileName(full);
 			if (!Directory.Exists(dir)) return null;
