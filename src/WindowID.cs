@@ -1,7 +1,0 @@
-/// <summary>
-/// Windows that WindowManager closes.
-/// </summary>
-public enum WindowID
-{
-	QuestUI = 1,
-}
