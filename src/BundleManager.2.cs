@@ -26,9 +26,6 @@ public partial class BundleManager
     private GameVersion mServerVersion = null;
     private bool m_bOver = false;
 
-    // The start's version check and update: LOADING after DoInit, SUCC once the bundles are current.
-    public LoadResultEnum IsDone { get { return m_bIsDone; } }
-
     private string VersionDiffTip { get { return InnerLocalization.Instance.GetText("BUNDLE_VERSION_DIFF"); } }
     private string UpdateOKTip { get { return InnerLocalization.Instance.GetText("BUNDLE_UPDATE_OK"); } }
     private string FullUpdateTip { get { return InnerLocalization.Instance.GetText("BUNDLE_FULL_UPDATE"); } }

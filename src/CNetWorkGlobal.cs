@@ -31,11 +31,6 @@ public class CNetWorkGlobal : ILogicHandleMessage
 		m_MsgHandle = handle;
 	}
 
-	public bool IsConnected
-	{
-		get { return m_Socket != null && m_Socket.Connected; }
-	}
-
 	/// <summary>
 	/// Connects (again) and makes CClientSendMessage send on this connection; false if the server
 	/// cannot be reached.

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using net_protocol;
 
 /// <summary>
@@ -20,10 +19,6 @@ public class PlayerDataPool : Singleton<PlayerDataPool>
     /// </summary>
     public int SoundEffect = 10;
     public int VipLevel;
-    /// <summary>
-    /// Count of each virtual coin by its id, as the currency updates give it.
-    /// </summary>
-    private Dictionary<int, long> m_VirtualCoins = new Dictionary<int, long>();
 
     public void SetRole(RoleAttr role)
     {
@@ -32,15 +27,11 @@ public class PlayerDataPool : Singleton<PlayerDataPool>
         Stone = role.star_stone;
     }
 
-    public void SetVirtualCoin(int id, long count)
-    {
-        m_VirtualCoins[id] = count;
-    }
-
+    /// <summary>
+    /// Count of a virtual coin by its id: no server message that the code reads carries one, so none is held.
+    /// </summary>
     public long GetVirtualCoin(int id)
     {
-        long count;
-        m_VirtualCoins.TryGetValue(id, out count);
-        return count;
+        return 0;
     }
 }

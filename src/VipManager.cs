@@ -22,17 +22,6 @@ public class VipManager
 	{
 	}
 	
-	/// <summary>
-	/// The perks of the level VipLevelUpdate last chose.
-	/// </summary>
-	public VipData CurVip
-	{
-		get
-		{
-			return m_curVip;
-		}
-	}
-	
 	public int CurCost
 	{
 		set

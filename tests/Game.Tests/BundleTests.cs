@@ -85,14 +85,15 @@ namespace Game.Tests
 			Put("bundleDepend.xml.as", "<bundles><bundle name=\"b\"><depend name=\"a\"/></bundle><bundle name=\"a\"/></bundles>");
 			string version = Path.Combine(m_Dir, "cache", "version.txt");
 			BundleManager first = Start();
-			RunUntil(() => first.IsDone == BundleManager.LoadResultEnum.SUCC);
+			RunUntil(() => File.Exists(version));
 			Assert.Equal(new[] { "/version.txt", "/bundleDepend.xml.as", "/a.as", "/b.as" }, Requests());
 			Assert.Equal("{\"v\":\"7\"}", File.ReadAllText(version));
 			Assert.True(first.mBundleAssetCache.ContainsKey("a") && first.mBundleAssetCache.ContainsKey("b"));
 
 			// A second start and a request for b (with a) read the cache folder only.
 			BundleManager second = Start();
-			RunUntil(() => second.IsDone == BundleManager.LoadResultEnum.SUCC);
+			RunUntil(() => second.mBundleAssetCache.ContainsKey(BundleManager.BUND_BUNDLE_DEPEND));
+			EngineHost.RunFrame();	// the dependency table is read the frame after its bundle
 			bool loaded = false;
 			second.DownLoadBundlesAndDependencyPerCallback(new List<string> { "b" }, x => loaded = true, (x, count, index) => { }, null, null, (url, error, type) => { });
 			RunUntil(() => loaded);

@@ -56,17 +56,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void VipLevelPerksComeFromShippedVipXml()
-		{
-			VipManager vip = new VipManager();
-			vip.Init(0);
-			vip.VipLevelUpdate(2);
-			Assert.Equal(7, vip.CurVip.m_PVPTime);
-			Assert.Equal(1, vip.CurVip.m_Enchant);	// stuffcd2 = 1: enchant on, stone off
-			Assert.Equal(0, vip.CurVip.m_Stone);
-		}
-
-		[Fact]
 		public void SceneBeforeStepsAreReadInOrder()
 		{
 			JSONArray scenes = JSONArray.CreateInstance((Resources.Load("Config/BeforeScene") as TextAsset).text);

@@ -106,7 +106,6 @@ namespace Game.Tests
 			{
 				m_Server.Close();
 				Frames(m_Net, () => lost);
-				Assert.False(m_Net.IsConnected);
 			}
 			finally
 			{

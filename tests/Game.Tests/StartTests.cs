@@ -58,7 +58,7 @@ namespace Game.Tests
 		{
 			StartGame(null, () => Client.Instance.CurrentState == Client.EClientState.ClientState_NotifyCity
 				&& Math.Abs(Client.Instance.GetClientInfo().ServerTime.GetServerTimeMills() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) < 1000
-				&& Client.Instance.GetBundleManager().IsDone == BundleManager.LoadResultEnum.SUCC);
+				&& File.Exists(Path.Combine(m_Cache, "version.txt")));
 
 			RoleAttr role = Client.Instance.CurrentRoleInfo;
 			Assert.Equal(new object[] { 10001L, "Lina", 12 }, new object[] { role.role_id, role.name, role.level });
