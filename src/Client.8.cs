@@ -732,12 +732,12 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoPlayFight()
     {
-        Instance.PlayFight?.Invoke();
+        if (Instance.PlayFight != null) Instance.PlayFight();
     }
 
     public static void DoGetGangCityTimeCountDown(int time)
     {
-        Instance.GetGangCityTimeCountDown?.Invoke(time);
+        if (Instance.GetGangCityTimeCountDown != null) Instance.GetGangCityTimeCountDown(time);
     }
 
     /// <summary>
@@ -745,37 +745,37 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoBeginRoulette(int posStart, int posEnd, int direction, List<PBAward> list)
     {
-        Instance.BeginRoulette?.Invoke(posStart, posEnd, direction, list);
+        if (Instance.BeginRoulette != null) Instance.BeginRoulette(posStart, posEnd, direction, list);
     }
 
     public static void DoShowRouletteItem(int pos, int freeCount, int cost, int playCount, List<S2CRoulette> list)
     {
-        Instance.ShowRouletteItem?.Invoke(pos, freeCount, cost, playCount, list);
+        if (Instance.ShowRouletteItem != null) Instance.ShowRouletteItem(pos, freeCount, cost, playCount, list);
     }
 
     public static void DoUpdateRouletteScore()
     {
-        Instance.UpdateRouletteScore?.Invoke();
+        if (Instance.UpdateRouletteScore != null) Instance.UpdateRouletteScore();
     }
 
     public static void DoGetRouletteLog(List<PBAward> list)
     {
-        Instance.GetRouletteLog?.Invoke(list);
+        if (Instance.GetRouletteLog != null) Instance.GetRouletteLog(list);
     }
 
     public static void DoRouletteAwardMessage(string tips)
     {
-        Instance.RouletteAwardMessage?.Invoke(tips);
+        if (Instance.RouletteAwardMessage != null) Instance.RouletteAwardMessage(tips);
     }
 
     public static void DoShowRouletteAward(List<S2CRouletteLevelAwards> list)
     {
-        Instance.ShowRouletteAward?.Invoke(list);
+        if (Instance.ShowRouletteAward != null) Instance.ShowRouletteAward(list);
     }
 
     public static void DoGetRouletteAward(int level)
     {
-        Instance.GetRouletteAward?.Invoke(level);
+        if (Instance.GetRouletteAward != null) Instance.GetRouletteAward(level);
     }
 
     /// <summary>
@@ -784,7 +784,7 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public void DoCheatCheck(Int64 time, int intertime)
     {
-        CheatCheck?.Invoke(time, intertime);
+        if (CheatCheck != null) CheatCheck(time, intertime);
     }
 
     /// <summary>
@@ -792,12 +792,12 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public void DoCheatCatch()
     {
-        CheatCatch?.Invoke();
+        if (CheatCatch != null) CheatCatch();
     }
 
     public static void DoRouletteResult(int gridID, int direction, string result)
     {
-        Instance.RouletteResult?.Invoke(gridID, direction, result);
+        if (Instance.RouletteResult != null) Instance.RouletteResult(gridID, direction, result);
     }
 
     /// <summary>
@@ -805,7 +805,7 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public void DoEnchantRefineBatchEnd()
     {
-        EnchantRefineBatchEnd?.Invoke();
+        if (EnchantRefineBatchEnd != null) EnchantRefineBatchEnd();
     }
 
     /// <summary>
@@ -814,100 +814,100 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public void DoReceive360ChargerOrder(string token, string orderid)
     {
-        Get360ChargerOrderid?.Invoke(token, orderid);
+        if (Get360ChargerOrderid != null) Get360ChargerOrderid(token, orderid);
     }
 
     public static void DoUpdateUnionMoney()
     {
-        Instance.UpdateUnionMoney?.Invoke();
+        if (Instance.UpdateUnionMoney != null) Instance.UpdateUnionMoney();
     }
 
     #region union
 
     public static void DoOpenKingLand()
     {
-        Instance.OpenKingLand?.Invoke();
+        if (Instance.OpenKingLand != null) Instance.OpenKingLand();
     }
 
     public static void DoOpenKingList()
     {
-        Instance.OpenKingList?.Invoke();
+        if (Instance.OpenKingList != null) Instance.OpenKingList();
     }
 
     //联盟相关重要
     public static void DoChooseUnion(int unionID)
     {
-        Instance.ChooseUnion?.Invoke(unionID);
+        if (Instance.ChooseUnion != null) Instance.ChooseUnion(unionID);
     }
 
     public static void DoApplyUnion(int unionID, long gangID)
     {
-        Instance.ApplyUnion?.Invoke(unionID, gangID);
+        if (Instance.ApplyUnion != null) Instance.ApplyUnion(unionID, gangID);
     }
 
     public static void DoUnionDonate()
     {
-        Instance.UnionDonate?.Invoke();
+        if (Instance.UnionDonate != null) Instance.UnionDonate();
     }
 
     public static void DoChooseUnionMember(long gangID)
     {
-        Instance.ChooseUnionMember?.Invoke(gangID);
+        if (Instance.ChooseUnionMember != null) Instance.ChooseUnionMember(gangID);
     }
 
     public static void DoKingUnionShopCharge(int itemID)
     {
-        Instance.KingUnionShopCharge?.Invoke(itemID);
+        if (Instance.KingUnionShopCharge != null) Instance.KingUnionShopCharge(itemID);
     }
 
     public static void DoKingUnionShopGetData()
     {
-        Instance.KingUnionShopGetData?.Invoke();
+        if (Instance.KingUnionShopGetData != null) Instance.KingUnionShopGetData();
     }
 
     public static void DoShowKingShopFlush()
     {
-        Instance.KingShopFlush?.Invoke();
+        if (Instance.KingShopFlush != null) Instance.KingShopFlush();
     }
 
     public static void DoKingPrestigeChange()
     {
-        Instance.KingPrestigeChange?.Invoke();
+        if (Instance.KingPrestigeChange != null) Instance.KingPrestigeChange();
     }
 
     public static void DoRefreshKingUnionApply()
     {
-        Instance.RefreshKingUnionApply?.Invoke();
+        if (Instance.RefreshKingUnionApply != null) Instance.RefreshKingUnionApply();
     }
 
     public static void DoRefreshKingUnionMember()
     {
-        Instance.RefreshKingUnionMember?.Invoke();
+        if (Instance.RefreshKingUnionMember != null) Instance.RefreshKingUnionMember();
     }
 
     public static void DoRefreshUnionInfo(int unionID)
     {
-        Instance.RefreshUnionInfo?.Invoke(unionID);
+        if (Instance.RefreshUnionInfo != null) Instance.RefreshUnionInfo(unionID);
     }
 
     public static void DoChangeUnionMemberJob(long gangID, int job)
     {
-        Instance.ChangeUnionMemberJob?.Invoke(gangID, job);
+        if (Instance.ChangeUnionMemberJob != null) Instance.ChangeUnionMemberJob(gangID, job);
     }
 
     public static void DoRefreshUnionList()
     {
-        Instance.RefreshUnionList?.Invoke();
+        if (Instance.RefreshUnionList != null) Instance.RefreshUnionList();
     }
 
     public static void DoChangeUnionUI(AllianceUIState state)
     {
-        Instance.ChangeUnionUI?.Invoke(state);
+        if (Instance.ChangeUnionUI != null) Instance.ChangeUnionUI(state);
     }
 
     public static void DoUpdateUnionIntro()
     {
-        Instance.UpdateUnionIntro?.Invoke();
+        if (Instance.UpdateUnionIntro != null) Instance.UpdateUnionIntro();
     }
 
     #endregion
@@ -916,79 +916,79 @@ public partial class Client : Singleton<Client>
 
     public static void DoGetGvgResData(S2CKingMaterialList data)
     {
-        Instance.GetGvgResData?.Invoke(data);
+        if (Instance.GetGvgResData != null) Instance.GetGvgResData(data);
     }
 
     public static void DoChangeGvgResData(S2CKingMaterialList data)
     {
-        Instance.ChangeGvgResData?.Invoke(data);
+        if (Instance.ChangeGvgResData != null) Instance.ChangeGvgResData(data);
     }
 
     public static void DoGetGvgResBid(S2CKingMaterialList data)
     {
-        Instance.GetGvgResBid?.Invoke(data);
+        if (Instance.GetGvgResBid != null) Instance.GetGvgResBid(data);
     }
 
     //购买礼包
     public static void DoBuyGift()
     {
-        Instance.BuyGift?.Invoke();
+        if (Instance.BuyGift != null) Instance.BuyGift();
     }
 
     public static void DoGetGift(S2CGiftGet data)
     {
-        Instance.GetGift?.Invoke(data);
+        if (Instance.GetGift != null) Instance.GetGift(data);
     }
 
     public static void DoRefreshPetUI()
     {
-        Instance.RefreshPetUI?.Invoke();
+        if (Instance.RefreshPetUI != null) Instance.RefreshPetUI();
     }
 
     public static void DoGetFlowerPresent(S2CGrantFlowerList data)
     {
-        Instance.GetFlowerPresent?.Invoke(data);
+        if (Instance.GetFlowerPresent != null) Instance.GetFlowerPresent(data);
     }
 
     public static void DoGetFlowerRank(S2CRankListWithRoleData data)
     {
-        Instance.GetFlowerRank?.Invoke(data);
+        if (Instance.GetFlowerRank != null) Instance.GetFlowerRank(data);
     }
 
     //获取资源拍卖应打开的时间段
     public static void DoGetGvgAuctionTime(S2CBidWnd data)
     {
-        Instance.GetGvgAuctionTime?.Invoke(data);
+        if (Instance.GetGvgAuctionTime != null) Instance.GetGvgAuctionTime(data);
     }
 
     public static void DoFlowerAddFriend(PBFriend data)
     {
-        Instance.FlowerAddFriend?.Invoke(data);
+        if (Instance.FlowerAddFriend != null) Instance.FlowerAddFriend(data);
     }
 
     public static void DoFlowerPresentCheck()
     {
-        Instance.FlowerPresentCheck?.Invoke();
+        if (Instance.FlowerPresentCheck != null) Instance.FlowerPresentCheck();
     }
 
     public static void DoPetTrainUpdate()
     {
-        Instance.PetTrainUpdate?.Invoke();
+        if (Instance.PetTrainUpdate != null) Instance.PetTrainUpdate();
     }
 
     public static void DoKingBattleEnter()
     {
-        Instance.KingBattleEnter?.Invoke();
+        if (Instance.KingBattleEnter != null) Instance.KingBattleEnter();
     }
 
     public static void DoPetQualReset(S2CPet pet)
     {
-        Instance.PetQualReset?.Invoke(pet);
+        if (Instance.PetQualReset != null) Instance.PetQualReset(pet);
     }
 
     public static void DoPetFeed()
     {
-        Instance.PetFeed?.Invoke();
+        if (Instance.PetFeed != null) Instance.PetFeed();
     }
 
     /// <summary>
@@ -996,56 +996,56 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoPetSell(int PetID, int displayPet, Int64 roleid)
     {
-        Instance.PetSell?.Invoke(PetID, displayPet, roleid);
+        if (Instance.PetSell != null) Instance.PetSell(PetID, displayPet, roleid);
     }
 
     #region 王城对战
 
     public static void DoKingPlayerEnter()
     {
-        Instance.KingPlayerEnter?.Invoke();
+        if (Instance.KingPlayerEnter != null) Instance.KingPlayerEnter();
     }
 
     public static void DoKingPlayerExit(Int64 roleid)
     {
-        Instance.KingPlayerExit?.Invoke(roleid);
+        if (Instance.KingPlayerExit != null) Instance.KingPlayerExit(roleid);
     }
 
     public static void DoKingPlayerState(Int64 roleid, int state)
     {
-        Instance.KingPlayerState?.Invoke(roleid, state);
+        if (Instance.KingPlayerState != null) Instance.KingPlayerState(roleid, state);
     }
 
     public static void DoKingBattleTimeCount()
     {
-        Instance.KingBattleTimeCount?.Invoke();
+        if (Instance.KingBattleTimeCount != null) Instance.KingBattleTimeCount();
     }
 
     public static void DoKingBattleBegin()
     {
-        Instance.KingBattleBegin?.Invoke();
+        if (Instance.KingBattleBegin != null) Instance.KingBattleBegin();
     }
 
     public static void DoKingBattleUpdate()
     {
-        Instance.KingBattleUpdate?.Invoke();
+        if (Instance.KingBattleUpdate != null) Instance.KingBattleUpdate();
     }
 
     public static void DoKingBattlePlayerUpdate()
     {
-        Instance.KingBattlePlayerUpdate?.Invoke();
+        if (Instance.KingBattlePlayerUpdate != null) Instance.KingBattlePlayerUpdate();
     }
 
     public static void DoKingBattleEnd(int result)
     {
-        Instance.KingBattleEnd?.Invoke(result);
+        if (Instance.KingBattleEnd != null) Instance.KingBattleEnd(result);
     }
 
     #endregion
 
     public static void DoPresentFlower()
     {
-        Instance.PresentFlower?.Invoke();
+        if (Instance.PresentFlower != null) Instance.PresentFlower();
     } //播放婉清送花的动画
 
     /// <summary>
@@ -1054,17 +1054,17 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGetMineData(S2CHoleList data)
     {
-        Instance.GetMineData?.Invoke(data);
+        if (Instance.GetMineData != null) Instance.GetMineData(data);
     }
 
     public static void DoMineClickData(S2CHoleList data)
     {
-        Instance.MineClickData?.Invoke(data);
+        if (Instance.MineClickData != null) Instance.MineClickData(data);
     }
 
     public static void DoRefreshMineData(S2CHoleList data)
     {
-        Instance.RefreshMineData?.Invoke(data);
+        if (Instance.RefreshMineData != null) Instance.RefreshMineData(data);
     }
 
     /// <summary>
@@ -1072,93 +1072,93 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGetFarmData(S2CLandList data)
     {
-        Instance.GetFarmData?.Invoke(data);
+        if (Instance.GetFarmData != null) Instance.GetFarmData(data);
     }
 
     public static void DoFarmBuyLandData(S2CLandList data)
     {
-        Instance.FarmBuyLandData?.Invoke(data);
+        if (Instance.FarmBuyLandData != null) Instance.FarmBuyLandData(data);
     }
 
     public static void DoGetFarmSeedsData(S2CSeedsList data)
     {
-        Instance.GetFarmSeedsData?.Invoke(data);
+        if (Instance.GetFarmSeedsData != null) Instance.GetFarmSeedsData(data);
     }
 
     public static void DoFarmSowSeedData(S2CLandList data)
     {
-        Instance.FarmSowSeedData?.Invoke(data);
+        if (Instance.FarmSowSeedData != null) Instance.FarmSowSeedData(data);
     }
 
     public static void DoFarmBuySeedsData(S2CSeedsList data)
     {
-        Instance.FarmBuySeedsData?.Invoke(data);
+        if (Instance.FarmBuySeedsData != null) Instance.FarmBuySeedsData(data);
     }
 
     public static void DoFarmBuyTimeData(S2CLandList data)
     {
-        Instance.FarmBuyTimeData?.Invoke(data);
+        if (Instance.FarmBuyTimeData != null) Instance.FarmBuyTimeData(data);
     }
 
     public static void DoFarmHarvestData(S2CLandList data)
     {
-        Instance.FarmHarvestData?.Invoke(data);
+        if (Instance.FarmHarvestData != null) Instance.FarmHarvestData(data);
     }
 
     public static void DoRefreshTotleFlower(int count)
     {
-        Instance.RefreshTotleFlower?.Invoke(count);
+        if (Instance.RefreshTotleFlower != null) Instance.RefreshTotleFlower(count);
     }
 
     public static void DoRefreshFlowerSel(int data)
     {
-        Instance.RefreshFlowerSel?.Invoke(data);
+        if (Instance.RefreshFlowerSel != null) Instance.RefreshFlowerSel(data);
     }
 
     public static void DoKingUpdatePrestige(int prestige)
     {
-        Instance.KingUpdatePrestige?.Invoke(prestige);
+        if (Instance.KingUpdatePrestige != null) Instance.KingUpdatePrestige(prestige);
     } //更新王城荣誉值
 
     //王城资源管理
     public static void DoKingUpdateFood(int food)
     {
-        Instance.KingUpdateFood?.Invoke(food);
+        if (Instance.KingUpdateFood != null) Instance.KingUpdateFood(food);
     }
 
     public static void DoKingUpdateStone(int stone)
     {
-        Instance.KingUpdateStone?.Invoke(stone);
+        if (Instance.KingUpdateStone != null) Instance.KingUpdateStone(stone);
     }
 
     public static void DoCloseKingManage()
     {
-        Instance.CloseKingManage?.Invoke();
+        if (Instance.CloseKingManage != null) Instance.CloseKingManage();
     }
 
     public static void DoFlowerEffectDel()
     {
-        Instance.FlowerEffectDel?.Invoke();
+        if (Instance.FlowerEffectDel != null) Instance.FlowerEffectDel();
     }
 
     public static void DoPetQualSave()
     {
-        Instance.PetQualSave?.Invoke();
+        if (Instance.PetQualSave != null) Instance.PetQualSave();
     }
 
     public static void DoJoinBattleNum()
     {
-        Instance.JoinBattleNum?.Invoke();
+        if (Instance.JoinBattleNum != null) Instance.JoinBattleNum();
     } //帮会报名人数
 
     public static void DoRefreshBattleMemberList()
     {
-        Instance.RefreshBattleMemberList?.Invoke();
+        if (Instance.RefreshBattleMemberList != null) Instance.RefreshBattleMemberList();
     } //更新报名成员列表
 
     public static void DoRefreshJoinGangCell(Int64 id)
     {
-        Instance.RefreshJoinGangCell?.Invoke(id);
+        if (Instance.RefreshJoinGangCell != null) Instance.RefreshJoinGangCell(id);
     }
 
     public static void DoLevelupForCommentInGameHall()
@@ -1170,65 +1170,65 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoUpdateKingPowerInfo()
     {
-        Instance.UpdateKingPowerInfo?.Invoke();
+        if (Instance.UpdateKingPowerInfo != null) Instance.UpdateKingPowerInfo();
     }
 
     public static void DoObtainFlowerAwardSucc()
     {
-        Instance.ObtainFlowerAwardSucc?.Invoke();
+        if (Instance.ObtainFlowerAwardSucc != null) Instance.ObtainFlowerAwardSucc();
     }
 
     //帮会竞价
     public static void DoUpdateKingPowerBidList()
     {
-        Instance.UpdateKingPowerBidList?.Invoke();
+        if (Instance.UpdateKingPowerBidList != null) Instance.UpdateKingPowerBidList();
     }
 
     //帮会争霸
     public static void DoKingPowerJoinList(List<PBPowerRole> list)
     {
-        Instance.KingPowerJoinList?.Invoke(list);
+        if (Instance.KingPowerJoinList != null) Instance.KingPowerJoinList(list);
     }
 
     public static void DoKingPowerVSList(S2CKingPowerVSList vslist)
     {
-        Instance.KingPowerVSList?.Invoke(vslist);
+        if (Instance.KingPowerVSList != null) Instance.KingPowerVSList(vslist);
     }
 
     public static void DoKingPowerGangList(List<PBUnionGangInfo> infos)
     {
-        Instance.KingPowerGangList?.Invoke(infos);
+        if (Instance.KingPowerGangList != null) Instance.KingPowerGangList(infos);
     }
 
     public static void DoViewJoinFighterSet(bool flag)
     {
-        Instance.ViewJoinFighterSet?.Invoke(flag);
+        if (Instance.ViewJoinFighterSet != null) Instance.ViewJoinFighterSet(flag);
     }
 
     public static void DoHideJoinFighterSet()
     {
-        Instance.HideJoinFighterSet?.Invoke();
+        if (Instance.HideJoinFighterSet != null) Instance.HideJoinFighterSet();
     }
 
     //Pet 
     public static void DoPetSkillRefresh(int slot)
     {
-        Instance.PetSkillRefresh?.Invoke(slot);
+        if (Instance.PetSkillRefresh != null) Instance.PetSkillRefresh(slot);
     }
 
     public static void DoResetPetSkillList()
     {
-        Instance.ResetPetSkillList?.Invoke();
+        if (Instance.ResetPetSkillList != null) Instance.ResetPetSkillList();
     }
 
     public static void DoPetSkillLock()
     {
-        Instance.PetSkillLock?.Invoke();
+        if (Instance.PetSkillLock != null) Instance.PetSkillLock();
     }
 
     public static void DoRefreshLockBtn(bool isLock)
     {
-        Instance.RefreshLockBtn?.Invoke(isLock);
+        if (Instance.RefreshLockBtn != null) Instance.RefreshLockBtn(isLock);
     }
 
     /// <summary>
@@ -1236,24 +1236,24 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoRuneLock()
     {
-        Instance.RuneLock?.Invoke();
+        if (Instance.RuneLock != null) Instance.RuneLock();
     }
 
     //选择精灵回调
     public static void DoSelectFairyCell(int fairyID)
     {
-        Instance.SelectFairyCell?.Invoke(fairyID);
+        if (Instance.SelectFairyCell != null) Instance.SelectFairyCell(fairyID);
     }
 
     public static void DoUnionPray(int award)
     {
-        Instance.UnionPray?.Invoke(award);
+        if (Instance.UnionPray != null) Instance.UnionPray(award);
     }
 
     //选择宝石回调
     public static void DoSelectGemCell(int gemID)
     {
-        Instance.SelectGemCell?.Invoke(gemID);
+        if (Instance.SelectGemCell != null) Instance.SelectGemCell(gemID);
     }
 
     /// <summary>
@@ -1261,32 +1261,32 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoChooseUnionFighter(int unionID)
     {
-        Instance.ChooseUnionFighter?.Invoke(unionID);
+        if (Instance.ChooseUnionFighter != null) Instance.ChooseUnionFighter(unionID);
     }
 
     public static void DoUpdateKingDomName(String name)
     {
-        Instance.UpdateKingDomName?.Invoke(name);
+        if (Instance.UpdateKingDomName != null) Instance.UpdateKingDomName(name);
     }
 
     public static void DoUpdateKingDomIntro(String intro)
     {
-        Instance.UpdateKingDomIntro?.Invoke(intro);
+        if (Instance.UpdateKingDomIntro != null) Instance.UpdateKingDomIntro(intro);
     }
 
     public static void DoUpdateKingDomLobby()
     {
-        Instance.UpdateKingDomLobby?.Invoke();
+        if (Instance.UpdateKingDomLobby != null) Instance.UpdateKingDomLobby();
     }
 
     public static void DoUpdateKingPowerSupport()
     {
-        Instance.UpdateKingPowerSupport?.Invoke();
+        if (Instance.UpdateKingPowerSupport != null) Instance.UpdateKingPowerSupport();
     }
 
     public static void DoShowTigerVipCost(int blue, int red)
     {
-        Instance.ShowTigerVipCost?.Invoke(blue, red);
+        if (Instance.ShowTigerVipCost != null) Instance.ShowTigerVipCost(blue, red);
     }
 
     /// <summary>
@@ -1294,72 +1294,72 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGetActiveYearData(C2SActivityApplyContent data)
     {
-        Instance.GetActiveYearData?.Invoke(data);
+        if (Instance.GetActiveYearData != null) Instance.GetActiveYearData(data);
     }
 
     public static void DoGetActiveYearApplay(int data)
     {
-        Instance.GetActiveYearApplay?.Invoke(data);
+        if (Instance.GetActiveYearApplay != null) Instance.GetActiveYearApplay(data);
     }
 
     public static void DoUpdateKingPowerTime(int t)
     {
-        Instance.UpdateKingPowerTime?.Invoke(t);
+        if (Instance.UpdateKingPowerTime != null) Instance.UpdateKingPowerTime(t);
     }
 
     public static void DoRefreshPetSkillPassUI()
     {
-        Instance.RefreshPetSkillPassUI?.Invoke();
+        if (Instance.RefreshPetSkillPassUI != null) Instance.RefreshPetSkillPassUI();
     }
 
     public static void DoGangPassiveSkillUpdateSucc(int skillID, int skillLevel)
     {
-        Instance.GangPassiveSkillUpdateSucc?.Invoke(skillID, skillLevel);
+        if (Instance.GangPassiveSkillUpdateSucc != null) Instance.GangPassiveSkillUpdateSucc(skillID, skillLevel);
     }
 
     public static void DoPveAward(S2CGangPveAward award)
     {
-        Instance.PveAward?.Invoke(award);
+        if (Instance.PveAward != null) Instance.PveAward(award);
     }
 
     public static void DoGangPveRankList(S2CGangPveRankList list)
     {
-        Instance.GangPveRankList?.Invoke(list);
+        if (Instance.GangPveRankList != null) Instance.GangPveRankList(list);
     }
 
     public static void DoPetToolTips()
     {
-        Instance.PetToolTips?.Invoke();
+        if (Instance.PetToolTips != null) Instance.PetToolTips();
     }
 
     public static void DoKingGVEUpdate()
     {
-        Instance.KingGVEUpdate?.Invoke();
+        if (Instance.KingGVEUpdate != null) Instance.KingGVEUpdate();
     }
 
     public static void DoKingGVERankUpdate(S2CKingGveRank ranks)
     {
-        Instance.KingGVERankUpdate?.Invoke(ranks);
+        if (Instance.KingGVERankUpdate != null) Instance.KingGVERankUpdate(ranks);
     }
 
     public static void DoUseLuckyStone(int num)
     {
-        Instance.UseLuckyStone?.Invoke(num);
+        if (Instance.UseLuckyStone != null) Instance.UseLuckyStone(num);
     }
 
     public static void DoNewYearSignSucc(int index)
     {
-        Instance.NewYearSignSucc?.Invoke(index);
+        if (Instance.NewYearSignSucc != null) Instance.NewYearSignSucc(index);
     }
 
     public static void DoSevenDayAwardSucc(int index)
     {
-        Instance.SevenDayAwardSucc?.Invoke(index);
+        if (Instance.SevenDayAwardSucc != null) Instance.SevenDayAwardSucc(index);
     }
 
     public static void DoLevelAwardSucc(int index)
     {
-        Instance.LevelAwardSucc?.Invoke(index);
+        if (Instance.LevelAwardSucc != null) Instance.LevelAwardSucc(index);
     }
 
     /// <summary>
@@ -1367,52 +1367,52 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoCircleEffectStart(int type)
     {
-        Instance.CircleEffectStart?.Invoke(type);
+        if (Instance.CircleEffectStart != null) Instance.CircleEffectStart(type);
     }
 
     public static void DoCircleEffectEnd(int type)
     {
-        Instance.CircleEffectEnd?.Invoke(type);
+        if (Instance.CircleEffectEnd != null) Instance.CircleEffectEnd(type);
     }
 
     public static void DoLanternChangeSucc(int index)
     {
-        Instance.LanternChangeSucc?.Invoke(index);
+        if (Instance.LanternChangeSucc != null) Instance.LanternChangeSucc(index);
     }
 
     public static void DoNewYearFire()
     {
-        Instance.NewYearFire?.Invoke();
+        if (Instance.NewYearFire != null) Instance.NewYearFire();
     }
 
     public static void DoRefreshPetSkillActiveUI(int type)
     {
-        Instance.RefreshPetSkillActiveUI?.Invoke(type);
+        if (Instance.RefreshPetSkillActiveUI != null) Instance.RefreshPetSkillActiveUI(type);
     }
 
     public static void DoNewYearLantern(List<PBNewYearGift> lanterns)
     {
-        Instance.NewYearLantern?.Invoke(lanterns);
+        if (Instance.NewYearLantern != null) Instance.NewYearLantern(lanterns);
     }
 
     public static void DoNewTigerObtainSucc(int index)
     {
-        Instance.NewTigerObtainSucc?.Invoke(index);
+        if (Instance.NewTigerObtainSucc != null) Instance.NewTigerObtainSucc(index);
     }
 
     public static void DoFinishPetSkillActiveAnim()
     {
-        Instance.FinishPetSkillActiveAnim?.Invoke();
+        if (Instance.FinishPetSkillActiveAnim != null) Instance.FinishPetSkillActiveAnim();
     }
 
     public static void DoChangeToSmallRing(PBRing ring)
     {
-        Instance.ChangeToSmallRing?.Invoke(ring);
+        if (Instance.ChangeToSmallRing != null) Instance.ChangeToSmallRing(ring);
     }
 
     public static void DoRefreshMagicRing()
     {
-        Instance.RefreshMagicRing?.Invoke();
+        if (Instance.RefreshMagicRing != null) Instance.RefreshMagicRing();
     }
 
     /// <summary>
@@ -1424,50 +1424,50 @@ public partial class Client : Singleton<Client>
 
     public static void DoGemPutIn(CItem item)
     {
-        Instance.GemPutIn?.Invoke(item);
+        if (Instance.GemPutIn != null) Instance.GemPutIn(item);
     }
 
     #region 符灵新玩法
 
     public static void DoPutInSpriteItem(int itemIndex, long itemID)
     {
-        Instance.PutInSpriteItem?.Invoke(itemIndex, itemID);
+        if (Instance.PutInSpriteItem != null) Instance.PutInSpriteItem(itemIndex, itemID);
     }
 
     public static void DoRemoveFromSpriteItem(long itemID, int slot)
     {
-        Instance.RemoveFromSpriteItem?.Invoke(itemID, slot);
+        if (Instance.RemoveFromSpriteItem != null) Instance.RemoveFromSpriteItem(itemID, slot);
     }
     #endregion
 
     public static void DoTotemMergeSuccess(int itemID, int count)
     {
-        Instance.TotemMergeSuccess?.Invoke(itemID, count);
+        if (Instance.TotemMergeSuccess != null) Instance.TotemMergeSuccess(itemID, count);
     }
 
     public static void DoTotemElementUpdate(int type, int count)
     {
-        Instance.TotemElementUpdate?.Invoke(type, count);
+        if (Instance.TotemElementUpdate != null) Instance.TotemElementUpdate(type, count);
     }
 
     public static void DoTotemActiveSuccess()
     {
-        Instance.TotemActiveSuccess?.Invoke();
+        if (Instance.TotemActiveSuccess != null) Instance.TotemActiveSuccess();
     }
 
     public static void DoTotemActiveFailed()
     {
-        Instance.TotemActiveFailed?.Invoke();
+        if (Instance.TotemActiveFailed != null) Instance.TotemActiveFailed();
     }
 
     public static void DoRefreshTotemInfo(int totemID)
     {
-        Instance.RefreshTotemInfo?.Invoke(totemID);
+        if (Instance.RefreshTotemInfo != null) Instance.RefreshTotemInfo(totemID);
     }
 
     public static void DoRingBreakGemSuc()
     {
-        Instance.RingBreakGemSuc?.Invoke();
+        if (Instance.RingBreakGemSuc != null) Instance.RingBreakGemSuc();
     }
 
     /// <summary>
@@ -1475,17 +1475,17 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoUpdateSmallRing(PBRing ring, bool isCrt, int exp)
     {
-        Instance.UpdateSmallRing?.Invoke(ring, isCrt, exp);
+        if (Instance.UpdateSmallRing != null) Instance.UpdateSmallRing(ring, isCrt, exp);
     }
 
     public static void DoChangeShape()
     {
-        Instance.changeShape?.Invoke();
+        if (Instance.changeShape != null) Instance.changeShape();
     }
 
     public static void DoGhostBreak()
     {
-        Instance.GhostBreakSuccess?.Invoke();
+        if (Instance.GhostBreakSuccess != null) Instance.GhostBreakSuccess();
     }
 
     /// <summary>
@@ -1493,17 +1493,17 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void BreakSuccessRefressUI()
     {
-        Instance.GoToRefreshUI?.Invoke();
+        if (Instance.GoToRefreshUI != null) Instance.GoToRefreshUI();
     }
 
     public static void DoGhostReset()
     {
-        Instance.GhostResetSuccess?.Invoke();
+        if (Instance.GhostResetSuccess != null) Instance.GhostResetSuccess();
     }
 
     public static void DoHeroTowerEnterRoom()
     {
-        Instance.HeroTowerEnterTeam?.Invoke();
+        if (Instance.HeroTowerEnterTeam != null) Instance.HeroTowerEnterTeam();
     }
 
     /// <summary>
@@ -1511,74 +1511,74 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoHeroTowerInvite(S2CHeroTowerInvite invite)
     {
-        Instance.HeroTowerInvite?.Invoke(invite);
+        if (Instance.HeroTowerInvite != null) Instance.HeroTowerInvite(invite);
     }
 
     public static void DoHeroTowerCancelBatch()
     {
-        Instance.HeroTowerCancelBatch?.Invoke();
+        if (Instance.HeroTowerCancelBatch != null) Instance.HeroTowerCancelBatch();
     }
 
     public static void DoRecordCheat()
     {
-        Instance.RecordCheat?.Invoke();
+        if (Instance.RecordCheat != null) Instance.RecordCheat();
     }
 
     public static void DoBuyBackItem()
     {
-        Instance.BuyBackItem?.Invoke();
+        if (Instance.BuyBackItem != null) Instance.BuyBackItem();
     }
 
     public static void DoCrystalChange(int partID)
     {
-        Instance.CrystalChange?.Invoke(partID);
+        if (Instance.CrystalChange != null) Instance.CrystalChange(partID);
     }
 
     public static void DoGvGRank(GvGRank rank)
     {
-        Instance.GvGRank?.Invoke(rank);
+        if (Instance.GvGRank != null) Instance.GvGRank(rank);
     }
 
     public static void DoKingZhanGeRole(S2CZhangeRankRole role)
     {
-        Instance.KingZhanGeRole?.Invoke(role);
+        if (Instance.KingZhanGeRole != null) Instance.KingZhanGeRole(role);
     }
 
     public static void DoElementStudySuccess()
     {
-        Instance.ElementStudySuccess?.Invoke();
+        if (Instance.ElementStudySuccess != null) Instance.ElementStudySuccess();
     }
 
     public static void DoElementSaveSuccess()
     {
-        Instance.ElementSaveSuccess?.Invoke();
+        if (Instance.ElementSaveSuccess != null) Instance.ElementSaveSuccess();
     }
 
     public static void DoElementDeploySuccess()
     {
-        Instance.ElementDeploySuccess?.Invoke();
+        if (Instance.ElementDeploySuccess != null) Instance.ElementDeploySuccess();
     }
 
     //礼包码
     public static void DoGiftInfo(S2CGiftInfo info)
     {
-        Instance.GiftInfo?.Invoke(info);
+        if (Instance.GiftInfo != null) Instance.GiftInfo(info);
     }
 
     public static void DoGiftAwardList(S2CGiftAwardList list)
     {
-        Instance.GiftAwardList?.Invoke(list);
+        if (Instance.GiftAwardList != null) Instance.GiftAwardList(list);
     }
 
     public static void DoAwardGet(S2CGiftAwardGetSuc award)
     {
-        Instance.GiftAwardGet?.Invoke(award);
+        if (Instance.GiftAwardGet != null) Instance.GiftAwardGet(award);
     }
 
     //名人堂膜拜
     public static void DoFamousPeopleWorship(int whichWorship)
     {
-        Instance.OnFameousPeopleWorshipSuccess?.Invoke(whichWorship);
+        if (Instance.OnFameousPeopleWorshipSuccess != null) Instance.OnFameousPeopleWorshipSuccess(whichWorship);
     }
 
     #region 金矿系统
@@ -1589,27 +1589,27 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGoldMineInfoGet(S2CGodmineInfo list)
     {
-        Instance.OnMineInfoGet?.Invoke(list);
+        if (Instance.OnMineInfoGet != null) Instance.OnMineInfoGet(list);
     }
 
     public static void DoMineOccupaySuc(int mineid)
     {
-        Instance.OnMineOccupay?.Invoke(mineid);
+        if (Instance.OnMineOccupay != null) Instance.OnMineOccupay(mineid);
     }
 
     public static void DoMineGiveUpSuc(int mineid)
     {
-        Instance.OnMineGiveUp?.Invoke(mineid);
+        if (Instance.OnMineGiveUp != null) Instance.OnMineGiveUp(mineid);
     }
 
     public static void DoMineRewardSuc(S2CGodmineAward money)
     {
-        Instance.OnMineReward?.Invoke(money);
+        if (Instance.OnMineReward != null) Instance.OnMineReward(money);
     }
 
     public static void DoMineLogSuc(S2CGodmineLog Log)
     {
-        Instance.OnMineLog?.Invoke(Log);
+        if (Instance.OnMineLog != null) Instance.OnMineLog(Log);
     }
 
     /// <summary>
@@ -1617,45 +1617,45 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoGoldFightPvPEnd(int res)
     {
-        Instance.OnGoldFightPvPAsyncEnd?.Invoke(res);
+        if (Instance.OnGoldFightPvPAsyncEnd != null) Instance.OnGoldFightPvPAsyncEnd(res);
     }
 
     public static void DoRefreshDragonMoney()
     {
-        Instance.refreshdragonmoney?.Invoke();
+        if (Instance.refreshdragonmoney != null) Instance.refreshdragonmoney();
     } //副本的币
     #endregion
 
     public static void DoTiliBuy()
     {
-        Instance.Ontilibuy?.Invoke();
+        if (Instance.Ontilibuy != null) Instance.Ontilibuy();
     } //体力购买成功
 
     public static void DoDragonShopListSet()
     {
-        Instance.OnDragonShopItemsGet?.Invoke();
+        if (Instance.OnDragonShopItemsGet != null) Instance.OnDragonShopItemsGet();
     } //更新副本金币商店列表
 
     public static void DoDragonDecomposeSuc()
     {
-        Instance.Ondragondecomposesuc?.Invoke();
+        if (Instance.Ondragondecomposesuc != null) Instance.Ondragondecomposesuc();
     } //龙剑分解成功
 
     #region 斗神殿的绿色对象和限时奖励倒计时相关
 
     public static void DoPowerAutoCancel()
     { //宠物自动战斗停止
-        Instance.PowerAutoCancel?.Invoke();
+        if (Instance.PowerAutoCancel != null) Instance.PowerAutoCancel();
     }
 
     public static void DoPetShopListSet()
     {
-        Instance.PetShopItemsGet?.Invoke();
+        if (Instance.PetShopItemsGet != null) Instance.PetShopItemsGet();
     }
 
     public static void DoRefreshPetMoney()
     {
-        Instance.RefreshPetMoney?.Invoke();
+        if (Instance.RefreshPetMoney != null) Instance.RefreshPetMoney();
     }
 
     #endregion
@@ -1664,7 +1664,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoRefreshSecondPet()
     {
-        Instance.RefreshSecondPet?.Invoke();
+        if (Instance.RefreshSecondPet != null) Instance.RefreshSecondPet();
     }
 
     #endregion
@@ -1673,7 +1673,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoKingShopBreaken()
     {
-        Instance.KingShopBreaken?.Invoke();
+        if (Instance.KingShopBreaken != null) Instance.KingShopBreaken();
     }
 
     #endregion
@@ -1682,7 +1682,7 @@ public partial class Client : Singleton<Client>
 
     public static void DoUnderstandStone(int slot, int understand)
     {
-        Instance.UnderstandStone?.Invoke(slot, understand);
+        if (Instance.UnderstandStone != null) Instance.UnderstandStone(slot, understand);
     }
 
     #endregion
@@ -1694,17 +1694,17 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoEggInfo(S2CEggInfo info)
     {
-        Instance.EggInfo?.Invoke(info);
+        if (Instance.EggInfo != null) Instance.EggInfo(info);
     }
 
     public static void DoEggDig(S2CEggDig dig)
     {
-        Instance.EggDig?.Invoke(dig);
+        if (Instance.EggDig != null) Instance.EggDig(dig);
     }
 
     public static void DoEggActivityShow(int show)
     {
-        Instance.EggActivityShow?.Invoke(show);
+        if (Instance.EggActivityShow != null) Instance.EggActivityShow(show);
     }
     #endregion
 
@@ -1712,22 +1712,22 @@ public partial class Client : Singleton<Client>
 
     public static void DoWorldWarBetInfo(S2CWorldWarBetInfo info)
     {
-        Instance.WorldWarBetInfo?.Invoke(info);
+        if (Instance.WorldWarBetInfo != null) Instance.WorldWarBetInfo(info);
     }
 
     public static void DoWorldWarBetAwardList()
     {
-        Instance.WorldWarBetAwardList?.Invoke();
+        if (Instance.WorldWarBetAwardList != null) Instance.WorldWarBetAwardList();
     }
 
     public static void DoWorldWarBetAwardSuc(S2CWorldWarBetAwardSuc suc)
     {
-        Instance.WorldWarBetAwardSuc?.Invoke(suc);
+        if (Instance.WorldWarBetAwardSuc != null) Instance.WorldWarBetAwardSuc(suc);
     }
 
     public static void DoTransProfessionActive(int profession)
     {
-        Instance.TransProfessionActive?.Invoke(profession);
+        if (Instance.TransProfessionActive != null) Instance.TransProfessionActive(profession);
     }
 
     /// <summary>
@@ -1736,33 +1736,33 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void DoTransProfessionList(int times, List<PBOccupation> lists)
     {
-        Instance.TransProfessionList?.Invoke(times, lists);
+        if (Instance.TransProfessionList != null) Instance.TransProfessionList(times, lists);
     }
     #endregion
 
     public static void DoGangWinRewardList(List<PBRoleAward> rewards)
     {
-        Instance.GangWinRewardList?.Invoke(rewards);
+        if (Instance.GangWinRewardList != null) Instance.GangWinRewardList(rewards);
     }
 
     public static void DoHitRewardObtainSuc(PBRoleAward roleaward)
     {
-        Instance.GangRewardObtain?.Invoke(roleaward);
+        if (Instance.GangRewardObtain != null) Instance.GangRewardObtain(roleaward);
     }
 
     public static void DoWeekRewardList(S2CWeekAwardList list)
     {
-        Instance.WeekRewardList?.Invoke(list);
+        if (Instance.WeekRewardList != null) Instance.WeekRewardList(list);
     }
 
     public static void DoWeekAwardObtainSuc(PBRoleAward roleaward)
     {
-        Instance.WeekAwardObtain?.Invoke(roleaward);
+        if (Instance.WeekAwardObtain != null) Instance.WeekAwardObtain(roleaward);
     }
 
     public static void DoCashRankAward(string content)
     {
-        Instance.CashRankAward?.Invoke(content);
+        if (Instance.CashRankAward != null) Instance.CashRankAward(content);
     }
 
     /// <summary>
@@ -1771,101 +1771,101 @@ public partial class Client : Singleton<Client>
     /// </summary>
     public static void GetLocalServerTime(string timeStr)
     {
-        Instance.GetServerTime?.Invoke(timeStr);
+        if (Instance.GetServerTime != null) Instance.GetServerTime(timeStr);
     }
 
     public static void DoGoldPlating()
     {
-        Instance.GoldPlating?.Invoke();
+        if (Instance.GoldPlating != null) Instance.GoldPlating();
     }
 
     public static void DoAddEmotion(string emotionName)
     {
-        Instance.AddEmotion?.Invoke(emotionName);
+        if (Instance.AddEmotion != null) Instance.AddEmotion(emotionName);
     }
 
     public static void DoGetPVESceneID(int sceneID)
     {
-        Instance.GetPVESceneID?.Invoke(sceneID);
+        if (Instance.GetPVESceneID != null) Instance.GetPVESceneID(sceneID);
     }
 
     public static void DoPVEQuickNotRoom(int sceneID)
     {
-        Instance.PVEQuickNotRoom?.Invoke(sceneID);
+        if (Instance.PVEQuickNotRoom != null) Instance.PVEQuickNotRoom(sceneID);
     }
 
     public static void DoRefreshPVPRankList()
     {
-        Instance.RefreshPVPRankList?.Invoke();
+        if (Instance.RefreshPVPRankList != null) Instance.RefreshPVPRankList();
     }
 
     public static void DoVoiceChatUploadFinish(string recodeid, int len)
     {
-        Instance.VoiceChatUploadFinish?.Invoke(recodeid, len);
+        if (Instance.VoiceChatUploadFinish != null) Instance.VoiceChatUploadFinish(recodeid, len);
     }
 
     public static void DoDragonActiveSucc(int dragonID)
     {
-        Instance.DragonActiveSucc?.Invoke(dragonID);
+        if (Instance.DragonActiveSucc != null) Instance.DragonActiveSucc(dragonID);
     }
 
     public static void DoDragonTrainSucc(int stone)
     {
-        Instance.DragonTrainSucc?.Invoke(stone);
+        if (Instance.DragonTrainSucc != null) Instance.DragonTrainSucc(stone);
     }
 
     public static void DoDragonEquipComposeSucc(int itemID)
     {
-        Instance.DragonEquipComposeSucc?.Invoke(itemID);
+        if (Instance.DragonEquipComposeSucc != null) Instance.DragonEquipComposeSucc(itemID);
     }
 
     public static void DoDragonEquipPutOnSucc(int itemID)
     {
-        Instance.DragonEquipPutOnSucc?.Invoke(itemID);
+        if (Instance.DragonEquipPutOnSucc != null) Instance.DragonEquipPutOnSucc(itemID);
     }
 
     public static void DoDragonEquipLevelUpSucc(int dragonID)
     {
-        Instance.DragonEquipLevelUpSucc?.Invoke(dragonID);
+        if (Instance.DragonEquipLevelUpSucc != null) Instance.DragonEquipLevelUpSucc(dragonID);
     }
 
     public static void DoDragonCoinChange()
     {
-        Instance.DragonCoinChange?.Invoke();
+        if (Instance.DragonCoinChange != null) Instance.DragonCoinChange();
     }
 
     public static void DoSelectActivityCell(int aid)
     {
-        Instance.SelectActivityCell?.Invoke(aid);
+        if (Instance.SelectActivityCell != null) Instance.SelectActivityCell(aid);
     }
 
     public static void DoSelectDragonSkill(int sid)
     {
-        Instance.SelectDragonSkill?.Invoke(sid);
+        if (Instance.SelectDragonSkill != null) Instance.SelectDragonSkill(sid);
     }
 
     public static void DoGangPVEHangSucc()
     {
-        Instance.GangPVEHangSucc?.Invoke();
+        if (Instance.GangPVEHangSucc != null) Instance.GangPVEHangSucc();
     }
 
     public static void DoGangPVEHangRest()
     {
-        Instance.GangPVEHangRestSucc?.Invoke();
+        if (Instance.GangPVEHangRestSucc != null) Instance.GangPVEHangRestSucc();
     }
     public static void DoCryStalLock()
     {
-        Instance.CryStalLock?.Invoke();
+        if (Instance.CryStalLock != null) Instance.CryStalLock();
     }
 
     public static void DoShowEquip()
     {
-        Instance.ShowEquip?.Invoke();
+        if (Instance.ShowEquip != null) Instance.ShowEquip();
     }
 
     public static void DoHeroTowerOnLinePlayer()
     {
-        Instance.HeroTowerOnlinePlayer?.Invoke();
+        if (Instance.HeroTowerOnlinePlayer != null) Instance.HeroTowerOnlinePlayer();
     }
 
     /// <summary>
@@ -1875,21 +1875,21 @@ public partial class Client : Singleton<Client>
 
     public static void DoDisconnect()
     {
-        Instance.Disconnect?.Invoke();
+        if (Instance.Disconnect != null) Instance.Disconnect();
     }
 
     public static void DoRoleListUpdate(bool init)
     {
-        Instance.RoleListUpdate?.Invoke(init);
+        if (Instance.RoleListUpdate != null) Instance.RoleListUpdate(init);
     }
 
     public static void DoEnterResp()
     {
-        Instance.EnterResp?.Invoke();
+        if (Instance.EnterResp != null) Instance.EnterResp();
     }
 
     public static void DoServerError(int errorcode)
     {
-        Instance.ServerError?.Invoke(errorcode);
+        if (Instance.ServerError != null) Instance.ServerError(errorcode);
     }
 }
