@@ -79,7 +79,7 @@ public class AwardLogCell : MonoBehaviour
         // Id 0 and anything at or above NumTotal are rejected and logged, and no label is changed.
         if (itemID == 0 || itemID >= (int)ItemTypeEnum.NumTotal)
         {
-            Logger.Error("AwardLogCell:SetItemData, Wrong item Id" + itemID);
+            Debug.LogError("AwardLogCell:SetItemData, Wrong item Id" + itemID);
             return;
         }
 

@@ -1,5 +1,6 @@
 using net_protocol;
 using System.Collections.Generic;
+using UnityEngine;
 
 /// <summary>
 /// Handler for a debug command: the command name plus the arguments that follow it.
@@ -761,7 +762,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		OnProcessCommand method;
 		if (!Instance.commandMethod.TryGetValue(words[0], out method))
 		{
-			Logger.Debug("Unknown command: ", words[0]);
+			Debug.Log("Unknown command: " + words[0]);
 			return;
 		}
 		string[] command_params = new string[words.Length - 1];
@@ -796,11 +797,11 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		int used, total;
 		CInventory inventory = Client.Instance.GetInventory();
 		inventory.GetMainBagSpace(out used, out total);
-		Logger.Debug("Bag: ", used, "/", total);
+		Debug.Log("Bag: " + used + "/" + total);
 		inventory.GetGemBagSpace(out used, out total);
-		Logger.Debug("Gem bag: ", used, "/", total);
+		Debug.Log("Gem bag: " + used + "/" + total);
 		inventory.GetBankSpace(out used, out total);
-		Logger.Debug("Bank: ", used, "/", total);
+		Debug.Log("Bank: " + used + "/" + total);
 	}
 
 	//整理背包
@@ -853,11 +854,11 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 		RoleAttr role = Client.Instance.CurrentRoleInfo;
 		if (role == null)
 		{
-			Logger.Debug("No role entered");
+			Debug.Log("No role entered");
 			return;
 		}
-		Logger.Debug("Role ", role.role_id, " ", role.name, " level ", role.level, " exp ", role.exp,
-			" occupation ", role.occupation, " money ", role.money, " coin ", role.coin);
+		Debug.Log("Role " + role.role_id + " " + role.name + " level " + role.level + " exp " + role.exp
+			+ " occupation " + role.occupation + " money " + role.money + " coin " + role.coin);
 	}
 
 	private void CommandSystemCDInit(string command, string[] command_params)
@@ -893,7 +894,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 	void HideNetPlayer(string command,string[] command_params)
 	{
 		Client.HideNetPlayer = Client.HideNetPlayer == 0 ? 1 : 0;
-		Logger.Debug("HideNetPlayer = ", Client.HideNetPlayer);
+		Debug.Log("HideNetPlayer = " + Client.HideNetPlayer);
 	}
 
 	void BuyTreasure(string command, string[] command_params)
@@ -916,7 +917,7 @@ public class ClientTestCommand:Singleton<ClientTestCommand>
 	void ClearCache(string command,string[] command_params)
 	{
 		Client.Instance.GetBundleManager().Reset();
-		Logger.Debug("Bundle cache cleared");
+		Debug.Log("Bundle cache cleared");
 	}
 
 	void SetHpBar(string command,string[] command_params)

@@ -37,17 +37,4 @@ public class Logger
     public void Close()
     {
     }
-
-    /// <summary>
-    /// The message and then the values, one after another, to the engine's console.
-    /// </summary>
-    public static void Debug(string message, params object[] values)
-    {
-        UnityEngine.Debug.Log(message + string.Concat(values));
-    }
-
-    public static void Error(string message, params object[] values)
-    {
-        UnityEngine.Debug.LogError(message + string.Concat(values));
-    }
 }

@@ -272,7 +272,7 @@ public class QuestManager
 
     public void WriteErrorLogToLocal(string error)
     {
-        Logger.Error(error);
+        Debug.LogError(error);
     }
 
     private void CheckAcceptable()

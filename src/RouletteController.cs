@@ -118,7 +118,7 @@ public class RouletteController : MonoBehaviour
             // A cost of 0 is treated as missing, and the score is not refreshed.
             if (m_cost == 0)
             {
-                Logger.Error("not find the cost!!");
+                Debug.LogError("not find the cost!!");
                 return;
             }
 

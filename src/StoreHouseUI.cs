@@ -113,12 +113,12 @@ public class StoreHouseUI : MonoBehaviour
     /// </summary>
     void InitBoat(int room)
     {
-        Logger.Debug("InitBoat[1.5]");        
+        Debug.Log("InitBoat[1.5]");        
     }
 
     void InitRoom(bool boatVisiable)
     {
-        Logger.Debug("InitRoom[1.5]");
+        Debug.Log("InitRoom[1.5]");
     }
      
     private void BuildSpriteList_jump()
@@ -223,7 +223,7 @@ public class StoreHouseUI : MonoBehaviour
 
     void SetVisiableBoat(bool visiable)
     {
-        Logger.Debug("SetVisiableBoat[1.5]");
+        Debug.Log("SetVisiableBoat[1.5]");
     }
 
     //飘到体力值时，如果失败了就把下一个隐藏
@@ -235,7 +235,7 @@ public class StoreHouseUI : MonoBehaviour
     void GreenTipsAward()
     {
         //通过list来获得船要靠哪
-        Logger.Debug("GreenTipsAward[1.5]");
+        Debug.Log("GreenTipsAward[1.5]");
     }
 
     void OnViewLog()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 
 /// <summary>
@@ -41,13 +42,13 @@ public class VipManager
 		// VipLevelUpdate then throws NullReferenceException.
 		if (node == null)
 		{
-			Logger.Error(" XMLNode node == null !");
+			Debug.LogError(" XMLNode node == null !");
 			return;
 		}
 		
 		if ((node.GetALL() == null) || (node.GetALL().Length <= 0))
 		{
-			Logger.Error("XMLNode node == null || node.GetALL().Length <= 0");
+			Debug.LogError("XMLNode node == null || node.GetALL().Length <= 0");
 			return;
 		}
 
@@ -61,7 +62,7 @@ public class VipManager
 			XMLNode tmpNode = node.GetNodeList("Vip", i);
 			if (tmpNode == null)
 			{
-				Logger.Error("tmpNode is null, i = ", i);
+				Debug.LogError("tmpNode is null, i = " + i);
 				continue;
 			}
 			
@@ -72,7 +73,7 @@ public class VipManager
 			// is skipped too, so Add never sees a duplicate key.
 			if((level - 1) != leveltmp)
 			{
-				Logger.Error("vip Level is error ,..", level.ToString());
+				Debug.LogError("vip Level is error ,.." + level);
 				continue;		
 			}
 

@@ -675,7 +675,7 @@ public class QuestEffectPlay : MonoBehaviour
         if(this.cams != null)
         {
             cams.SetActive(vis);
-            Logger.Debug("in PlayScene,command camera is:",vis);
+            Debug.Log("in PlayScene,command camera is:" + vis);
         }
     }
     void Awake()
@@ -683,9 +683,9 @@ public class QuestEffectPlay : MonoBehaviour
         if(this.cams != null)
             this.cams.GetComponent<EventTrigger>().enabled = false;
         // cams is read here without a null check, unlike the guarded calls around it.
-        Logger.Debug("in Awake Play Effect, command window is:" + this.cams.activeSelf);
+        Debug.Log("in Awake Play Effect, command window is:" + this.cams.activeSelf);
         setcamsVis(false);
-        Logger.Debug("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
+        Debug.Log("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
         CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_UpdateQuestType, PlayAcceptedEffect);
         CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_QuestGoalStateChanged, PlayFinishedEffect);
 
