@@ -187,11 +187,6 @@ public class QuestManager
     public event QuestStarHandle OnTableReloadData;
 
     /// <summary>
-    /// Kinds of condition that keep no count of their own write here.
-    /// </summary>
-    int m_NoCount;
-
-    /// <summary>
     /// The one QuestManager, the one Client holds.
     /// </summary>
     public static QuestManager GetInstance()
@@ -219,7 +214,7 @@ public class QuestManager
         m_PassedScenes.Clear();
         m_Talk.Clear();
         foreach (QuestConditionType type in System.Enum.GetValues(typeof(QuestConditionType)))
-            ConditionCount(type) = 0;
+            SetConditionCount(type, 0);
         m_GuideQuestId = 0;
     }
 
@@ -330,7 +325,7 @@ public class QuestManager
                     m_Talk[id][c.param2] = c.param3;
                     break;
                 default:
-                    ConditionCount((QuestConditionType)c.type) = c.param2;
+                    SetConditionCount((QuestConditionType)c.type, c.param2);
                     break;
             }
         }
@@ -486,7 +481,7 @@ public class QuestManager
                 m_Talk.Remove(condition.m_Param1);
                 break;
             default:
-                ConditionCount(condition.m_ConditionType) = 0;
+                SetConditionCount(condition.m_ConditionType, 0);
                 break;
         }
     }
@@ -512,53 +507,52 @@ public class QuestManager
     }
 
     /// <summary>
-    /// The count kept for a kind of condition.
+    /// Sets the count kept for a kind of condition; a kind that keeps none is passed over.
     /// </summary>
-    private ref int ConditionCount(QuestConditionType type)
+    private void SetConditionCount(QuestConditionType type, int count)
     {
         switch (type)
         {
-            case QuestConditionType.QCT_Strengthen: return ref m_StrengthenCount;
-            case QuestConditionType.QCT_FairyDevelop: return ref m_FairyDevelopCount;
-            case QuestConditionType.QCT_PassSceneCount: return ref m_PassedSceneCount;
-            case QuestConditionType.QCT_Divine: return ref m_DivineCount;
-            case QuestConditionType.QCT_SkillUp: return ref m_SkillUpCount;
-            case QuestConditionType.QCT_FairySkillUp: return ref m_FairySkillUpCount;
-            case QuestConditionType.QCT_PassiveSkillUp: return ref m_PassiveSkillUpCount;
-            case QuestConditionType.QCT_FairyPassiveSkillUp: return ref m_FairyPassiveSkillUpCount;
-            case QuestConditionType.QCT_Equip: return ref m_EquipCount;
-            case QuestConditionType.QCT_FairyEquip: return ref m_FairyEquipCount;
-            case QuestConditionType.QCT_PVPAsync: return ref m_PvPAsyncCount;
-            case QuestConditionType.QCT_PVP: return ref m_PvPCount;
-            case QuestConditionType.QCT_PVPOrPVPAsync: return ref m_PvPOrPvPAsync;
-            case QuestConditionType.QCT_Star: return ref m_StarCount;
-            case QuestConditionType.QCT_GodPower: return ref m_GodPowerCount;
-            case QuestConditionType.QCT_Tower: return ref m_TowerCount;
-            case QuestConditionType.QCT_Rune: return ref m_RuneCount;
-            case QuestConditionType.QCT_ConsumeDiamond: return ref m_ConsumeDiamond;
-            case QuestConditionType.QCT_FeedFariy: return ref m_FeedFariyCount;
-            case QuestConditionType.QCT_PveMore: return ref m_PveMoreCount;
-            case QuestConditionType.QCT_CompleteGem: return ref m_CompleteGemCount;
-            case QuestConditionType.QCT_InlayGem: return ref m_InlayGemCount;
-            case QuestConditionType.QCT_Revenue: return ref m_RevenueCount;
-            case QuestConditionType.QCT_UpdateGhost: return ref m_UpdateGhost;
-            case QuestConditionType.QCT_FightGhost: return ref m_FightGhost;
-            case QuestConditionType.QCT_PassGodGhostScene: return ref m_PassGodGhostScene;
-            case QuestConditionType.QCT_MergeGodGhost: return ref m_MergeGodGhost;
-            case QuestConditionType.QCT_ActivityGWGC: return ref m_ActivityGWGC;
-            case QuestConditionType.QCT_OrangeCloth: return ref m_OrangeCloth;
-            case QuestConditionType.QCT_GuardianShip: return ref m_GuardianShip;
-            case QuestConditionType.QCT_Treasure: return ref m_Treasure;
-            case QuestConditionType.QCT_Flower: return ref m_Flower;
-            case QuestConditionType.QCT_MagicRing: return ref m_MagicRing;
-            case QuestConditionType.QCT_Mine: return ref m_Mine;
-            case QuestConditionType.QCT_Farm: return ref m_Farm;
-            case QuestConditionType.QCT_KnightBattle: return ref m_KnightBattle;
-            case QuestConditionType.QCT_Wing: return ref m_Wing;
-            case QuestConditionType.QCT_Tatto: return ref m_Tatto;
-            case QuestConditionType.QCT_Lucky: return ref m_Lucky;
+            case QuestConditionType.QCT_Strengthen: m_StrengthenCount = count; break;
+            case QuestConditionType.QCT_FairyDevelop: m_FairyDevelopCount = count; break;
+            case QuestConditionType.QCT_PassSceneCount: m_PassedSceneCount = count; break;
+            case QuestConditionType.QCT_Divine: m_DivineCount = count; break;
+            case QuestConditionType.QCT_SkillUp: m_SkillUpCount = count; break;
+            case QuestConditionType.QCT_FairySkillUp: m_FairySkillUpCount = count; break;
+            case QuestConditionType.QCT_PassiveSkillUp: m_PassiveSkillUpCount = count; break;
+            case QuestConditionType.QCT_FairyPassiveSkillUp: m_FairyPassiveSkillUpCount = count; break;
+            case QuestConditionType.QCT_Equip: m_EquipCount = count; break;
+            case QuestConditionType.QCT_FairyEquip: m_FairyEquipCount = count; break;
+            case QuestConditionType.QCT_PVPAsync: m_PvPAsyncCount = count; break;
+            case QuestConditionType.QCT_PVP: m_PvPCount = count; break;
+            case QuestConditionType.QCT_PVPOrPVPAsync: m_PvPOrPvPAsync = count; break;
+            case QuestConditionType.QCT_Star: m_StarCount = count; break;
+            case QuestConditionType.QCT_GodPower: m_GodPowerCount = count; break;
+            case QuestConditionType.QCT_Tower: m_TowerCount = count; break;
+            case QuestConditionType.QCT_Rune: m_RuneCount = count; break;
+            case QuestConditionType.QCT_ConsumeDiamond: m_ConsumeDiamond = count; break;
+            case QuestConditionType.QCT_FeedFariy: m_FeedFariyCount = count; break;
+            case QuestConditionType.QCT_PveMore: m_PveMoreCount = count; break;
+            case QuestConditionType.QCT_CompleteGem: m_CompleteGemCount = count; break;
+            case QuestConditionType.QCT_InlayGem: m_InlayGemCount = count; break;
+            case QuestConditionType.QCT_Revenue: m_RevenueCount = count; break;
+            case QuestConditionType.QCT_UpdateGhost: m_UpdateGhost = count; break;
+            case QuestConditionType.QCT_FightGhost: m_FightGhost = count; break;
+            case QuestConditionType.QCT_PassGodGhostScene: m_PassGodGhostScene = count; break;
+            case QuestConditionType.QCT_MergeGodGhost: m_MergeGodGhost = count; break;
+            case QuestConditionType.QCT_ActivityGWGC: m_ActivityGWGC = count; break;
+            case QuestConditionType.QCT_OrangeCloth: m_OrangeCloth = count; break;
+            case QuestConditionType.QCT_GuardianShip: m_GuardianShip = count; break;
+            case QuestConditionType.QCT_Treasure: m_Treasure = count; break;
+            case QuestConditionType.QCT_Flower: m_Flower = count; break;
+            case QuestConditionType.QCT_MagicRing: m_MagicRing = count; break;
+            case QuestConditionType.QCT_Mine: m_Mine = count; break;
+            case QuestConditionType.QCT_Farm: m_Farm = count; break;
+            case QuestConditionType.QCT_KnightBattle: m_KnightBattle = count; break;
+            case QuestConditionType.QCT_Wing: m_Wing = count; break;
+            case QuestConditionType.QCT_Tatto: m_Tatto = count; break;
+            case QuestConditionType.QCT_Lucky: m_Lucky = count; break;
         }
-        return ref m_NoCount;
     }
 
     /// <summary>
