@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// 技能栏: the action slots, with the player's element effect chances that their skills carry.
+/// The action slots, with the player's element effect chances that their skills carry.
 /// </summary>
 public class ActionSlotsWindow : MonoBehaviour
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 自动战斗: the auto-fight switch and how many fights it still has to run.
+/// The auto-fight switch and how many fights it still has to run.
 /// </summary>
 public class AutoFightTask : Singleton<AutoFightTask>
 {

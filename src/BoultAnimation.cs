@@ -219,7 +219,7 @@ public partial class BoultAnimation : MonoBehaviour
     }
 
     /// <summary>
-    /// 停止后，下一帧通知播放结束
+    /// Once stopped, reports the end of play on the next frame.
     /// </summary>
     System.Collections.IEnumerator StopAnimation()
     {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Buff效果: a buffer's effect shown on a scene object.
+/// A buffer's effect shown on a scene object.
 /// </summary>
 public class BufferControl : MonoBehaviour
 {

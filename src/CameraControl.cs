@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 战斗摄像机: the battle camera, set up from the scene config entry that the players are loaded from.
+/// The battle camera, set up from the scene config entry that the players are loaded from.
 /// </summary>
 public class CameraControl : MonoBehaviour
 {

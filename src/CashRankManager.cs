@@ -1,5 +1,5 @@
 /// <summary>
-/// 充值排行管理器. Client.InitList calls Init, Client.UninitList calls UnInit; nothing else uses it, so it holds no state.
+/// The recharge ranking manager. Client.InitList calls Init, Client.UninitList calls UnInit; nothing else uses it, so it holds no state.
 /// </summary>
 public class CashRankManager
 {

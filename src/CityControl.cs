@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 城战场景基类: the city battle scenes (GangBattleControl, GVGBattleControl). The scene starts through
+/// The city battle scenes (GangBattleControl, GVGBattleControl). The scene starts through
 /// DoStart; the net players and the fairies' assets report back through the two callbacks.
 /// </summary>
 public abstract class CityControl : MonoBehaviour

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 特效: an effect shown in the battle scene.
+/// An effect shown in the battle scene.
 /// </summary>
 public class EffectControl : MonoBehaviour
 {

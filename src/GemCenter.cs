@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 宝石中心: the gem props of each scene object by session id, and the gem types by type id.
+/// The gem props of each scene object by session id, and the gem types by type id.
 /// </summary>
 public class GemCenter
 {

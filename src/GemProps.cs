@@ -1,5 +1,5 @@
 /// <summary>
-/// 宝石属性: the gems a scene object carries: their type and how many.
+/// The gems a scene object carries: their type and how many.
 /// </summary>
 public class GemProps
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 宝石类型: what one gem type adds to the skill difficulty, and whether it counts (0 or 1).
+/// What one gem type adds to the skill difficulty, and whether it counts (0 or 1).
 /// </summary>
 public class GemTypeCommon
 {

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 
 /// <summary>
-/// 整数解析: a config value (a JSON number or text) as an int.
+/// A config value (a JSON number or text) as an int.
 /// </summary>
 public class IntParser
 {

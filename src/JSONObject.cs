@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Text.Json;
 
 /// <summary>
-/// 键值对的数据 表示对象；JSONArray 的兄弟。
+/// An object of key-value pairs; the sibling of JSONArray.
 /// </summary>
 public class JSONObject : Dictionary<string, object>
 {

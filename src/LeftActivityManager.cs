@@ -1,5 +1,5 @@
 /// <summary>
-/// 即将开始的活动管理器. Client.InitList calls Init, Client.UninitList calls Uninit; nothing else uses it, so it holds no state.
+/// The manager of the activities about to start. Client.InitList calls Init, Client.UninitList calls Uninit; nothing else uses it, so it holds no state.
 /// </summary>
 public class LeftActivityManager
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 魂外观: the body look of each soul outlook id.
+/// The body look of each soul outlook id.
 /// </summary>
 public class LostedSoulOutlook
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 模型基类: base of the data models read from tables and server messages (ModelPlayer,
+/// Base of the data models read from tables and server messages (ModelPlayer,
 /// ModelUnderAttack, ModelGameScene, ModelSceneMonster and the scene's models).
 /// </summary>
 public class ModelBase

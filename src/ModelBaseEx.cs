@@ -1,5 +1,5 @@
 /// <summary>
-/// 扩展模型基类: base of ModelSpeek (the spoken lines).
+/// Base of ModelSpeek (the spoken lines).
 /// </summary>
 public class ModelBaseEx : ModelBase
 {

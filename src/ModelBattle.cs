@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 战斗模型: the battle's models by session id; a model leaves when its object leaves the scene.
+/// The battle's models by session id; a model leaves when its object leaves the scene.
 /// </summary>
 public class ModelBattle
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 效果基类: what a skill and a buffer share. Type and Value link passives: a skill lists every
+/// What a skill and a buffer share. Type and Value link passives: a skill lists every
 /// passive whose Type equals its Value (ModelPlayer.ParseSkills).
 /// </summary>
 public class ModelBufferBase : ModelBase

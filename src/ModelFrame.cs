@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 框架调试: marked log lines of the battle scene.
+/// Marked log lines of the battle scene.
 /// </summary>
 public class ModelFrame
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 场景对象: a player, monster, pet or trap standing in the battle scene, known by its session id.
+/// A player, monster, pet or trap standing in the battle scene, known by its session id.
 /// </summary>
 public class ModelGameObject : MonoBehaviour
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// GvG资源城: one resource city of the kingdom war (GVGSystemManager keeps them by city id).
+/// One resource city of the kingdom war (GVGSystemManager keeps them by city id).
 /// </summary>
 public class ModelGvgResCity : ModelBase
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 模型管理: the models of the current role. Player is the role's ModelPlayer, which the enter reply
+/// The models of the current role. Player is the role's ModelPlayer, which the enter reply
 /// and the role, attribute and skill updates fill.
 /// </summary>
 public class ModelManager

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using EasyMotion2D;
 
 /// <summary>
-/// 任务模型: the quest effects' frames. effictMaterialMap names each effect's texture files;
+/// The quest effects' frames. effictMaterialMap names each effect's texture files;
 /// effictTextureMap holds the clips made from them, shared by every quest screen.
 /// </summary>
 public class ModelQuest : ModelBase

@@ -1,5 +1,5 @@
 /// <summary>
-/// 转盘模型: the roulette's free spins (the day's maximum and those left) and its paid spins.
+/// The roulette's free spins (the day's maximum and those left) and its paid spins.
 /// </summary>
 public class ModelRoulette : ModelBase
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 场景模型: the scene's models by session id; a model leaves when its object leaves the scene.
+/// The scene's models by session id; a model leaves when its object leaves the scene.
 /// </summary>
 public class ModelScene
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 玩家称号: one title of the player.
+/// One title of the player.
 /// </summary>
 public class PlayerTitleModel : ModelBase
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 路点: a waypoint of the convoy route with its facing angle.
+/// A waypoint of the convoy route with its facing angle.
 /// </summary>
 public class PosAndAngle
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// 爵位: one rank (PBRank rankId) the player holds.
+/// One rank (PBRank rankId) the player holds.
 /// </summary>
 public class RankModel : ModelBase
 {

@@ -633,7 +633,7 @@ public class SceneControl : MonoBehaviour {
     }
 
     /// <summary>
-    /// 前置剧情结束: the pre-battle players leave and the blood overlay goes, before the normal
+    /// The pre-battle story ends: its players leave and the blood overlay goes, before the normal
     /// entry is loaded.
     /// </summary>
     private void EndBefore()
@@ -678,7 +678,7 @@ public class SceneControl : MonoBehaviour {
     }
 
     /// <summary>
-    /// 单人副本: the fight intro plays, and the battle begins when it ends (InitPVEOneEnd).
+    /// A single-player dungeon: the fight intro plays, and the battle begins when it ends (InitPVEOneEnd).
     /// </summary>
     private void InitPVE()
     {

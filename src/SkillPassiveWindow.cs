@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// 被动技能窗口: shows the player's passive skills (ModelPlayer.SkillInfos, each with the passives it
+/// Shows the player's passive skills (ModelPlayer.SkillInfos, each with the passives it
 /// links in MPassives).
 /// </summary>
 public class SkillPassiveWindow : MonoBehaviour

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// 星图: where the constellations of the star table (StarBase.Array) stand on the star screen.
+/// Where the constellations of the star table (StarBase.Array) stand on the star screen.
 /// StarsMap: place index (Idx) to position; ConstellationsMap: constellation ID to its place index.
 /// </summary>
 public static class StarCourse

@@ -1,5 +1,5 @@
 /// <summary>
-/// 星图绘制对象: what the constellation screen draws; Type is a StarDrawType (owned, open, closed).
+/// What the constellation screen draws; Type is a StarDrawType (owned, open, closed).
 /// </summary>
 public class StarDrawObj
 {

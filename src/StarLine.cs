@@ -1,5 +1,5 @@
 /// <summary>
-/// 星座连线: a line between two stars of the constellation screen (StarUI keeps them by name).
+/// A line between two stars of the constellation screen (StarUI keeps them by name).
 /// </summary>
 public class StarLine : StarDrawObj
 {

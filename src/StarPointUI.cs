@@ -2,7 +2,7 @@ using UnityEngine;
 using net_protocol;
 
 /// <summary>
-/// 星点界面: the widget of one constellation star: its place in the star map, the upgrade type it
+/// The widget of one constellation star: its place in the star map, the upgrade type it
 /// shows, and the constellation it stands for.
 /// </summary>
 public class StarPointUI : MonoBehaviour

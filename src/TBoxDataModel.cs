@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 表数据模型: the models made from the data tables, one per id, made on first use and then shared
+/// The models made from the data tables, one per id, made on first use and then shared
 /// (ModelPlayer stores the table's own skill instance).
 /// </summary>
 public class TBoxDataModel

@@ -63,7 +63,7 @@ public class TigerMachine : MonoBehaviour
     public UISprite CostSprite_3;
 
     /// <summary>
-    /// 转动中：三个group都停下（OnStopGroupMove）之前
+    /// Spinning: until all three groups have stopped (OnStopGroupMove).
     /// </summary>
     public bool IsRouting()
     {
@@ -71,7 +71,7 @@ public class TigerMachine : MonoBehaviour
     }
 
     /// <summary>
-    /// delay秒后回调back
+    /// Calls back after delay seconds.
     /// </summary>
     public void StartCo(float delay, TigerVipStart.callback back)
     {
@@ -85,7 +85,7 @@ public class TigerMachine : MonoBehaviour
     }
 
     /// <summary>
-    /// 按服务器的结果开始转动
+    /// Starts spinning to the server's result.
     /// </summary>
     public void StartArc(int status)
     {
@@ -94,7 +94,7 @@ public class TigerMachine : MonoBehaviour
     }
 
     /// <summary>
-    /// 拉杆：播放按钮动画
+    /// Pulls the lever: plays the button's animation.
     /// </summary>
     public void Go(bool state)
     {

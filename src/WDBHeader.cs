@@ -1,5 +1,5 @@
 /// <summary>
-/// WDB表头：char[3] 标记（"WDB" 或 "NDB"）和其后的 ushort。
+/// The WDB table header: a char[3] mark ("WDB" or "NDB") and the ushort after it.
 /// </summary>
 public class WDBHeader
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The refine (洗炼) panel.
+/// The refine panel.
 /// </summary>
 public class XiLianUI : MonoBehaviour
 {
