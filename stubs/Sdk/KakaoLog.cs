@@ -1,11 +1,8 @@
+// Stand-in for the Kakao analytics SDK's event call (KakaoLog.AF.EventManager): it logs the event's name.
 using UnityEngine;
 
 namespace KakaoLog.AF
 {
-	/// <summary>
-	/// Analytics events by name (KakaoAnalyticsEx("enter_godsword")); no analytics SDK serves them here, so
-	/// they go to the log.
-	/// </summary>
 	public class EventManager
 	{
 		public static void KakaoAnalyticsEx(string eventName)
