@@ -18,5 +18,4 @@ public class BetterList<T>
 		buffer[size++] = item;
 	}
 
-	public void Clear() { size = 0; }
 }

@@ -60,30 +60,22 @@ public class UIAtlas : MonoBehaviour
 		return spriteList.Find(delegate(UISpriteData s) { return s.name == name; });
 	}
 
-	/// <summary>Marks every sprite that uses this atlas as changed.</summary>
-	public void MarkAsDirty()
-	{
-		foreach (UISprite sp in Object.FindObjectsOfType<UISprite>())
-			if (sp.atlas == this) sp.MarkAsChanged();
-	}
+	// Nothing is drawn, so there is nothing to redraw.
+	public void MarkAsDirty() { }
 
-	public void RefreshSprites() { MarkAsDirty(); }
+	public void RefreshSprites() { }
 }
 
-/// <summary>One sprite of an atlas: its rectangle and padding.</summary>
+/// <summary>One sprite of an atlas: its rectangle.</summary>
 public class UISpriteData
 {
 	public string name = "Sprite";
 	public float x, y, width, height;
-	public float paddingLeft, paddingRight, paddingTop, paddingBottom;
 
 	public void SetRect(float x, float y, float width, float height)
 	{
 		this.x = x; this.y = y; this.width = width; this.height = height;
 	}
 
-	public void SetPadding(float left, float bottom, float right, float top)
-	{
-		paddingLeft = left; paddingBottom = bottom; paddingRight = right; paddingTop = top;
-	}
+	public void SetPadding(float left, float bottom, float right, float top) { }
 }

@@ -11,22 +11,16 @@ public class UIWidget : MonoBehaviour
 	public int height = 100;
 	public Pivot pivot = Pivot.Center;
 
-	/// <summary>Set by MarkAsChanged: the widget's geometry has to be filled again.</summary>
-	public bool isDirty;
-
 	public float alpha
 	{
 		get { return color.a; }
 		set { color.a = value; }
 	}
 
-	public void MarkAsChanged() { isDirty = true; }
-
 	public void SetDimensions(int w, int h)
 	{
 		width = w;
 		height = h;
-		MarkAsChanged();
 	}
 
 	/// <summary>Adds the widget's geometry: parallel lists of vertices, uvs and colours. A bare widget has none.</summary>

@@ -39,7 +39,6 @@ namespace EasyMotion2D
     {
         public SpriteAnimationClip clip;
         public SpriteAnimationClip SetNextSpriteAnimationClip;
-        public float playbackSpeed;
 
         public SpriteAnimationClipMaterial(SpriteAnimationClip clip)
         {
@@ -53,7 +52,6 @@ namespace EasyMotion2D
 
         public void SetPlaybackSpeed(float speed)
         {
-            playbackSpeed = speed;
         }
     }
 
@@ -68,7 +66,6 @@ namespace EasyMotion2D
 
     public class SpriteRenderModeSetting
     {
-        public SpriteRenderMode renderMode;
     }
 
     public enum SpriteRendererUpdateMode { }

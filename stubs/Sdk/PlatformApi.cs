@@ -11,11 +11,6 @@ namespace Torsavex.Plat.Client.Windows
         public static bool Paid;
 
         static string s_Listener;
-        public static string PayList;
-        public static string ServerId;
-        public static int Level;
-        public static string BillingUid;
-        public static string BillingProducts;
         // The last charge asked for: server id, product id, amount, ext, custom info.
         public static string[] Charge;
 
@@ -56,19 +51,11 @@ namespace Torsavex.Plat.Client.Windows
                 Answer("OnPayFinish", customInfo);
         }
 
-        public static void InitPayList(string products) { PayList = products; }
-
-        public static void InitServerId(string serverId) { ServerId = serverId; }
-
-        public static void LevelPass(int level) { Level = level; }
-
-        public static void initBilling(string uid, string productIdList)
-        {
-            BillingUid = uid;
-            BillingProducts = productIdList;
-        }
-
-        // The SDK's own windows and role notices: nothing to show here.
+        // The SDK's settings, its own windows and role notices: nothing to keep or show here.
+        public static void InitPayList(string products) { }
+        public static void InitServerId(string serverId) { }
+        public static void LevelPass(int level) { }
+        public static void initBilling(string uid, string productIdList) { }
         public static void EnterUserCenter() { }
         public static void SDKCreateRole() { }
         public static void SDKEnterGame() { }

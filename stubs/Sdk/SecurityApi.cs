@@ -1,15 +1,10 @@
-// Stand-in for the memory-check security SDK (com.nucleus.security.api): it keeps the check requests it gets.
-using System.Collections.Generic;
-
+// Stand-in for the memory-check security SDK (com.nucleus.security.api): there is no memory to check here, so a request does nothing.
 namespace com.nucleus.security.api
 {
     public static class KXSGBodyMemoryAccessManager
     {
-        public static readonly List<int> Requests = new List<int>();
-
         public static void BodyMemoryAccessRequestAPI(int type)
         {
-            Requests.Add(type);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace UnityEngine
 		public static bool QuitRequested { get; internal set; }
 		static bool s_EndOfFrame;
 
-		sealed class InvokeEntry { public MonoBehaviour owner; public string name; public float due, repeat; }
+		sealed class InvokeEntry { public MonoBehaviour owner; public string name; public float due; }
 
 		/// <summary>Runs one frame: Start for new scripts, Update, coroutines and Invokes that are due, LateUpdate,
 		/// WaitForEndOfFrame coroutines, then the pending Destroys.</summary>
@@ -107,7 +107,7 @@ namespace UnityEngine
 			{
 				if (m.GetParameters().Length != 0) continue;
 				object r = Run(target, m, null);
-				if (r is IEnumerator e && target.m_GameObject != null && target.m_GameObject.activeInHierarchy) StartCoroutine(target, e, null);
+				if (r is IEnumerator e && target.m_GameObject != null && target.m_GameObject.activeInHierarchy) StartCoroutine(target, e);
 				return;
 			}
 		}
@@ -165,20 +165,20 @@ namespace UnityEngine
 
 		internal static void CheckReceiver(bool received, string name, SendMessageOptions options)
 		{
-			if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + name + " has no receiver!");
+			if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage: no script takes " + name);
 		}
 
 		// ---- coroutines ----
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
 			if (routine == null) throw new NullReferenceException("routine is null");
 			if (owner.m_GameObject == null || !owner.m_GameObject.activeInHierarchy)
 			{
-				Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
+				Debug.LogError("StartCoroutine: " + owner.name + " is inactive, so the coroutine does not run");
 				return null;
 			}
-			Coroutine c = new Coroutine { m_Owner = owner, m_Routine = routine, m_MethodName = methodName };
+			Coroutine c = new Coroutine { m_Owner = owner };
 			c.m_Stack.Push(routine);
 			s_Coroutines.Add(c);
 			Step(c);
@@ -238,17 +238,13 @@ namespace UnityEngine
 
 		// ---- Invoke ----
 
-		internal static void AddInvoke(MonoBehaviour owner, string name, float delay, float repeat)
+		internal static void AddInvoke(MonoBehaviour owner, string name, float delay)
 		{
-			s_Invokes.Add(new InvokeEntry { owner = owner, name = name, due = Time.time + delay, repeat = repeat });
+			s_Invokes.Add(new InvokeEntry { owner = owner, name = name, due = Time.time + delay });
 		}
 		internal static void CancelInvoke(MonoBehaviour owner, string name)
 		{
 			s_Invokes.RemoveAll(i => i.owner == (object)owner && (name == null || i.name == name));
-		}
-		internal static bool IsInvoking(MonoBehaviour owner, string name)
-		{
-			return s_Invokes.Exists(i => i.owner == (object)owner && (name == null || i.name == name));
 		}
 		static void RunInvokes()
 		{
@@ -257,7 +253,7 @@ namespace UnityEngine
 				if (!s_Invokes.Contains(i)) continue;
 				if (!i.owner) { s_Invokes.Remove(i); continue; }
 				if (Time.time + 1e-5f < i.due) continue;
-				if (i.repeat > 0) i.due += i.repeat; else s_Invokes.Remove(i);
+				s_Invokes.Remove(i);
 				Invoke(i.owner, i.name, null, true);
 			}
 		}
@@ -297,7 +293,7 @@ namespace UnityEngine
 				}
 			}
 			else if (obj is Transform)
-				Debug.LogError("Destroying the transform component is not permitted. Destroy the GameObject instead.");
+				Debug.LogError("Destroy: a Transform goes only with its GameObject");
 			else if (obj is Component comp)
 			{
 				if (comp is MonoBehaviour s)
@@ -353,7 +349,7 @@ namespace UnityEngine
 			map[src] = go;
 			map[src.transform] = go.transform;
 			go.transform.localPosition = src.transform.localPosition;
-			go.transform.localRotation = src.transform.localRotation;
+			go.transform.localEulerAngles = src.transform.localEulerAngles;
 			go.transform.localScale = src.transform.localScale;
 			foreach (Component c in src.m_Components)
 			{

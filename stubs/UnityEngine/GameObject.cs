@@ -133,15 +133,6 @@ namespace UnityEngine
 			foreach (Transform child in m_Transform.m_Children.ToArray()) received |= child.gameObject.Broadcast(methodName, parameter);
 			return received;
 		}
-		public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-		public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, null, options); }
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-		{
-			bool received = false;
-			for (Transform t = m_Transform; t != null; t = t.parent) received |= EngineHost.Deliver(t.gameObject, methodName, value);
-			EngineHost.CheckReceiver(received, methodName, options);
-		}
 
 		// Find looks at active objects only; a name with '/' is a path ("a/b", or "/a/b" from a root).
 		public static GameObject Find(string name)

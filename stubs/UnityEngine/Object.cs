@@ -34,7 +34,7 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original)
 		{
-			if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
+			if (!original) throw new ArgumentException("Instantiate: no original given");
 			return EngineHost.Clone(original);
 		}
 		public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
@@ -42,18 +42,6 @@ namespace UnityEngine
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 		public static void Destroy(Object obj, float t) { if (obj) EngineHost.QueueDestroy(obj, t); }
 		public static void DestroyImmediate(Object obj) { EngineHost.DestroyNow(obj); }
-		public static Object[] FindObjectsOfType(Type type)
-		{
-			List<Object> found = new List<Object>();
-			foreach (GameObject go in EngineHost.LiveObjects())
-			{
-				if (!go.activeInHierarchy) continue;
-				if (type.IsInstanceOfType(go)) found.Add(go);
-				foreach (Component c in go.m_Components) if (type.IsInstanceOfType(c)) found.Add(c);
-			}
-			return found.ToArray();
-		}
-		public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
 
 		// A shallow copy with a fresh id; the engine's Instantiate builds on it.
 		internal Object CloneRaw()

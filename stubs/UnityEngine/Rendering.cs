@@ -42,10 +42,10 @@ namespace UnityEngine
 		public int scaledPixelWidth { get { return pixelWidth; } }
 		public int scaledPixelHeight { get { return pixelHeight; } }
 
-		// The camera looks along its local z; z of the result is the distance in front of it.
+		// The camera looks along z; z of the result is the distance in front of it.
 		public Vector3 WorldToScreenPoint(Vector3 position)
 		{
-			Vector3 v = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+			Vector3 v = position - transform.position;
 			float h = orthographic ? orthographicSize : v.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
 			if (h == 0) return new Vector3(0, 0, v.z);
 			float aspect = pixelWidth / (float)pixelHeight;
