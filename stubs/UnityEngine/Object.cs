@@ -1,8 +1,5 @@
 // Stand-in for UnityEngine.Object: names, instance ids, Instantiate, Destroy and the "destroyed equals null" rule (the Unity engine is not rebuilt; see README "Stand-ins").
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
