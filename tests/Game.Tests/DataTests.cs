@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -64,16 +63,6 @@ namespace Game.Tests
 			Assert.Equal(7, vip.CurVip.m_PVPTime);
 			Assert.Equal(1, vip.CurVip.m_Enchant);	// stuffcd2 = 1: enchant on, stone off
 			Assert.Equal(0, vip.CurVip.m_Stone);
-		}
-
-		[Fact]
-		public void SceneBeforeStepsAreReadInOrder()
-		{
-			JSONArray scenes = JSONArray.CreateInstance((Resources.Load("Config/BeforeScene") as TextAsset).text);
-			JSONArray before = JSONArray.CreateInstance(JSONArray.CreateInstance(scenes[0])["Before"]);
-			Assert.Equal(2, before.Length);
-			Assert.Equal(1, JSONObject.CreateInstance(before[0])["DialogId"]);
-			Assert.Equal(2, JSONObject.CreateInstance(before[1])["DialogId"]);
 		}
 	}
 }

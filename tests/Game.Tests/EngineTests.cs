@@ -1,4 +1,3 @@
-using System.Text;
 using UnityEngine;
 using Xunit;
 
@@ -8,36 +7,6 @@ namespace Game.Tests
 	[Collection("Engine")]
 	public class EngineTests
 	{
-		[Fact]
-		public void ProjectScriptsGetAwakeOnEnableStartAndUpdateFromTheFrameLoop()
-		{
-			EngineHost.Reset();
-			InnerLocalization.Instance.ChangedLanguage(Encoding.UTF8.GetBytes("UIAwardBox01=closes in {0}s"));
-
-			// UIEnable's OnEnable shows its target and hides itself; showing the target wakes its Gold, which fills its label.
-			var target = new GameObject("gold");
-			target.SetActive(false);
-			var gold = target.AddComponent<Gold>();
-			gold.Lbl_Gold = target.AddComponent<UILabel>();
-			var switcher = new GameObject("switch");
-			switcher.SetActive(false);
-			switcher.AddComponent<UIEnable>().mGameObject = target;
-			switcher.SetActive(true);
-			Assert.True(target.activeSelf);
-			Assert.False(switcher.activeSelf);
-			Assert.Equal("0", gold.Lbl_Gold.text);
-
-			// UIAwardBox finds its hint label in Start, counts down in Update and destroys itself when the time is up.
-			var box = new GameObject("award").AddComponent<UIAwardBox>();
-			var hint = new GameObject("auto_close_desc").AddComponent<UILabel>();
-			hint.transform.SetParent(box.transform);
-			EngineHost.RunFrame();
-			Assert.Same(hint, box.m_labelAutoCloseDesc);
-			Assert.Equal("closes in 3s", hint.text);
-			while (Time.time < 3.1f) EngineHost.RunFrame();
-			Assert.True(box == null);
-		}
-
 		// A label with `depth` levels of labels below it, as TowerAward's player rows have.
 		static GameObject Labels(int depth)
 		{

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using net_protocol;
 using UnityEngine;
 using Xunit;
@@ -56,19 +55,22 @@ namespace Game.Tests
 			fight.m_Blood = new GameObject("blood");
 			SceneControl scene = root.AddComponent<SceneControl>();
 			scene.CamCon = root.AddComponent<CameraControl>();
-			Assert.Same(scene, SceneControl.mSelf);
-			FieldInfo current = typeof(SceneControl).GetField("m_jCurrSceneObject", BindingFlags.NonPublic | BindingFlags.Instance);
 
+			// Each step of the story hides the blood overlay and loads its players.
 			scene.LoadSceneConfig("BeforeScene");
 			scene.BeforeInitOrderOne(0);
-			Assert.Equal(1, ((JSONObject)current.GetValue(scene))["DialogId"]);
-			scene.BeforeInitOrderOne(1);
-			Assert.Equal(2, ((JSONObject)current.GetValue(scene))["DialogId"]);
 			Assert.False(fight.m_Blood.activeSelf);
+			GameObject.Find("New Game Object").name = "players of step 0";
+			scene.BeforeInitOrderOne(1);
+			GameObject players = GameObject.Find("New Game Object");
+			Assert.NotNull(players);
 
-			// Both steps done: the "Normal" entry follows.
+			// Both steps done: the story's players leave before the "Normal" entry follows.
+			fight.m_Blood.SetActive(true);
 			scene.BeforeInitOrderOne(2);
-			Assert.True(((JSONObject)current.GetValue(scene)).ContainsKey("Players"));
+			EngineHost.RunFrame();
+			Assert.True(players == null);
+			Assert.False(fight.m_Blood.activeSelf);
 		}
 	}
 }

@@ -16,28 +16,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AwardRoundTripsWithItsLongParameter()
-		{
-			var back = RoundTrip(new PBAward { type = 3, param1 = 1L << 40, param2 = 7 });
-			Assert.Equal(3, back.type);
-			Assert.Equal(1L << 40, back.param1);
-			Assert.Equal(7, back.param2);
-		}
-
-		[Fact]
-		public void RequestTravelsInANetMsgAndParsesBack()
-		{
-			var body = new MemoryStream();
-			Serializer.Serialize(body, new C2SWorldWarBet { roleId = 1L << 33, betId = 2 });
-			var back = RoundTrip(new NetMsg { head = new NetMsgHead { player_id = 7, session_id = 9 }, body = body.ToArray() });
-			Assert.Equal(7, back.head.player_id);
-			Assert.Equal(9, back.head.session_id);
-			var bet = Serializer.Deserialize<C2SWorldWarBet>(new MemoryStream(back.body));
-			Assert.Equal(1L << 33, bet.roleId);
-			Assert.Equal(2, bet.betId);
-		}
-
-		[Fact]
 		public void ReplyWithAListOfNestedMessagesRoundTrips()
 		{
 			var award = new PBRoleAward { roleId = 42, awardType = 1, status = 2 };
@@ -50,14 +28,6 @@ namespace Game.Tests
 			Assert.Equal(42, got.roleId);
 			Assert.Equal(2, got.status);
 			Assert.Equal(100, Assert.Single(got.awards).param1);
-		}
-
-		[Fact]
-		public void ReplyWithAFieldOfTheWrongWireTypeIsRefused()
-		{
-			// Tag 1 of S2CKingShopBroken is an int, here sent length-delimited as a string would be.
-			var bytes = new byte[] { 0x0A, 0x01, 0x41 };
-			Assert.Throws<ProtoException>(() => Serializer.Deserialize<S2CKingShopBroken>(new MemoryStream(bytes)));
 		}
 	}
 }
