@@ -118,21 +118,25 @@ public class CNetWorkGlobal : ILogicHandleMessage
 	}
 
 	/// <summary>
-	/// Hands the received messages to the handler, in order, then reports a lost connection.
+	/// Hands the received messages to the handler, in order, then reports a lost connection. Each message
+	/// leaves the queue when its turn comes, so a handler that throws costs only its own message; the rest
+	/// come in the next frame.
 	/// </summary>
 	public void ProcessMessages()
 	{
-		CNetRecvMsg[] msgs;
 		bool lost;
-		lock (m_RecvQueue)
+		while (true)
 		{
-			msgs = m_RecvQueue.ToArray();
-			m_RecvQueue.Clear();
-			lost = m_bLost;
-			m_bLost = false;
-		}
-		foreach (CNetRecvMsg msg in msgs)
+			CNetRecvMsg msg;
+			lock (m_RecvQueue)
+			{
+				lost = m_bLost;
+				if (m_RecvQueue.Count == 0)
+					break;
+				msg = m_RecvQueue.Dequeue();
+			}
 			m_MsgHandle.ClientHandleMessage(msg);
+		}
 		if (lost)
 		{
 			Close();

@@ -186,7 +186,9 @@ public class GVGSystemManager
 			// 自己帮派所在的同盟
 			if (union.unionMember.Exists(m => m.gang_id == PlayerDataMgr.singleton.PlayerInfoEx.gangID))
 				m_MyUnion = union;
+			PlayerDataMgr.DoGangChange(union.id);
 		}
+		PlayerDataMgr.DoMemberList();
 		Client.DoRefreshUnionList();
 	}
 
@@ -209,7 +211,12 @@ public class GVGSystemManager
 
 	public void AddUnionApply(PBUnionApply apply)
 	{
-		m_MyUnion.unionApply.Add(apply);
+		PBUnion union;
+		if (m_unionList.TryGetValue(apply.union_id, out union))
+		{
+			union.unionApply.Add(apply);
+			PlayerDataMgr.DoGangChange(union.id);
+		}
 		Client.DoRefreshKingUnionApply();
 	}
 
@@ -219,7 +226,15 @@ public class GVGSystemManager
 
 	public void ChangeMemberJob(long gangID, int job)
 	{
-		m_MyUnion.unionMember.Find(m => m.gang_id == gangID).union_job = job;
+		foreach (PBUnion union in m_unionList.Values)
+		{
+			PBUnionMember member = union.unionMember.Find(m => m.gang_id == gangID);
+			if (member != null)
+			{
+				member.union_job = job;
+				PlayerDataMgr.DoGangChange(union.id);
+			}
+		}
 		PlayerDataMgr.DoMemberJobChange(gangID, job);
 	}
 
@@ -263,6 +278,7 @@ public class GVGSystemManager
 		set
 		{
 			m_gangMemberList = value;
+			PlayerDataMgr.DoMemberList();
 		}
 	}
 

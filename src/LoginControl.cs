@@ -40,6 +40,7 @@ public class LoginControl : Singleton<LoginControl>
 	{
 		Client.Instance.CurrentState = Client.EClientState.ClientState_Login;
 		Client.Instance.GetClientInfo().SessionID = auth.user_id;
+		CClientSendMessage.sender.m_nSessionID = auth.user_id;
 		Client.Instance.RoleList = auth.roles;
 		Client.DoRoleListUpdate(true);
 	}
@@ -58,21 +59,34 @@ public class LoginControl : Singleton<LoginControl>
 	}
 
 	/// <summary>
-	/// The role's data fills the current role, the player's model, the data pool and the quests; the server
-	/// clock is asked for at once.
+	/// The role's data fills the current role, the player's model (its ranks too), the data pool, the quests,
+	/// the vip perks and the constellations; the server clock is asked for at once. A refused enter (result
+	/// not 0, no data) goes to ServerError.
 	/// </summary>
 	public void OnEnterResp(S2CEnterResp resp)
 	{
+		if (resp.result != 0)
+		{
+			Client.DoServerError(resp.result);
+			return;
+		}
 		RoleAttr role = resp.data.role_attr;
 		Client.Instance.CurrentRoleInfo = role;
 		ModelManager.Player.ParsePlayer(role);
 		ModelManager.Player.ParseAttribute(resp.data.battle_attr);
+		ModelManager.Player.ParseRanks(resp.data.rank_list, resp.data.rank_state);
 		GameManager.mPlayerDataPool.SetRole(role);
 		QuestManager quests = Client.Instance.GetQuestMgr();
 		if (resp.data.questData != null && resp.data.quests != null)
 			quests.Init(resp.data.questData.questData, resp.data.quests.quests);
 		if (resp.data.daily_quest != null)
 			quests.InitDailyQuest(resp.data.daily_quest.quest);
+		Client.Instance.GetVipMgr().Init(resp.data.vip_award_status);
+		if (resp.data.constellation != null)
+		{
+			Client.Instance.GetStarMgr().Init(resp.data.constellation.constellation);
+			CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_ConstellationGet);
+		}
 		CClientConfig.Instance.LastRoleID = role.role_id;
 		CClientSendMessage.sender.m_nPlayerID = role.role_id;
 		Client.Instance.CurrentState = Client.EClientState.ClientState_Enter;

@@ -16,9 +16,8 @@ public class OpenGvGUICondition_KingUnion : OpenGvGUICondition {
 		// Added before loading starts so a role-info packet during the load is not missed.
 		Client.Instance.GetClientHandle().Register((int)CMD.S2C_ROLE_INFO, pkt => HandlePck(pkt));
 
-		// The mask comes first, so a load that finishes at once removes it.
 		base.CheckUIStatus();
-		LoadPrefabOver(ResourceLibrary.GetUIInstance("UnionWinner"));
+		CResLoader.LoadPrefabs("Interface/UnionWinner", LoadPrefabOver);
 	}
 
 	public bool HandlePck(CNetRecvMsg pkt)

@@ -53,7 +53,13 @@ public class RouletteController : MonoBehaviour
     void OnEnable()
     {
         CEventSystem.Instance.AddEventListener<DayCountEnum>(EGameEvent.eGameEvent_RouletteFreeTimesUpdate, FreeNumberUpdate);
+        Client.Instance.ShowRouletteItem += RefreshUI;
         RefreshFreePlay();
+    }
+
+    void OnDisable()
+    {
+        Client.Instance.ShowRouletteItem -= RefreshUI;
     }
 
     private void RefreshUI(int pos, int freeCount, int cost, int playCount, List<S2CRoulette> list)

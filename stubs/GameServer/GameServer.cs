@@ -1,8 +1,9 @@
 // Stand-in for the game server, which is not part of this project: it listens on 127.0.0.1, speaks the
 // client's framing (GEM_NET_LIB) and messages (net_protocol), answers the login (C2SAuth), entering the
-// game (C2SEnter, then the city) and the server time, refuses a wrong password with S2CErrorCode, and
-// only logs the other requests. Its accounts and their roles live in a JSON file of its own, written
-// with one account on the first run.
+// game (C2SEnter, then the city) and the server time, refuses a wrong password with S2CErrorCode and an
+// enter with a role that is not the account's with S2CEnterResp's result, and only logs the other requests,
+// each with its head's session. Its accounts and their roles (with the constellations they have got) live in
+// a JSON file of its own, written with one account on the first run.
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -28,6 +29,7 @@ public class GameServer
 		public int level;
 		public int occupation;
 		public int city_id;
+		public List<int> constellation = new List<int>();	// the constellations (star sets) it has got
 	}
 
 	public class Account
@@ -48,7 +50,7 @@ public class GameServer
 		if (!File.Exists(accountsFile))
 		{
 			Account account = new Account { user = "tester", password = "123456", user_id = 1 };
-			account.roles.Add(new Role { role_id = 10001, name = "Lina", level = 12, occupation = 2, city_id = 7 });
+			account.roles.Add(new Role { role_id = 10001, name = "Lina", level = 12, occupation = 2, city_id = 7, constellation = { 1, 2 } });
 			account.roles.Add(new Role { role_id = 10002, name = "Bors", level = 3, occupation = 1, city_id = 7 });
 			File.WriteAllText(accountsFile, JsonSerializer.Serialize(new List<Account> { account }, s_Json));
 		}
@@ -99,7 +101,7 @@ public class GameServer
 		readonly GameServer m_Server;
 		readonly Socket m_Socket;
 		readonly INetMessageWriter m_Writer = new CNetStreamWriter();
-		NetMsgHead m_Head;
+		public NetMsgHead m_Head;
 		public Account m_Account;
 
 		public Connection(GameServer server, Socket socket)
@@ -157,7 +159,7 @@ public class GameServer
 		switch (cmd)
 		{
 		case CMD.C2S_AUTH:
-			C2SAuth auth = Read<C2SAuth>(cmd, body);
+			C2SAuth auth = Read<C2SAuth>(c, cmd, body);
 			Account account = m_Accounts.Find(a => a.user == auth.user_name);
 			if (account == null || account.password != auth.password)
 			{
@@ -171,37 +173,40 @@ public class GameServer
 			c.Send(CMD.S2C_AUTH, reply);
 			break;
 		case CMD.C2S_ENTER:
-			C2SEnter enter = Read<C2SEnter>(cmd, body);
+			C2SEnter enter = Read<C2SEnter>(c, cmd, body);
 			Role role = c.m_Account == null ? null : c.m_Account.roles.Find(r => r.role_id == enter.role_id);
 			if (role == null)
 			{
-				c.Send(CMD.S2C_ERROR_CODE, new S2CErrorCode { error_code = ERROR_NO_ROLE });
+				c.Send(CMD.S2C_ENTER_RESP, new S2CEnterResp { result = ERROR_NO_ROLE });
 				return;
 			}
 			S2CEnterData data = new S2CEnterData();
 			data.role_attr = new RoleAttr { role_id = role.role_id, name = role.name, level = role.level, occupation = role.occupation };
 			data.battle_attr = new PlayerBattleAttr();
+			data.constellation = new S2CConstellation();
+			foreach (int type in role.constellation)
+				data.constellation.constellation.Add(new PBConstellation { type = type });
 			c.Send(CMD.S2C_ENTER_RESP, new S2CEnterResp { result = 0, data = data });
 			c.Send(CMD.S2C_CITY_ENTER, new S2CCityEnter { city_id = role.city_id });
 			break;
 		case CMD.C2S_GET_SERVER_TIME_REQ:
-			C2SGetServerTimeReq time = Read<C2SGetServerTimeReq>(cmd, body);
+			C2SGetServerTimeReq time = Read<C2SGetServerTimeReq>(c, cmd, body);
 			c.Send(CMD.S2C_GET_SERVER_TIME_RESP, new S2CGetServerTimeResp { client_time = time.client_time, server_time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
 			break;
 		case CMD.C2S_TEST_MSG:
-			Read<C2STestMsg>(cmd, body);
+			Read<C2STestMsg>(c, cmd, body);
 			break;
 		default:
-			Log(cmd + " " + WireFields(body));
+			Log(cmd + " session=" + c.m_Head.session_id + " " + WireFields(body));
 			break;
 		}
 	}
 
-	// Deserialises a request and logs it with its fields by name.
-	static T Read<T>(CMD cmd, byte[] body)
+	// Deserialises a request and logs it with its head's session and its fields by name.
+	static T Read<T>(Connection c, CMD cmd, byte[] body)
 	{
 		T msg = Serializer.Deserialize<T>(new MemoryStream(body));
-		string fields = "";
+		string fields = " session=" + c.m_Head.session_id;
 		foreach (PropertyInfo p in typeof(T).GetProperties())
 			if (p.IsDefined(typeof(ProtoMemberAttribute)) && p.CanRead)
 			{

@@ -23,14 +23,16 @@ namespace Game.Tests
 		void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
 
 		// The client connects to the listener through the settings, as the game does.
-		void Connect()
+		CClientHandleMessage Connect()
 		{
 			m_Listener.Start();
 			CIpConfig.Ip = "127.0.0.1";
 			CIpConfig.Port = (ushort)((IPEndPoint)m_Listener.LocalEndpoint).Port;
-			m_Net.RegisterMsgHandle(new CClientHandleMessage());
+			CClientHandleMessage handle = new CClientHandleMessage();
+			m_Net.RegisterMsgHandle(handle);
 			Assert.True(m_Net.Connect());
 			m_Server = m_Listener.AcceptSocket();
+			return handle;
 		}
 
 		// Runs the client's frame until cond holds.
@@ -92,6 +94,44 @@ namespace Game.Tests
 			finally
 			{
 				Client.Instance.EggDig -= handler;
+			}
+		}
+
+		// A reply whose handler throws, and an error code behind it in the same read: the error code still
+		// reaches ServerError in a later frame.
+		[Fact]
+		public void ErrorCodeAfterAThrowingReplyStillReachesServerError()
+		{
+			Connect().Register((int)CMD.S2C_EGG_DIG, msg => { throw new InvalidOperationException(); });
+			int error = 0;
+			bool threw = false;
+			Client.OnServerError handler = code => error = code;
+			Client.Instance.ServerError += handler;
+			try
+			{
+				CNetSendMsgBuilder server = new CNetSendMsgBuilder();
+				INetMessageWriter writer = new CNetStreamWriter();
+				NetMsg dig = new NetMsg { head = server.InitHead(0, 0), body = server.ProtoBufSerialize(new S2CEggDig()) };
+				NetMsg code = new NetMsg { head = server.InitHead(0, 0), body = server.ProtoBufSerialize(new S2CErrorCode { error_code = 7 }) };
+				byte[] a = writer.MakeStream((int)CMD.S2C_EGG_DIG, 0, server.ProtoBufSerialize(dig));
+				byte[] b = writer.MakeStream((int)CMD.S2C_ERROR_CODE, 0, server.ProtoBufSerialize(code));
+				byte[] both = new byte[a.Length + b.Length];
+				a.CopyTo(both, 0);
+				b.CopyTo(both, a.Length);
+				m_Server.Send(both);
+
+				for (int i = 0; i < 500 && error == 0; i++)
+				{
+					try { m_Net.ProcessMessages(); }
+					catch (InvalidOperationException) { threw = true; }
+					System.Threading.Thread.Sleep(10);
+				}
+				Assert.True(threw);
+				Assert.Equal(7, error);
+			}
+			finally
+			{
+				Client.Instance.ServerError -= handler;
 			}
 		}
 

@@ -45,6 +45,11 @@ namespace Game.Tests
 			Torsavex.Plat.Client.Windows.Api.Account = CClientConfig.Instance.UserName;
 			if (password != null)
 				CClientConfig.Instance.PassWord = password;
+			Frames(until);
+		}
+
+		static void Frames(Func<bool> until)
+		{
 			for (int i = 0; i < 300 && !until(); i++)
 			{
 				EngineHost.RunFrame();
@@ -56,14 +61,42 @@ namespace Game.Tests
 		[Fact]
 		public void SavedAccountLogsInAndEntersTheCityWithItsLastRole()
 		{
-			StartGame(null, () => Client.Instance.CurrentState == Client.EClientState.ClientState_NotifyCity
-				&& Math.Abs(Client.Instance.GetClientInfo().ServerTime.GetServerTimeMills() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) < 1000
-				&& Client.Instance.GetBundleManager().IsDone == BundleManager.LoadResultEnum.SUCC);
+			TextWriter console = Console.Out;
+			StringWriter log = new StringWriter();
+			Console.SetOut(TextWriter.Synchronized(log));
+			try
+			{
+				StartGame(null, () => Client.Instance.CurrentState == Client.EClientState.ClientState_NotifyCity
+					&& Math.Abs(Client.Instance.GetClientInfo().ServerTime.GetServerTimeMills() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) < 1000
+					&& Client.Instance.GetBundleManager().IsDone == BundleManager.LoadResultEnum.SUCC);
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
 
 			RoleAttr role = Client.Instance.CurrentRoleInfo;
 			Assert.Equal(new object[] { 10001L, "Lina", 12 }, new object[] { role.role_id, role.name, role.level });
 			Assert.Equal(12, GameManager.mPlayerDataPool.LordData.Level);
 			Assert.Equal("{\"v\":\"1\"}", File.ReadAllText(Path.Combine(m_Cache, "version.txt")));
+			// the requests after the login carry the account's session; the enter reply's stars and vip table arrive
+			Assert.Contains("C2S_GET_SERVER_TIME_REQ session=1 ", log.ToString());
+			Assert.Equal(new[] { 1, 2 }, Client.Instance.GetStarMgr().OpenticStarlist);
+			Client.Instance.GetVipMgr().VipLevelUpdate(1);	// throws while vip.xml is unread
+		}
+
+		[Fact]
+		public void RefusedEnterReachesServerError()
+		{
+			int error = 0;
+			Client.OnServerError handler = code => error = code;
+			Client.Instance.ServerError += handler;
+			StartGame(null, () => Client.Instance.CurrentState == Client.EClientState.ClientState_NotifyCity);
+			CClientSendMessage.Send(CMD.C2S_ENTER, new C2SEnter { role_id = 99 });
+			Frames(() => error != 0);
+			Client.Instance.ServerError -= handler;
+
+			Assert.Equal(GameServer.ERROR_NO_ROLE, error);
 		}
 
 		[Fact]
