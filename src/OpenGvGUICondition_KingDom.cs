@@ -12,9 +12,10 @@ public class OpenGvGUICondition_KingDom : OpenGvGUICondition {
 
 	override public void CheckUIStatus()
 	{
-		// The base shows the mask before the load, so a load that finishes at once removes it.
+		// Load starts before the base shows the mask; a load that finishes at once still runs the
+		// close.
+		CResLoader.LoadPrefabs("Interface/KingDom", LoadPrefabOver);
 		base.CheckUIStatus();
-		LoadPrefabOver(ResourceLibrary.GetUIInstance("KingDom"));
 		
 	}
 }

@@ -16,8 +16,8 @@ public class OpenGvGUICondition_KingUnion : OpenGvGUICondition {
 		// Added before loading starts so a role-info packet during the load is not missed.
 		Client.Instance.GetClientHandle().Register((int)CMD.S2C_ROLE_INFO, pkt => HandlePck(pkt));
 
-		base.CheckUIStatus();
 		CResLoader.LoadPrefabs("Interface/UnionWinner", LoadPrefabOver);
+		base.CheckUIStatus();
 	}
 
 	public bool HandlePck(CNetRecvMsg pkt)

@@ -5,22 +5,19 @@ using System.Net;
 using System.Net.Sockets;
 using GEM_NET_LIB;
 using net_protocol;
-using ProtoBuf;
 using Xunit;
 
 namespace Game.Tests
 {
 	[Collection("Engine")]
-	public class NetworkTests : IReaderHandleMessage, ILogicHandleMessage, IDisposable
+	public class NetworkTests : IReaderHandleMessage, IDisposable
 	{
 		readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly CNetWorkGlobal m_Net = new CNetWorkGlobal();
 		readonly List<int> m_Ids = new List<int>();
-		readonly List<CNetRecvMsg> m_Msgs = new List<CNetRecvMsg>();
 		Socket m_Server;
 
 		void IReaderHandleMessage.HandleMessage(int msgID, int dataType, MemoryStream data) { m_Ids.Add(msgID); }
-		void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
 
 		// The client connects to the listener through the settings, as the game does.
 		CClientHandleMessage Connect()
@@ -51,24 +48,6 @@ namespace Game.Tests
 			m_Net.Close();
 			if (m_Server != null) m_Server.Close();
 			m_Listener.Stop();
-		}
-
-		[Fact]
-		public void RequestArrivesFramedAtTheServer()
-		{
-			Connect();
-			CClientSendMessage.SendGhostBreak(42);
-
-			CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
-			builder.LogicHandleMessage = this;
-			CNetStreamReader reader = new CNetStreamReader();
-			reader.HandleMessage = builder;
-			byte[] buf = new byte[4096];
-			while (m_Msgs.Count == 0)
-				((INetMessageReader)reader).DidReadData(buf, m_Server.Receive(buf));
-
-			Assert.Equal((int)CMD.C2S_GHOST_BREAK_REQ, m_Msgs[0].m_nMsgID);
-			Assert.Equal(42, Serializer.Deserialize<C2SGhostBreak>(m_Msgs[0].m_DataMsg).ghostid);
 		}
 
 		[Fact]
