@@ -59,13 +59,6 @@ namespace UnityEngine
 			Application.targetFrameRate = -1;
 			QuitRequested = false;
 			Time.Reset();
-			Resources.s_Assets.Clear();
-		}
-
-		/// <summary>Makes Resources.Load(path) give asset: a prefab of the scenes, which no file holds here.</summary>
-		public static void AddAsset(string path, Object asset)
-		{
-			Resources.s_Assets[path] = asset;
 		}
 
 		internal static void Register(GameObject go) { s_Objects.Add(go); }

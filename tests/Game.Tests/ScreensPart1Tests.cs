@@ -188,20 +188,11 @@ namespace Game.Tests
 		public void StarScreenShowsTheTableStarsByThePlayersGotConstellations()
 		{
 			Begin();
-			GameObject prefab = new GameObject("StarPoint prefab");
-			prefab.AddComponent<StarPointUI>();
-			EngineHost.AddAsset("UI/StarPoint", prefab);
 			PlayerDataPool.Instance.LordData.Level = 15;
-			Client.Instance.GetStarMgr().Init(new List<PBConstellation> { new PBConstellation { type = 1 } });
-			GameObject root = new GameObject("Star");
-			root.SetActive(false);
-			StarUI ui = root.AddComponent<StarUI>();
-			foreach (System.Reflection.FieldInfo f in typeof(StarUI).GetFields())
-				if (f.FieldType == typeof(UILabel)) f.SetValue(ui, W<UILabel>(f.Name, root));
-			ui.Panel_pan = new GameObject("Panel");
-			for (int i = 0; i < 3; i++) new GameObject("Ping" + i).transform.SetParent(ui.Panel_pan.transform);
-			ui.pageController = W<UIPageController>("Pages", root);
-			root.SetActive(true);
+			S2CConstellation got = new S2CConstellation();
+			got.constellation.Add(new PBConstellation { type = 1 });
+			Wire.Deliver(CMD.S2C_CONSTELLATION, got);
+			StarUI ui = UIMgr.Instance.ShowWin<StarUI>(UIEnumWIN.STAR_WIN);
 
 			StarPointUI[] stars = ui.Panel_pan.GetComponentsInChildren<StarPointUI>(true);
 			Assert.Equal(new[] { 0, 1, 2 }, System.Array.ConvertAll(stars, s => s.idx));

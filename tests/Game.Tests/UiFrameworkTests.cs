@@ -90,13 +90,11 @@ namespace Game.Tests
 			MessageBox box = UIMgr.Instance.OpenMessageBox("go on?", true);
 			box.SetOnOK(delegate() { ok = true; });
 
-			// The prefab is not written, so the test gives the blank window its two buttons.
 			GameObject win = UIMgr.Instance.GetWin(UIEnumWIN.MESSAGE_BOX_WIN);
 			UIMessageBoxController controller = win.GetComponent<UIMessageBoxController>();
-			controller.m_OkBtn = new GameObject("ok").AddComponent<UIImageButton>();
-			controller.m_CancelBtn = new GameObject("cancel").AddComponent<UIImageButton>();
 			EngineHost.RunFrame();
 
+			Assert.Equal("go on?", controller.m_LabelMessage.text);
 			controller.m_OkBtn.gameObject.SendMessage("OnClick");
 			Assert.True(ok);
 			Assert.False(win.activeSelf);

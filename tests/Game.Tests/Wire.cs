@@ -45,6 +45,15 @@ namespace Game.Tests
 			return Serializer.Deserialize<T>(msg.m_DataMsg);
 		}
 
+		// A server message as the network hands it to the client's dispatch.
+		public static void Deliver<T>(CMD id, T msg)
+		{
+			CNetRecvMsg recv = new CNetRecvMsg { m_nMsgID = (int)id, m_DataMsg = new System.IO.MemoryStream() };
+			Serializer.Serialize(recv.m_DataMsg, msg);
+			recv.m_DataMsg.Position = 0;
+			Client.Instance.GetClientHandle().ClientHandleMessage(recv);
+		}
+
 		public void Dispose()
 		{
 			CClientSendMessage.sender = m_Before;
