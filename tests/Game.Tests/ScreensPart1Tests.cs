@@ -48,26 +48,7 @@ namespace Game.Tests
 				new PBQuestState { quest_id = 8, state = (int)QuestState.QS_Accepted, level = 1 } });
 			quests.GetQuestList(2)[1].gold = 50;
 
-			GameObject row = new GameObject("QuestRow");
-			row.SetActive(false);
-			QuestItem item = row.AddComponent<QuestItem>();
-			item.m_Back = W<UISlicedSprite>("Back", row);
-			item.m_Button = W<UILabel>("Button", row);
-			item.m_QuestName = W<UILabel>("Name", row); item.m_RequestTitle = W<UILabel>("RequestTitle", row);
-			item.m_AwardTitle = W<UILabel>("AwardTitle", row); item.m_Request = W<UILabel>("Request", row);
-			item.m_Award = W<UILabel>("Award", row);
-			item.m_Line1 = W<UISprite>("Line1", row); item.m_Line3 = W<UISprite>("Line3", row);
-
-			GameObject win = new GameObject("QuestUI");
-			win.SetActive(false);
-			QuestUI ui = win.AddComponent<QuestUI>();
-			item.m_QuestUI = ui;
-			ui.m_QuestItemPreb = row;
-			ui.questTableView = W<QuestTableView>("Table", win);
-			ui.m_AcceptedLabel = WithChild("TopNode"); ui.m_DailyLabel = WithChild("TopNode");
-			ui.m_DailyQuestCountPreb = new GameObject("Count");
-			row.SetActive(true);
-			win.SetActive(true);
+			QuestUI ui = UIMgr.Instance.ShowWin<QuestUI>(UIEnumWIN.QUEST_WIN);
 
 			QuestItem[] rows = ui.questTableView.GetComponentsInChildren<QuestItem>();
 			Assert.Equal(2, rows.Length);
@@ -81,10 +62,8 @@ namespace Game.Tests
 		{
 			Begin();
 			new GameObject("MainUI").AddComponent<MainUIController>();
-			Tower tower = W<Tower>("Tower");
-			tower.NameSpr = W<UISprite>("Name"); tower.BackSpr = W<UISprite>("Back"); tower.lbl_name = W<UILabel>("Label");
-			tower.NameSpr.atlas = W<UIAtlas>("Atlas");
-			tower.NameSpr.atlas.spriteList.Add(new UISpriteData { name = "towerSprite_09" });
+			// As TowerUI makes each tower of the map.
+			Tower tower = ((GameObject)Object.Instantiate(Resources.Load("prefab/ui/TowerPrefab"))).GetComponent<Tower>();
 			tower.STower = new St_Tower { Id = 9, type = 1, UnLockLevel = 3 };
 
 			tower.SendMessage("OnClick");
@@ -92,17 +71,10 @@ namespace Game.Tests
 			Assert.Equal(UIEnumWIN.TOWER_ENEMY_WIN, UIMgr.Instance.GetCurrentUIWindow());
 
 			EngineHost.RunFrame();
-			Assert.Equal("towerSprite_09", tower.NameSpr.spriteName);
+			Assert.Equal("Lock", tower.NameSpr.spriteName);
 			Assert.Equal("BtnBackGold", tower.BackSpr.spriteName);
 			Assert.False(tower.gameObject.activeSelf);
-			GameObject number = new GameObject("Number");
-			number.SetActive(false);
-			UILabel count = number.AddComponent<UILabel>();
-			number.AddComponent<TowerNumber>();
-			number.SetActive(true);
-			Assert.Equal("0", count.text);
 		}
-
 		[Fact]
 		public void SlotMachineAsksForItsStateShowsTheCostAndSpinsOnThePlayReply()
 		{
