@@ -17,17 +17,13 @@ namespace Game.Tests
 		public void ImageMessageBoxShowsItsMessageAndClosesWhenOkIsClicked()
 		{
 			EngineHost.Reset();
-			var box = new GameObject("MessageBox").AddComponent<UIImageMessageBox>();
-			var ok = new GameObject("Button_OK");
-			ok.transform.SetParent(box.transform);
-			new GameObject("Button_Close").transform.SetParent(box.transform);
-			box.m_LabelMessage = new GameObject("Label").AddComponent<UILabel>();
+			var box = ResourceLibrary.GetUIInstance("ImageMessageBox").GetComponent<UIImageMessageBox>();
 			var caller = new GameObject("Caller").AddComponent<Caller>();
 
 			box.Message = "Server busy";
 			box.CallbackGO = caller.gameObject;
 			EngineHost.RunFrame();
-			ok.SendMessage("OnClick");
+			box.transform.Find("Button_OK").SendMessage("OnClick");
 
 			Assert.Equal("Server busy", box.m_LabelMessage.text);
 			Assert.False(box.gameObject.activeSelf);
