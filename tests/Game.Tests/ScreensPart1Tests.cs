@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using net_protocol;
 using UnityEngine;
 using Xunit;
