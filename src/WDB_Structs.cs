@@ -1977,9 +1977,12 @@ public class WDBData
 			pos += 4 + nameSize;
 			mFieldOffsets[i + 1] = mFieldOffsets[i] + FieldSize(mFieldType[i]);
 		}
-		mData = tbl ?? ndb;
+		mData = ndb;
 		if (tbl != null)
+		{
+			mData = tbl;
 			pos = 0;
+		}
 		int records = BitConverter.ToInt32(mData, pos);
 		for (int i = 0; i < records; ++i)
 			mIndex[BitConverter.ToInt32(mData, pos + 4 + i * 4)] = i;

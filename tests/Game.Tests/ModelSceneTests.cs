@@ -21,13 +21,16 @@ namespace Game.Tests
 			S2CSkills skills = new S2CSkills();
 			foreach (int id in new[] { 2001, 2002, 2003, 2101 })
 				skills.skills.Add(new Skill { skill_id = id, level = 3, pos = id == 2002 ? -1 : id % 10 });
+			if (Client.Instance.GetClientHandle() == null)
+				Client.Instance.Init();
 
-			// Until the dispatch hands them on: the enter reply's role and battle parts, then the skill list.
+			using (new Wire())
+			{
+				Wire.Deliver(CMD.S2C_ENTER_RESP, resp);
+				Wire.Deliver(CMD.S2C_SKILLS, skills);
+			}
+
 			ModelPlayer player = ModelManager.Player;
-			player.ParsePlayer(resp.data.role_attr);
-			player.ParseAttribute(resp.data.battle_attr);
-			player.ParseSkills(skills.skills);
-
 			Assert.Equal(7, player.GetPlayerId());
 			Assert.Equal("Role_Mage", player.m_sAnimation_Tree);
 			Assert.Equal(120, player.m_iMagic_Attack.Value);

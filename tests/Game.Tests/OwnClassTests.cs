@@ -1,6 +1,4 @@
-using System.IO;
 using net_protocol;
-using ProtoBuf;
 using Xunit;
 
 namespace Game.Tests
@@ -20,15 +18,12 @@ namespace Game.Tests
 			sent.quest.Add(Daily(7, QuestState.QS_Finished, 2));
 			sent.quest.Add(Daily(8, QuestState.QS_Accepted, 4));
 			sent.quest.Add(Daily(9, QuestState.QS_Acceptable, 1));
-			var recv = new CNetRecvMsg { m_nMsgID = (int)CMD.S2C_DAILY_QUEST, m_DataMsg = new MemoryStream() };
-			Serializer.Serialize(recv.m_DataMsg, sent);
-			recv.m_DataMsg.Position = 0;
 
 			if (Client.Instance.GetClientHandle() == null)
 				Client.Instance.Init();
 			var quests = Client.Instance.GetQuestMgr();
 			quests.Init();
-			Client.Instance.GetClientHandle().ClientHandleMessage(recv);
+			Wire.Deliver(CMD.S2C_DAILY_QUEST, sent);
 
 			Assert.Equal(1, quests.GetDailyQuestPassCount());
 			Assert.Equal(3, quests.GetDailyQuestMaxAcceptCount());

@@ -74,7 +74,7 @@ namespace Game.Tests
 			}
 		}
 
-		[Fact(Skip = "RouletteController takes Client.ShowRouletteItem in OnEnable on issue 21's branch")]
+		[Fact]
 		public void WheelShowsTheFreeSpinsOfTheServersReply()
 		{
 			Begin();
