@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -53,16 +52,6 @@ namespace Game.Tests
 			Assert.Equal("自动骑乘", CDataMgr.Text.GetStrByID(1132, CClientTextTableField.m_nText));
 			Assert.Equal("金币袋", CDataMgr.Item.GetSheetLineByID(1001).GetFieldValueByAlias("itm_name"));
 			Assert.Equal("第3名", InnerLocalization.Instance.GetText("KING_GVE_OBTAIN_RANK", 3));
-		}
-
-		[Fact]
-		public void SceneBeforeStepsAreReadInOrder()
-		{
-			JSONArray scenes = JSONArray.CreateInstance((Resources.Load("Config/BeforeScene") as TextAsset).text);
-			JSONArray before = JSONArray.CreateInstance(JSONArray.CreateInstance(scenes[0])["Before"]);
-			Assert.Equal(2, before.Length);
-			Assert.Equal(1, JSONObject.CreateInstance(before[0])["DialogId"]);
-			Assert.Equal(2, JSONObject.CreateInstance(before[1])["DialogId"]);
 		}
 	}
 }

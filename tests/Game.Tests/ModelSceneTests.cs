@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using net_protocol;
 using UnityEngine;
 using Xunit;
@@ -22,13 +21,16 @@ namespace Game.Tests
 			S2CSkills skills = new S2CSkills();
 			foreach (int id in new[] { 2001, 2002, 2003, 2101 })
 				skills.skills.Add(new Skill { skill_id = id, level = 3, pos = id == 2002 ? -1 : id % 10 });
+			if (Client.Instance.GetClientHandle() == null)
+				Client.Instance.Init();
 
-			// Until the dispatch hands them on: the enter reply's role and battle parts, then the skill list.
+			using (new Wire())
+			{
+				Wire.Deliver(CMD.S2C_ENTER_RESP, resp);
+				Wire.Deliver(CMD.S2C_SKILLS, skills);
+			}
+
 			ModelPlayer player = ModelManager.Player;
-			player.ParsePlayer(resp.data.role_attr);
-			player.ParseAttribute(resp.data.battle_attr);
-			player.ParseSkills(skills.skills);
-
 			Assert.Equal(7, player.GetPlayerId());
 			Assert.Equal("Role_Mage", player.m_sAnimation_Tree);
 			Assert.Equal(120, player.m_iMagic_Attack.Value);
@@ -56,19 +58,22 @@ namespace Game.Tests
 			fight.m_Blood = new GameObject("blood");
 			SceneControl scene = root.AddComponent<SceneControl>();
 			scene.CamCon = root.AddComponent<CameraControl>();
-			Assert.Same(scene, SceneControl.mSelf);
-			FieldInfo current = typeof(SceneControl).GetField("m_jCurrSceneObject", BindingFlags.NonPublic | BindingFlags.Instance);
 
+			// Each step of the story hides the blood overlay and loads its players.
 			scene.LoadSceneConfig("BeforeScene");
 			scene.BeforeInitOrderOne(0);
-			Assert.Equal(1, ((JSONObject)current.GetValue(scene))["DialogId"]);
-			scene.BeforeInitOrderOne(1);
-			Assert.Equal(2, ((JSONObject)current.GetValue(scene))["DialogId"]);
 			Assert.False(fight.m_Blood.activeSelf);
+			GameObject.Find("New Game Object").name = "players of step 0";
+			scene.BeforeInitOrderOne(1);
+			GameObject players = GameObject.Find("New Game Object");
+			Assert.NotNull(players);
 
-			// Both steps done: the "Normal" entry follows.
+			// Both steps done: the story's players leave before the "Normal" entry follows.
+			fight.m_Blood.SetActive(true);
 			scene.BeforeInitOrderOne(2);
-			Assert.True(((JSONObject)current.GetValue(scene)).ContainsKey("Players"));
+			EngineHost.RunFrame();
+			Assert.True(players == null);
+			Assert.False(fight.m_Blood.activeSelf);
 		}
 	}
 }

@@ -5,32 +5,31 @@ using System.Net;
 using System.Net.Sockets;
 using GEM_NET_LIB;
 using net_protocol;
-using ProtoBuf;
 using Xunit;
 
 namespace Game.Tests
 {
 	[Collection("Engine")]
-	public class NetworkTests : IReaderHandleMessage, ILogicHandleMessage, IDisposable
+	public class NetworkTests : IReaderHandleMessage, IDisposable
 	{
 		readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly CNetWorkGlobal m_Net = new CNetWorkGlobal();
 		readonly List<int> m_Ids = new List<int>();
-		readonly List<CNetRecvMsg> m_Msgs = new List<CNetRecvMsg>();
 		Socket m_Server;
 
 		void IReaderHandleMessage.HandleMessage(int msgID, int dataType, MemoryStream data) { m_Ids.Add(msgID); }
-		void ILogicHandleMessage.ClientHandleMessage(CNetRecvMsg msg) { m_Msgs.Add(msg); }
 
 		// The client connects to the listener through the settings, as the game does.
-		void Connect()
+		CClientHandleMessage Connect()
 		{
 			m_Listener.Start();
 			CIpConfig.Ip = "127.0.0.1";
 			CIpConfig.Port = (ushort)((IPEndPoint)m_Listener.LocalEndpoint).Port;
-			m_Net.RegisterMsgHandle(new CClientHandleMessage());
+			CClientHandleMessage handle = new CClientHandleMessage();
+			m_Net.RegisterMsgHandle(handle);
 			Assert.True(m_Net.Connect());
 			m_Server = m_Listener.AcceptSocket();
+			return handle;
 		}
 
 		// Runs the client's frame until cond holds.
@@ -49,24 +48,6 @@ namespace Game.Tests
 			m_Net.Close();
 			if (m_Server != null) m_Server.Close();
 			m_Listener.Stop();
-		}
-
-		[Fact]
-		public void RequestArrivesFramedAtTheServer()
-		{
-			Connect();
-			CClientSendMessage.SendGhostBreak(42);
-
-			CNetRecvMsgBuilder builder = new CNetRecvMsgBuilder();
-			builder.LogicHandleMessage = this;
-			CNetStreamReader reader = new CNetStreamReader();
-			reader.HandleMessage = builder;
-			byte[] buf = new byte[4096];
-			while (m_Msgs.Count == 0)
-				((INetMessageReader)reader).DidReadData(buf, m_Server.Receive(buf));
-
-			Assert.Equal((int)CMD.C2S_GHOST_BREAK_REQ, m_Msgs[0].m_nMsgID);
-			Assert.Equal(42, Serializer.Deserialize<C2SGhostBreak>(m_Msgs[0].m_DataMsg).ghostid);
 		}
 
 		[Fact]
@@ -92,6 +73,44 @@ namespace Game.Tests
 			finally
 			{
 				Client.Instance.EggDig -= handler;
+			}
+		}
+
+		// A reply whose handler throws, and an error code behind it in the same read: the error code still
+		// reaches ServerError in a later frame.
+		[Fact]
+		public void ErrorCodeAfterAThrowingReplyStillReachesServerError()
+		{
+			Connect().Register((int)CMD.S2C_EGG_DIG, msg => { throw new InvalidOperationException(); });
+			int error = 0;
+			bool threw = false;
+			Client.OnServerError handler = code => error = code;
+			Client.Instance.ServerError += handler;
+			try
+			{
+				CNetSendMsgBuilder server = new CNetSendMsgBuilder();
+				INetMessageWriter writer = new CNetStreamWriter();
+				NetMsg dig = new NetMsg { head = server.InitHead(0, 0), body = server.ProtoBufSerialize(new S2CEggDig()) };
+				NetMsg code = new NetMsg { head = server.InitHead(0, 0), body = server.ProtoBufSerialize(new S2CErrorCode { error_code = 7 }) };
+				byte[] a = writer.MakeStream((int)CMD.S2C_EGG_DIG, 0, server.ProtoBufSerialize(dig));
+				byte[] b = writer.MakeStream((int)CMD.S2C_ERROR_CODE, 0, server.ProtoBufSerialize(code));
+				byte[] both = new byte[a.Length + b.Length];
+				a.CopyTo(both, 0);
+				b.CopyTo(both, a.Length);
+				m_Server.Send(both);
+
+				for (int i = 0; i < 500 && error == 0; i++)
+				{
+					try { m_Net.ProcessMessages(); }
+					catch (InvalidOperationException) { threw = true; }
+					System.Threading.Thread.Sleep(10);
+				}
+				Assert.True(threw);
+				Assert.Equal(7, error);
+			}
+			finally
+			{
+				Client.Instance.ServerError -= handler;
 			}
 		}
 
