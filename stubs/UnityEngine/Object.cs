@@ -34,7 +34,6 @@ namespace UnityEngine
 			if (!original) throw new ArgumentException("Instantiate: no original given");
 			return EngineHost.Clone(original);
 		}
-		public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
 
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 		public static void Destroy(Object obj, float t) { if (obj) EngineHost.QueueDestroy(obj, t); }
