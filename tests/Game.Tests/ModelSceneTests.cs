@@ -63,9 +63,9 @@ namespace Game.Tests
 			scene.LoadSceneConfig("BeforeScene");
 			scene.BeforeInitOrderOne(0);
 			Assert.False(fight.m_Blood.activeSelf);
-			GameObject.Find("New Game Object").name = "players of step 0";
+			GameObject.Find("GameObject").name = "players of step 0";
 			scene.BeforeInitOrderOne(1);
-			GameObject players = GameObject.Find("New Game Object");
+			GameObject players = GameObject.Find("GameObject");
 			Assert.NotNull(players);
 
 			// Both steps done: the story's players leave before the "Normal" entry follows.
