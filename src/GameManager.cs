@@ -3,9 +3,10 @@ using UnityEngine;
 
 /// <summary>
 /// The start class, on the root object of the first scene. Awake initialises the client, reads the
-/// settings (Config/settings: the server's address and the saved account) and puts the platform SDK's
-/// receiver on this object; Start checks the bundles and sets the SDK going, whose init and login lead
-/// to the game's login (PlatformSDKController); Update runs the client each frame.
+/// settings (Config/settings: the server's address and the saved account), makes the scene's main
+/// screen (UI/MainUI) and puts the platform SDK's receiver on this object; Start checks the bundles and
+/// sets the SDK going, whose init and login lead to the game's login (PlatformSDKController); Update runs
+/// the client each frame.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -19,6 +20,7 @@ public class GameManager : MonoBehaviour
 		gmApp = this;
 		Client.Instance.Init();
 		ReadSettings();
+		m_MainUIController = ResourceLibrary.GetUIInstance("MainUI").GetComponent<MainUIController>();
 		gameObject.AddComponent<PayControl>();
 		gameObject.AddComponent<PlatformSDKController>();
 	}

@@ -13,6 +13,7 @@ public class MainUIController : MonoBehaviour
 	/// <summary>
 	/// The HUD's "more" panel: its FangweiBtn button and whether its mail form is open.
 	/// </summary>
+	[System.Serializable]
 	public class MoreUIState
 	{
 		public GameObject FangweiBtn;

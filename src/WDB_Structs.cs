@@ -1992,9 +1992,6 @@ public class WDBData
 	}
 
 	/// <summary>
-	/// The row with this id, read from the data; null when the index has no such id.
-	/// </summary>
-	/// <summary>
 	/// The ids of the rows, in the order of the index.
 	/// </summary>
 	public IEnumerable<int> IDs
@@ -2002,6 +1999,9 @@ public class WDBData
 		get { return mIndex.Keys; }
 	}
 
+	/// <summary>
+	/// The row with this id, read from the data; null when the index has no such id.
+	/// </summary>
 	public WDBSheetLine GetSheetLineByID(int id)
 	{
 		int record;

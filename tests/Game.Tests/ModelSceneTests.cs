@@ -13,8 +13,7 @@ namespace Game.Tests
 		{
 			EngineHost.Reset();
 			CDataMgr.Instance.Init();
-			new GameObject("passives").AddComponent<SkillPassiveWindow>();
-			new GameObject("slots").AddComponent<ActionSlotsWindow>();
+			new GameObject("GameManager").AddComponent<GameManager>();	// its main screen holds the skill windows
 			S2CEnterResp resp = new S2CEnterResp { data = new S2CEnterData {
 				role_attr = new RoleAttr { role_id = 7, level = 12, occupation = SkillCenter.MAGICIAN },
 				battle_attr = new PlayerBattleAttr { life = 900, intelligence = 55, magic_attack = 120, fire = 15, fire_eff = 40, combat_power = 3456 } } };

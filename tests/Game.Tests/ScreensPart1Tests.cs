@@ -37,22 +37,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TowerWithoutARecordIsHiddenAndItsClickShowsItsEnemies()
+		public void TowerMapMakesTheTablesTowersAndAClickShowsItsEnemies()
 		{
 			Begin();
-			new GameObject("MainUI").AddComponent<MainUIController>();
-			// As TowerUI makes each tower of the map.
-			Tower tower = ((GameObject)Object.Instantiate(Resources.Load("prefab/ui/TowerPrefab"))).GetComponent<Tower>();
-			tower.STower = new St_Tower { Id = 9, type = 1, UnLockLevel = 3 };
+			new GameObject("GameManager").AddComponent<GameManager>();
+			GameObject map = new GameObject("TowerMap");
+			map.SetActive(false);
+			map.AddComponent<TowerUI>().Back_tex = map.AddComponent<UITexture>();
+			map.SetActive(true);
+			Tower[] towers = map.GetComponentsInChildren<Tower>();
+			Assert.Equal(3, towers.Length);	// the type-1 rows of Tower.bytes
 
-			tower.SendMessage("OnClick");
-			Assert.Equal(9, MainUIController.Instance.m_TowerEnemyID);
+			towers[2].SendMessage("OnClick");
+			Assert.Equal(3, GameManager.gmApp.m_MainUIController.m_TowerEnemyID);
 			Assert.Equal(UIEnumWIN.TOWER_ENEMY_WIN, UIMgr.Instance.GetCurrentUIWindow());
 
+			// no record of the player's: each tower hides itself on its first frame
 			EngineHost.RunFrame();
-			Assert.Equal("Lock", tower.NameSpr.spriteName);
-			Assert.Equal("BtnBackGold", tower.BackSpr.spriteName);
-			Assert.False(tower.gameObject.activeSelf);
+			Assert.Equal("BtnBackGold", towers[2].BackSpr.spriteName);
+			Assert.Equal("Lock", towers[2].NameSpr.spriteName);
+			Assert.False(towers[2].gameObject.activeSelf);
 		}
 
 		[Fact]
@@ -75,10 +79,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void WheelShowsTheFreeSpinsOfTheServersReply()
+		public void WheelShowsItsCostAndTheFreeSpinsOfTheServersReply()
 		{
 			Begin();
 			RouletteController wheel = ResourceLibrary.GetUIInstance("Roulette").GetComponent<RouletteController>();
+			Assert.Equal("20", wheel.m_freeTips1.text);	// no free spin: the cost of GameConfig row 1
 			Wire.Deliver(CMD.S2C_ROULETTE_SHOW, new S2CRouletteShow { pos = 9, freeTime = 2, cost = 30, maxPayTime = 5 });
 			Assert.Equal("本日剩余次数: [FF0000]0[-]/2", wheel.m_gridTips.text);
 		}

@@ -177,9 +177,11 @@ namespace Game.Tests
 		public void OptionsSwitchFormsSaveTheSettingsAndShowTheServerTime()
 		{
 			Start();
+			new GameObject("GameManager").AddComponent<GameManager>();
 			Client.Instance.GetClientInfo().ServerTime.SetServerTimeMills(new DateTimeOffset(2030, 1, 2, 12, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds());
 			OptionsControler options = Open<OptionsControler>("Options");
 			OptionsMainUIController main = options.MainForm.GetComponent<OptionsMainUIController>();
+			Assert.False(GameManager.gmApp.m_MainUIController.m_moreUIState.FangweiBtn.activeSelf);
 			Assert.True(main.BtnAcount.activeSelf);
 			Assert.False(main.KakaoLogoutBtn.activeSelf);
 			Assert.StartsWith("2030-01-02", main.serverTimeLabel.text);
