@@ -37,6 +37,22 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void QuestWindowsAcceptableTabListsTheQuestsToTake()
+		{
+			Begin();
+			QuestManager quests = QuestManager.GetInstance();
+			quests.Init();
+			quests.OnUpdateQuestState(new System.Collections.Generic.List<PBQuestState> {
+				new PBQuestState { quest_id = 3, state = (int)QuestState.QS_Acceptable } });
+			QuestUI ui = UIMgr.Instance.ShowWin<QuestUI>(UIEnumWIN.QUEST_WIN);
+			Assert.Empty(ui.questTableView.GetComponentsInChildren<QuestItem>());
+
+			// As the window's acceptable tab sends it.
+			ui.SendMessage("OnAcceptableActive");
+			Assert.Single(ui.questTableView.GetComponentsInChildren<QuestItem>());
+		}
+
+		[Fact]
 		public void TowerWithoutARecordIsHiddenAndItsClickShowsItsEnemies()
 		{
 			Begin();
