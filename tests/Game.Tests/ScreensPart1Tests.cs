@@ -91,6 +91,19 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void SlotMachineShowsTheBlueDiamondOptionWhenItsCountsChange()
+		{
+			Begin();
+			using (new Wire())
+			{
+				TigerMachine machine = ResourceLibrary.GetUIInstance("Tiger").GetComponentInChildren<TigerMachine>();
+				machine.SendMessage("OnUpdateTimes", DayCountEnum.DC_SLOT_MACHINE);
+				Assert.True(machine.CossBlueDiamondy.activeSelf);
+				Assert.True(machine.StartBtnController.VipBtn.gameObject.activeSelf);
+			}
+		}
+
+		[Fact]
 		public void WheelShowsTheFreeSpinsOfTheServersReply()
 		{
 			Begin();
