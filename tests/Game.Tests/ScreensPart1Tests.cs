@@ -139,5 +139,23 @@ namespace Game.Tests
 			Assert.Equal(new[] { 0, 1, 2 }, System.Array.ConvertAll(stars, s => s.idx));
 			Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(stars, s => s.gameObject.activeSelf));
 		}
+
+		[Fact]
+		public void StarScreenShowsTheNewStoneCountAndItsNextButton()
+		{
+			Begin();
+			StarUI ui = UIMgr.Instance.ShowWin<StarUI>(UIEnumWIN.STAR_WIN);
+			StarSystemManager stars = Client.Instance.GetStarMgr();
+			stars.SetStone(40);
+			CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_UpdateStarPro);
+			CEventSystem.Instance.ProcessEvent();
+			Assert.Equal("40", ui.lbl_Stone.text);
+			Assert.True(ui.mUpContro.UpNextBtn.gameObject.activeSelf);
+
+			// As the next button sends it.
+			stars.ResumeStarLabel = "12";
+			ui.SendMessage("OnNextUpgradeBtn");
+			Assert.Equal("12", ui.lbl_ResumeStar_1.text);
+		}
 	}
 }
