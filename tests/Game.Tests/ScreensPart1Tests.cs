@@ -37,6 +37,22 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void QuestWindowsAcceptableTabListsTheQuestsToTake()
+		{
+			Begin();
+			QuestManager quests = QuestManager.GetInstance();
+			quests.Init();
+			quests.OnUpdateQuestState(new System.Collections.Generic.List<PBQuestState> {
+				new PBQuestState { quest_id = 3, state = (int)QuestState.QS_Acceptable } });
+			QuestUI ui = UIMgr.Instance.ShowWin<QuestUI>(UIEnumWIN.QUEST_WIN);
+			Assert.Empty(ui.questTableView.GetComponentsInChildren<QuestItem>());
+
+			// As the window's acceptable tab sends it.
+			ui.SendMessage("OnAcceptableActive");
+			Assert.Single(ui.questTableView.GetComponentsInChildren<QuestItem>());
+		}
+
+		[Fact]
 		public void TowerMapMakesTheTablesTowersAndAClickShowsItsEnemies()
 		{
 			Begin();
@@ -79,6 +95,19 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void SlotMachineShowsTheBlueDiamondOptionWhenItsCountsChange()
+		{
+			Begin();
+			using (new Wire())
+			{
+				TigerMachine machine = ResourceLibrary.GetUIInstance("Tiger").GetComponentInChildren<TigerMachine>();
+				machine.SendMessage("OnUpdateTimes", DayCountEnum.DC_SLOT_MACHINE);
+				Assert.True(machine.CossBlueDiamondy.activeSelf);
+				Assert.True(machine.StartBtnController.VipBtn.gameObject.activeSelf);
+			}
+		}
+
+		[Fact]
 		public void WheelShowsItsCostAndTheFreeSpinsOfTheServersReply()
 		{
 			Begin();
@@ -114,6 +143,24 @@ namespace Game.Tests
 			StarPointUI[] stars = ui.Panel_pan.GetComponentsInChildren<StarPointUI>(true);
 			Assert.Equal(new[] { 0, 1, 2 }, System.Array.ConvertAll(stars, s => s.idx));
 			Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(stars, s => s.gameObject.activeSelf));
+		}
+
+		[Fact]
+		public void StarScreenShowsTheNewStoneCountAndItsNextButton()
+		{
+			Begin();
+			StarUI ui = UIMgr.Instance.ShowWin<StarUI>(UIEnumWIN.STAR_WIN);
+			StarSystemManager stars = Client.Instance.GetStarMgr();
+			stars.SetStone(40);
+			CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_UpdateStarPro);
+			CEventSystem.Instance.ProcessEvent();
+			Assert.Equal("40", ui.lbl_Stone.text);
+			Assert.True(ui.mUpContro.UpNextBtn.gameObject.activeSelf);
+
+			// As the next button sends it.
+			stars.ResumeStarLabel = "12";
+			ui.SendMessage("OnNextUpgradeBtn");
+			Assert.Equal("12", ui.lbl_ResumeStar_1.text);
 		}
 	}
 }
