@@ -38,7 +38,11 @@ namespace Game.Tests
 				Assert.Equal(new[] { "12", "第3名", "未加入联盟" }, new[] { page.m_personKills.text, page.m_personOrders.text, page.m_unionOrders.text });
 				GVETopTenCellController shown = page.m_tableView.GetComponentInChildren<GVETopTenCellController>();
 				Assert.Equal(new[] { "1", "Ann", "12" }, new[] { shown.m_orderLabel.text, shown.m_nameLabel.text, shown.m_numberLabel.text });
+
+				GVETopTenController union = page.transform.Find("GVE_TopTenUnion").GetComponent<GVETopTenController>();
+				page.SendMessage("OnCloseTopTen");
 				page.gameObject.SetActive(false);
+				Assert.False(union.enabled);
 			}
 		}
 
@@ -64,6 +68,9 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Wolves", "盟主" }, new[] { shownMember.lblmember.text, shownMember.lblJob.text });
 			Wire.Deliver(CMD.S2C_KING_CHANGE_MEMBER_JOB, new S2CKingChangeMemberJob { gang_id = 9, union_job = 2 });
 			Assert.Equal("副盟主", shownMember.lblJob.text);
+			main.m_manage.SetActive(true);
+			main.SendMessage("OnCloseManageAlliance");
+			Assert.False(main.m_manage.activeSelf);
 
 			using (Wire wire = new Wire())
 			{
@@ -142,8 +149,14 @@ namespace Game.Tests
 			Client.DoUpdateKingPowerTime(65);
 			Application.targetFrameRate = 2;
 			for (int i = 0; i < 6; i++) EngineHost.RunFrame();
+			fight.SendMessage("ViewJoinFighterSetUI", false);
+			GameObject order = fight.transform.Find("JoinFighterOrder_UI").gameObject;
+			fight.SendMessage("OpenJoinFighterOrderUI");
+			fight.SendMessage("CloseJoinFighterOrderUI");
 			fight.gameObject.SetActive(false);
 			Assert.Equal("00:01:04", fight.m_TimeLabel.text);
+			Assert.False(fight.m_rightSupportBtn.GetComponent<BoxCollider>().enabled);
+			Assert.False(order.activeSelf);
 
 			JoinGangCell[] cells = joinList.GetComponentsInChildren<JoinGangCell>();
 			for (int i = 0; i < 2; i++)
