@@ -95,6 +95,8 @@ public partial class GvgPageController : MonoBehaviour {
     {
         if (page == 1)
         {
+            // Keeps mCurPage in step when the page changes by swiping.
+            mCurPage = 1;
             PreBtn.SetActive(false);
             NextBtn.SetActive(true);
 

@@ -111,6 +111,11 @@ namespace Game.Tests
 			Assert.False(map.GvgUIs[2].activeSelf);
 			Assert.True(map.PreBtn.activeSelf);
 			Assert.False(map.NextBtn.activeSelf);
+			map.PageContro.SendMessage("OnDrag", new Vector2(10f, 0f));
+			map.PageContro.SendMessage("OnPress", false);
+			Assert.True(map.GvgUIs[2].activeSelf);
+			map.SendMessage("OnNextBtn");
+			Assert.True(map.GvgUIs[3].activeSelf);
 
 			Client.DoUpdateKingDomName("Sunland");
 			GvGIslandBtn island = map.PageContro.GetComponentInChildren<GvGIslandBtn>();
