@@ -12,7 +12,6 @@ namespace Game.Tests
 		public void EnterReplyAndSkillsFillTheRolesPlayerModel()
 		{
 			EngineHost.Reset();
-			CDataMgr.Instance.Init();
 			new GameObject("GameManager").AddComponent<GameManager>();	// its main screen holds the skill windows
 			S2CEnterResp resp = new S2CEnterResp { data = new S2CEnterData {
 				role_attr = new RoleAttr { role_id = 7, level = 12, occupation = SkillCenter.MAGICIAN },
@@ -20,8 +19,6 @@ namespace Game.Tests
 			S2CSkills skills = new S2CSkills();
 			foreach (int id in new[] { 2001, 2002, 2003, 2101 })
 				skills.skills.Add(new Skill { skill_id = id, level = 3, pos = id == 2002 ? -1 : id % 10 });
-			if (Client.Instance.GetClientHandle() == null)
-				Client.Instance.Init();
 
 			using (new Wire())
 			{
