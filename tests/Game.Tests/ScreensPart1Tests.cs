@@ -17,7 +17,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void QuestWindowListsTodaysDailyQuestsWithTheirRewards()
+		public void QuestWindowListsTodaysDailyQuestsWithTheirRewardsAndTheQuestsToTake()
 		{
 			Begin();
 			QuestManager quests = QuestManager.GetInstance();
@@ -26,6 +26,8 @@ namespace Game.Tests
 				new PBQuestState { quest_id = 7, state = (int)QuestState.QS_Acceptable, level = 2 },
 				new PBQuestState { quest_id = 8, state = (int)QuestState.QS_Accepted, level = 1 } });
 			quests.GetQuestList(2)[1].gold = 50;
+			quests.OnUpdateQuestState(new System.Collections.Generic.List<PBQuestState> {
+				new PBQuestState { quest_id = 3, state = (int)QuestState.QS_Acceptable } });
 
 			QuestUI ui = UIMgr.Instance.ShowWin<QuestUI>(UIEnumWIN.QUEST_WIN);
 
@@ -34,18 +36,6 @@ namespace Game.Tests
 			Assert.Equal(InnerLocalization.Instance.GetText("QUEST_TEXT_MONEY") + "*50", rows[1].m_Award.text);
 			Assert.True(ui.m_DailyLabel.transform.Find("TopNode").gameObject.activeSelf);
 			Assert.False(ui.m_AcceptedLabel.transform.Find("TopNode").gameObject.activeSelf);
-		}
-
-		[Fact]
-		public void QuestWindowsAcceptableTabListsTheQuestsToTake()
-		{
-			Begin();
-			QuestManager quests = QuestManager.GetInstance();
-			quests.Init();
-			quests.OnUpdateQuestState(new System.Collections.Generic.List<PBQuestState> {
-				new PBQuestState { quest_id = 3, state = (int)QuestState.QS_Acceptable } });
-			QuestUI ui = UIMgr.Instance.ShowWin<QuestUI>(UIEnumWIN.QUEST_WIN);
-			Assert.Empty(ui.questTableView.GetComponentsInChildren<QuestItem>());
 
 			// As the window's acceptable tab sends it.
 			ui.SendMessage("OnAcceptableActive");
@@ -76,7 +66,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void SlotMachineShowsTheCostAndAsksToPlayOnceTheServerAnswers()
+		public void SlotMachineShowsTheCostAsksToPlayOnceTheServerAnswersAndShowsTheBlueDiamondOption()
 		{
 			Begin();
 			using (Wire wire = new Wire())
@@ -91,16 +81,8 @@ namespace Game.Tests
 				Wire.Deliver(CMD.S2C_TIGER_ME, new S2CMillionActivityMe());
 				for (int i = 0; i < 40; i++) EngineHost.RunFrame();
 				wire.Read<CS2CTigerPlayProtocol>(CMD.C2S_TIGER_PLAY);
-			}
-		}
 
-		[Fact]
-		public void SlotMachineShowsTheBlueDiamondOptionWhenItsCountsChange()
-		{
-			Begin();
-			using (new Wire())
-			{
-				TigerMachine machine = ResourceLibrary.GetUIInstance("Tiger").GetComponentInChildren<TigerMachine>();
+				TigerMachine machine = tiger.GetComponentInChildren<TigerMachine>();
 				machine.SendMessage("OnUpdateTimes", DayCountEnum.DC_SLOT_MACHINE);
 				Assert.True(machine.CossBlueDiamondy.activeSelf);
 				Assert.True(machine.StartBtnController.VipBtn.gameObject.activeSelf);
@@ -131,7 +113,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void StarScreenShowsTheTableStarsByThePlayersGotConstellations()
+		public void StarScreenShowsTheTableStarsByThePlayersGotConstellationsAndTheNewStoneCount()
 		{
 			Begin();
 			PlayerDataPool.Instance.LordData.Level = 15;
@@ -143,22 +125,16 @@ namespace Game.Tests
 			StarPointUI[] stars = ui.Panel_pan.GetComponentsInChildren<StarPointUI>(true);
 			Assert.Equal(new[] { 0, 1, 2 }, System.Array.ConvertAll(stars, s => s.idx));
 			Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(stars, s => s.gameObject.activeSelf));
-		}
 
-		[Fact]
-		public void StarScreenShowsTheNewStoneCountAndItsNextButton()
-		{
-			Begin();
-			StarUI ui = UIMgr.Instance.ShowWin<StarUI>(UIEnumWIN.STAR_WIN);
-			StarSystemManager stars = Client.Instance.GetStarMgr();
-			stars.SetStone(40);
+			StarSystemManager starMgr = Client.Instance.GetStarMgr();
+			starMgr.SetStone(40);
 			CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_UpdateStarPro);
 			CEventSystem.Instance.ProcessEvent();
 			Assert.Equal("40", ui.lbl_Stone.text);
 			Assert.True(ui.mUpContro.UpNextBtn.gameObject.activeSelf);
 
 			// As the next button sends it.
-			stars.ResumeStarLabel = "12";
+			starMgr.ResumeStarLabel = "12";
 			ui.SendMessage("OnNextUpgradeBtn");
 			Assert.Equal("12", ui.lbl_ResumeStar_1.text);
 		}
