@@ -555,10 +555,6 @@ public class QuestManager
         }
     }
 
-    /// <summary>
-    /// The quests of a page of the quest window: 0 accepted (also those ready to hand in),
-    /// 1 acceptable, 2 today's daily quests.
-    /// </summary>
     public Quest GetQuest(int id)
     {
         Quest quest;
@@ -566,6 +562,10 @@ public class QuestManager
         return quest;
     }
 
+    /// <summary>
+    /// The quests of a page of the quest window: 0 accepted (also those ready to hand in),
+    /// 1 acceptable, 2 today's daily quests.
+    /// </summary>
     public List<Quest> GetQuestList(int page)
     {
         List<int> ids = new List<int>(page == 2 ? m_DailyQuests : page == 1 ? m_AcceptableQuests : m_AcceptedQuests);
