@@ -799,9 +799,13 @@ public partial class BundleManager : MonoBehaviour
         mission.SetMission(new List<string>(){url}, null, null,
               (val) =>
               {
-                  // The caller's over-callback is not used; completion goes to DownloadFinish with
-                  // the URL.
+                  // Completion goes to DownloadFinish with the URL and then to the caller's
+                  // over-callback.
                   DownloadFinish(url);
+                  if (overCallBack != null)
+                  {
+                      overCallBack(val);
+                  }
               }
               , null, userData, (DownLoadMission x) =>
               {
@@ -1450,11 +1454,12 @@ public class FileCopyUtil
     }
     private static void FileCopy(DirectoryInfo srcInfo, string desPath)
     {
+        Directory.CreateDirectory(desPath);
         FileInfo[] fiList = srcInfo.GetFiles();
         foreach (FileInfo fi in fiList)
         {
-            // The file name is joined to desPath without a separator. CopyTo does not create the
-            // target folder and throws if the file already exists there.
+            // The file name is joined to desPath without a separator. CopyTo throws if the file
+            // already exists there.
             fi.CopyTo(desPath + fi.Name);
         }
 
