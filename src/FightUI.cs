@@ -105,8 +105,8 @@ public class FightUI : MonoBehaviour
 
     void PlayClip(int state)
     {       
-        // The state is ignored; clip 1 always plays.
-        m_AudioSource.PlayOneShot(m_AudioClip1);           
+        // State 2 plays clip 2, state 3 plays clip 3; any other state plays clip 1.
+        m_AudioSource.PlayOneShot(state == 2 ? m_AudioClip2 : state == 3 ? m_AudioClip3 : m_AudioClip1);           
     }
 
     public void FinishedHandler()
