@@ -176,18 +176,19 @@ public partial class GVETopTenController : MonoBehaviour,ILKUITableViewDataSourc
 	/// </summary>
 	void OnCloseTopTen()
 	{
+		// Both are found before either closes, as Find no longer sees a page inside a closed one.
 		GVETopTenController	personController = GameObject.Find("GVE_TopTen").GetComponent<GVETopTenController>();
-		personController.CloseRankPage();
 		GVETopTenController	unionController = GameObject.Find("GVE_TopTenUnion").GetComponent<GVETopTenController>();
+		personController.CloseRankPage();
 		unionController.CloseRankPage();
 	}
 
 	/// <summary>
-	/// Disabling the component only stops its callbacks; the GameObject stays active.
+	/// Deactivates the page's GameObject so the page is hidden and its callbacks stop.
 	/// </summary>
 	void CloseRankPage()
 	{
-		enabled = false;
+		gameObject.SetActive( false );
 	}
 
 	/*

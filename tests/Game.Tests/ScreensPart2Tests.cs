@@ -41,8 +41,7 @@ namespace Game.Tests
 
 				GVETopTenController union = page.transform.Find("GVE_TopTenUnion").GetComponent<GVETopTenController>();
 				page.SendMessage("OnCloseTopTen");
-				page.gameObject.SetActive(false);
-				Assert.False(union.enabled);
+				Assert.False(page.gameObject.activeSelf || union.gameObject.activeSelf);
 			}
 		}
 
