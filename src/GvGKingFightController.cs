@@ -42,6 +42,7 @@ public partial class GvGKingFightController : MonoBehaviour
     public string m_HelpRulePrefab;
     public string m_JoinFighterOrderPrefab;
     private CoexistJoinFighter m_coexist;
+    private GameObject m_joinFighterOrderGo;
 
 	// 下注时间
 	public UILabel				m_timeTipsLabel;
@@ -188,16 +189,28 @@ public partial class GvGKingFightController : MonoBehaviour
         m_rightSupportBtn.GetComponent<BoxCollider>().enabled = flag;
     }
 
+    /// <summary>
+    /// The join fighter order panel. Find sees only active objects, so the panel found once is kept
+    /// for when it is hidden.
+    /// </summary>
+    GameObject JoinFighterOrderUI()
+    {
+        if (m_joinFighterOrderGo == null)
+        {
+            m_joinFighterOrderGo = GameObject.Find("JoinFighterOrder_UI");
+        }
+        return m_joinFighterOrderGo;
+    }
+
     void OpenJoinFighterOrderUI()
     {
-        // Finds only active objects, so this needs the panel already active.
-        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        GameObject go = JoinFighterOrderUI();
         go.SetActive(true);
     }
 
     void CloseJoinFighterOrderUI()
     {
-        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        GameObject go = JoinFighterOrderUI();
         UIDragable dragUI = go.GetComponent<UIDragable>();
         // Resets the drag position before hiding so the panel opens in place next time.
         dragUI.RestPanel();
@@ -206,7 +219,7 @@ public partial class GvGKingFightController : MonoBehaviour
 
     void HideJoinFighterOrderUI()
     {
-        GameObject go = GameObject.Find("JoinFighterOrder_UI");
+        GameObject go = JoinFighterOrderUI();
         go.SetActive(false);
     }
     void Update()

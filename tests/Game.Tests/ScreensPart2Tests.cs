@@ -157,10 +157,12 @@ namespace Game.Tests
 			GameObject order = fight.transform.Find("JoinFighterOrder_UI").gameObject;
 			fight.SendMessage("OpenJoinFighterOrderUI");
 			fight.SendMessage("CloseJoinFighterOrderUI");
+			Assert.False(order.activeSelf);
+			fight.SendMessage("OpenJoinFighterOrderUI");
 			fight.gameObject.SetActive(false);
 			Assert.Equal("00:01:04", fight.m_TimeLabel.text);
 			Assert.False(fight.m_rightSupportBtn.GetComponent<BoxCollider>().enabled);
-			Assert.False(order.activeSelf);
+			Assert.True(order.activeSelf);
 
 			JoinGangCell[] cells = joinList.GetComponentsInChildren<JoinGangCell>();
 			for (int i = 0; i < 2; i++)
