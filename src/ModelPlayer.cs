@@ -859,9 +859,10 @@ public class ModelPlayer : ModelBase
             ModelSkill tModel = TBoxDataModel.instance.GetPlayerSkill(skills[i].skill_id);
             if (tModel != null)
             {
+                tModel = tModel.Copy();
                 tModel.ParseGameUseableSkill(skills[i]);
-                // The table's own ModelSkill instance is stored here, not a copy, so
-                // ParseGameUseableSkill changes that shared table entry.
+                // A shallow copy of the table's ModelSkill is stored here, so
+                // ParseGameUseableSkill and later changes leave the shared table entry as it is.
                 UsableSkills.Add(tModel);
             }
         }
@@ -1321,6 +1322,14 @@ public class ModelSkill : ModelBufferBase
 	/// It is replaced with a fresh list on each parse, so references to the old list stop updating.
 	/// </summary>
 	public List<ModelSkill> MPassives = new List<ModelSkill>();
+
+    /// <summary>
+    /// A shallow copy, so one player's server state stays out of the table's entry.
+    /// </summary>
+    public ModelSkill Copy()
+    {
+        return (ModelSkill)MemberwiseClone();
+    }
 
     /// <summary>
     /// Sets the level and the used flag from one server skill entry. The entry carries its bar slot

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The models made from the data tables, one per id, made on first use and then shared
-/// (ModelPlayer stores the table's own skill instance).
+/// (ModelPlayer stores copies of the skills).
 /// </summary>
 public class TBoxDataModel
 {

@@ -37,6 +37,7 @@ namespace Game.Tests
 			Assert.Equal(3, ice.m_iLevel);
 			Assert.False(ice.bUsed);	// pos -1: in no slot
 			Assert.True(((ModelSkill)player.UsableSkills[0]).bUsed);
+			Assert.False(TBoxDataModel.instance.GetPlayerSkill(2001).bUsed);	// the table's entry keeps no player's state
 			ModelSkill passive = Assert.IsType<ModelSkill>(Assert.Single(player.SkillInfos));
 			Assert.Equal("法力涌动", passive.m_sSkill_Name);
 			Assert.Same(passive, Assert.Single(passive.MPassives));	// its Type (1) is its Value (1)
