@@ -233,16 +233,16 @@ public class QuestItem : MonoBehaviour
         mCurrentState = QuestUI.ItemPaddingState.Shrinking;
 
         SetUIVisible(false);
-        // The scale is tweened over 0.1 seconds. When it finishes, the state becomes Padded and
-        // the widgets show again only if a size callback is set.
+        // The scale is tweened over 0.1 seconds. When it finishes, the state becomes Shrinked and
+        // the widgets stay hidden.
         LeanTween.scale(m_Back.gameObject, new Vector3(1.0f, shrinkedScaleY, 1), 0.1f).setOnComplete(delegate()
         {
-            mCurrentState = QuestUI.ItemPaddingState.Padded;
+            mCurrentState = QuestUI.ItemPaddingState.Shrinked;
 
             if (itemSizeChanging != null)
             {
                 itemSizeChanging(mTableViewCell);
-                SetUIVisible(true);
+                SetUIVisible(false);
             }
         });
 
