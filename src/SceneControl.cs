@@ -1139,10 +1139,10 @@ public class SceneControl : MonoBehaviour {
         }
         
         //删除Cross
-		if(m_dCrossModels.ContainsKey(orderId))
+		if(m_dCrossModels.ContainsKey(orderId * 100 + 1) || m_dCrossModels.ContainsKey(orderId * 100 + 3))
 		{
 			// The keys are built as orderId * 100 plus a suffix, so order 2 removes the crosses
-			// keyed 201 and 203; the guard checks the plain orderId key, not these.
+			// keyed 201 and 203; the guard checks these same keys.
 			m_dCrossModels.Remove(orderId * 100 + 1);
 			m_dCrossModels.Remove(orderId * 100 + 3);
 		}
