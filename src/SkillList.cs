@@ -107,7 +107,7 @@ public class SkillList
     /// Sizes skills, SkillIDs and the first dimension of skill_passives through
     /// MAX_SKILLPASSIVES_GROUPS. Changing it resizes all of them.
     /// </summary>
-    public static readonly int MAX_SKILL_COUNT = 0;
+    public static readonly int MAX_SKILL_COUNT = 17;
 
 
     // 技能和被动技能最大组数
