@@ -55,12 +55,12 @@ public partial class TowerAward : MonoBehaviour {
 		mAwardInfos[0,0] = Player1AwardLable.GetComponent<UILabel>();
 		mAwardInfos[0,1] = Player1AwardLable.transform.GetChild(0).GetComponent<UILabel>();
 		mAwardInfos[0,2] = Player1AwardLable.transform.GetChild(0).GetChild(0).GetComponent<UILabel>();
-		mAwardInfos[0,3] = Player1AwardLable.transform.GetChild(0).GetChild(0).GetComponent<UILabel>();
+		mAwardInfos[0,3] = Player1AwardLable.transform.GetChild(0).GetChild(0).GetChild(0).GetComponent<UILabel>();
 		
 		mAwardInfos[1,0] = Player2AwardLable.GetComponent<UILabel>();
 		mAwardInfos[1,1] = Player2AwardLable.transform.GetChild(0).GetComponent<UILabel>();
 		mAwardInfos[1,2] = Player2AwardLable.transform.GetChild(0).GetChild(0).GetComponent<UILabel>();
-		mAwardInfos[1,3] = Player2AwardLable.transform.GetChild(0).GetChild(0).GetComponent<UILabel>();
+		mAwardInfos[1,3] = Player2AwardLable.transform.GetChild(0).GetChild(0).GetChild(0).GetComponent<UILabel>();
 	}
 	
 	void OnNextScene()

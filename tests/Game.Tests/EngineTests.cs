@@ -23,7 +23,7 @@ namespace Game.Tests
 			var award = new GameObject("tower award");
 			award.SetActive(false);
 			var tower = award.AddComponent<TowerAward>();
-			tower.Player1AwardLable = tower.Player2AwardLable = Labels(2);
+			tower.Player1AwardLable = tower.Player2AwardLable = Labels(3);
 			award.SetActive(true);
 			bool closed = false;
 			tower.DestroyCallback = () => closed = true;
