@@ -28,6 +28,7 @@ public class UIFade : MonoBehaviour {
 		if(m_KeepVisableInterval > 0){
 			m_KeepVisableInterval -= Time.deltaTime;
 		}else{
+			m_KeepVisableInterval -= Time.deltaTime;
 			float alpha = Mathf.Clamp01(1.0f + m_KeepVisableInterval / m_FadeOutInterval);
 			if(alpha < 0.03f){
 				GameObject.Destroy(gameObject);
