@@ -175,7 +175,7 @@ namespace net_protocol
             set { _param1 = value; }
         }
 
-        private string _param2;
+        private string _param2 = "";
         /// <summary>
         /// Optional with an empty-string default: an empty value is not written, and a reader gets
         /// "" rather than null when the field is absent.
