@@ -706,39 +706,38 @@ namespace net_protocol {
       set {_receive_role_id = value;}
     }
     /// <summary>
-    /// DefaultValue is "", but the field itself starts as null. If the field is absent on the wire,
-    /// the property stays null rather than "". An explicit "" is not written, so it also comes back
-    /// as null on the other side.
+    /// The field starts as its DefaultValue "", so an absent field and an explicit "", which is not
+    /// written, both read back as "".
     /// </summary>
-    private string _receive_role_name;
+    private string _receive_role_name = "";
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="receive_role_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string receive_role_name {
       get {return _receive_role_name;}
       set {_receive_role_name = value;}
     }
-    private string _server_name;
+    private string _server_name = "";
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="server_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string server_name {
       get {return _server_name;}
       set {_server_name = value;}
     }
-    private string _gang_name;
+    private string _gang_name = "";
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string gang_name {
       get {return _gang_name;}
       set {_gang_name = value;}
     }
-    private string _r_server_name;
+    private string _r_server_name = "";
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="r_server_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string r_server_name {
       get {return _r_server_name;}
       set {_r_server_name = value;}
     }
-    private string _r_gang_name;
+    private string _r_gang_name = "";
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name="r_gang_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string r_gang_name {
