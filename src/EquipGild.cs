@@ -40,10 +40,10 @@ public class EquipGild : MonoBehaviour
     private void Init()
     {
         // Receive refresh notification
-        MT3TLBD.instance.RegisterParseComplete();
+        EquipNotifier.instance.RegisterParseComplete();
         // Plain assignment replaces any handler set before, so only the most recent EquipGild gets
         // refresh callbacks.
-        MT3TLBD.instance.onParseComplete = OnItemDataChanged;
+        EquipNotifier.instance.onParseComplete = OnItemDataChanged;
         // Current equipment level
         lbl_lvl_c.text = MenuBaseManager.Instance.CurEquipInfo.mLv.ToString();
         // Current equipment name
@@ -82,7 +82,7 @@ public class EquipGild : MonoBehaviour
     void OnDestroy()
     {
         // Clears the callback so the parser does not call into a destroyed component.
-        MT3TLBD.instance.onParseComplete = null;
+        EquipNotifier.instance.onParseComplete = null;
     }
 
     private void OnItemDataChanged(CItem item)
@@ -95,7 +95,7 @@ public class EquipGild : MonoBehaviour
     private void OnSelect()
     {
         // Passes this so whoever handles the list notification can reach this screen.
-        MT3TLBD.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_LIST, this);
+        EquipNotifier.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_LIST, this);
     }
 
     /// <summary>

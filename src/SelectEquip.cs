@@ -54,7 +54,7 @@ public class SelectEquip : MonoBehaviour
     private void OnOk()
     {
         // Click to select equipment
-        MT3TLBD.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_OK);
+        EquipNotifier.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_OK);
         // Close interface
         this.OnClose();
     }
@@ -63,7 +63,7 @@ public class SelectEquip : MonoBehaviour
     {
         // The close notification goes out before the gild screen is shown again, so listeners run
         // before that layer reappears.
-        MT3TLBD.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_CLOSE);
+        EquipNotifier.instance.AddMessage(MenuBaseManager.sNotification_EM_EQUIP_CLOSE);
         UIMgr.Instance.ShowWin(UIEnumWIN.EQUIP_GILD_WIN);
         // Removing the select UI after re-showing the gild UI reverses the hiding done when the
         // popup opened.

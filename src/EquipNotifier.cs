@@ -2,11 +2,11 @@
 /// The equipment screens' notices: a notice goes out on the event bus (CEventSystem), and the screen that
 /// registered hears when the client's item data changed.
 /// </summary>
-public class MT3TLBD
+public class EquipNotifier
 {
 	public delegate void OnParseComplete(CItem item);
 
-	public static readonly MT3TLBD instance = new MT3TLBD();
+	public static readonly EquipNotifier instance = new EquipNotifier();
 
 	public OnParseComplete onParseComplete;
 
