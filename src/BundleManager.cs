@@ -687,8 +687,7 @@ public partial class BundleManager : MonoBehaviour
             {
                 // Same rule as the other overload: table entries get no callback, and only the
                 // decoded clip is handed out.
-                bool isNewVersion = m_mBundleDependTable.ContainsKey(bundleName);
-                if (isNewVersion)
+                if (m_mBundleDependTable.ContainsKey(bundleName))
                 {
                     return;
                 }
@@ -1098,13 +1097,13 @@ public partial class BundleManager : MonoBehaviour
         mUiTextures.Add(info);
     }
 
-    public void AddWidget(string key, AtlasInfo path)
+    public void AddWidget(string key, AtlasInfo info)
     {
         if (mAtlasInfos == null)
         {
             mAtlasInfos = new List<AtlasInfo>();
         }
-        mAtlasInfos.Add(path);
+        mAtlasInfos.Add(info);
     }
 
 

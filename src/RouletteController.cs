@@ -141,13 +141,11 @@ public class RouletteController : MonoBehaviour
     {
         ModelRoulette modelRoulette = ModelManager.GetInstance().Get_ModelRoulette();
 
-        // Despite its name, curFreeCount here is the number of free spins used, not the number
-        // left.
-        int curFreeCount = maxFreeCount - modelRoulette.GetCurFreeTimes();
+        int usedFreeCount = maxFreeCount - modelRoulette.GetCurFreeTimes();
 
         // Shows green when none are used and red with the remaining count otherwise. For example,
         // 3 maximum with 1 used reads "2/3" in red.
-        string s = maxFreeCount - curFreeCount >= maxFreeCount ? "[00FF00]" + maxFreeCount : "[FF0000]" + (maxFreeCount - curFreeCount);
+        string s = maxFreeCount - usedFreeCount >= maxFreeCount ? "[00FF00]" + maxFreeCount : "[FF0000]" + (maxFreeCount - usedFreeCount);
         m_gridTips.text = "本日剩余次数: " +  s + "[-]/" + maxFreeCount;
 
         UpdateScoreText();

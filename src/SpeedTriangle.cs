@@ -23,11 +23,11 @@ public class SpeedTriangle : MonoBehaviour
     private float mCurrLength = 0;
     private int mLight = 0;
 
-    private mMoveGroupNum mCurrentMoveGroup;
+    private MoveGroup mCurrentMoveGroup;
     /// <summary>
     /// Four single groups plus all, which lights every group.
     /// </summary>
-    private enum mMoveGroupNum
+    private enum MoveGroup
     {
         first = 0,
         second = 1,

@@ -12,7 +12,7 @@ using net_protocol;
 
 public class StarPoint :StarDrawObj
 {
-    public int Size;
+    public int ID;
     public int idx;
     public GameObject SpriteObj;
   
@@ -246,8 +246,7 @@ public class StarUI : MonoBehaviour
        pt.SpriteObj = ui.gameObject;
        
      
-       // Size holds the constellation ID, not a pixel size; the lookup here relies on that.
-       StarBase data = StarBase.Find(a => a.ID == pt.Size);
+       StarBase data = StarBase.Find(a => a.ID == pt.ID);
        ui.SetData(data);
        // Position comes from StarsMap indexed by the constellation's Idx, so Idx must be a valid
        // index into StarsMap.
@@ -305,7 +304,7 @@ public class StarUI : MonoBehaviour
            // Owning the star overrides the level and prerequisite checks, so it is always shown.
            int gettype = Client.Instance.GetStarMgr().StarGetIndex(cons.ID);
            StarPoint pt = new StarPoint();
-           pt.Size = cons.ID;
+           pt.ID = cons.ID;
            pt.idx = cons.Idx;
            if (gettype >= 0)
            {
@@ -325,7 +324,7 @@ public class StarUI : MonoBehaviour
            }
 
            CreatePoint(pt, bopen);
-           m_Points[pt.Size] = pt;
+           m_Points[pt.ID] = pt;
 
         }
 
