@@ -720,7 +720,7 @@ public partial class BundleManager : MonoBehaviour
                 mission.Urls.RemoveAt(0);
                 if (mission.Urls.Count > 0)
                 {
-                    StartCoroutine(CleanUrl(mission.Urls[0] as string, null, null, mission));
+                    StartCoroutine(CleanUrl(mission.Urls[0], null, null, mission));
                 }
             }
         }, false, begin, fail);
@@ -814,7 +814,7 @@ public partial class BundleManager : MonoBehaviour
                       mission.Urls.RemoveAt(0);
                       if (mission.Urls.Count > 0)
                       {
-                          StartCoroutine(CleanUrl(mission.Urls[0] as string, null, null, mission));
+                          StartCoroutine(CleanUrl(mission.Urls[0], null, null, mission));
                       }
 
                   }

@@ -673,24 +673,24 @@ public class ModelPlayer : ModelBase
         Physics_Defence = (int)attribute.physics_defence;
         Magic_Defence = (int)attribute.magic_defence;
 
-        Flame_Attack = (int)attribute.fire;
-        Flame_Defence = (int)attribute.fire_def;
-        Ice_Attack = (int)attribute.ice;
-        Ice_Defence = (int)attribute.ice_def;
-        Thunder_Attack = (int)attribute.elec;
-        Thunder_Defence = (int)attribute.elec_def;
-        Dark_Attack = (int)attribute.dark;
-        Dark_Defence = (int)attribute.dark_def;
+        Flame_Attack = attribute.fire;
+        Flame_Defence = attribute.fire_def;
+        Ice_Attack = attribute.ice;
+        Ice_Defence = attribute.ice_def;
+        Thunder_Attack = attribute.elec;
+        Thunder_Defence = attribute.elec_def;
+        Dark_Attack = attribute.dark;
+        Dark_Defence = attribute.dark_def;
 
-        Flame_Eff_1_Pro = (int)attribute.fire_eff;
+        Flame_Eff_1_Pro = attribute.fire_eff;
         // The second effect chance is not sent by the server. Each element gets a fixed value: 350
         // for flame and ice, 500 for thunder and 0 for dark.
         Flame_Eff_2_Pro = 350;
-        Ice_Eff_1_Pro = (int)attribute.ice_eff;
+        Ice_Eff_1_Pro = attribute.ice_eff;
         Ice_Eff_2_Pro = 350;
-        Thunder_Eff_1_Pro = (int)attribute.elec_eff;
+        Thunder_Eff_1_Pro = attribute.elec_eff;
         Thunder_Eff_2_Pro = 500;
-        Dark_Eff_1_Pro = (int)attribute.dark_eff;
+        Dark_Eff_1_Pro = attribute.dark_eff;
         Dark_Eff_2_Pro = 0;
 
 		// Stored as plain floats, unlike the SafeInteger stats above.
@@ -707,13 +707,13 @@ public class ModelPlayer : ModelBase
         Type = 0;
         Move = 0;
 
-        Level = (int)attr.level;
+        Level = attr.level;
         m_lPlayerId = attr.role_id;
         m_iJunGong = attr.honor;
 
-        Profession = (int)attr.occupation;
+        Profession = attr.occupation;
        
-		int dragonKingClass = (int)attr.upgradedOccupation;
+		int dragonKingClass = attr.upgradedOccupation;
 		// A dragonKing value above 1 picks the tree from the dragon class and ignores the
 		// profession. Only class 2 has its own tree, and other values fall back to the soldier
 		// tree with a log.
@@ -732,9 +732,9 @@ public class ModelPlayer : ModelBase
 		}
 		else
 		{
-			Debug.Log("profession" + (int)attr.occupation);
+			Debug.Log("profession" + attr.occupation);
 
-			switch((int)attr.occupation)
+			switch(attr.occupation)
 			{
 			case SkillCenter.WARRIOR:
 				Animation_Tree = "Role_Soldier";
@@ -763,9 +763,9 @@ public class ModelPlayer : ModelBase
     /// </summary>
     public void ParsePlayer(PlayerAttr attr)
     {
-		Type = (int)attr.upgradedOccupation;
+		Type = attr.upgradedOccupation;
 		int style;
-		int iDragonNum = (int)attr.upgradedOccupation;
+		int iDragonNum = attr.upgradedOccupation;
 
 		// SoulSystem may not exist yet, so the style is pushed only when an instance is present.
 		if(null != Client.Instance.GetSoulMgr())
@@ -784,18 +784,18 @@ public class ModelPlayer : ModelBase
 		}
 		attr.body = style;
 
-		Level = (int)attr.level;
+		Level = attr.level;
         Str = (int)attr.battleAttr.strength;
         Int = (int)attr.battleAttr.intelligence;
         Stunt = (int)attr.battleAttr.stunt;
 
-        Profession = (int)attr.occupation;
+        Profession = attr.occupation;
        
-	   Debug.Log("profession" + (int)attr.occupation);
+	   Debug.Log("profession" + attr.occupation);
 
 		// Unknown professions fall back to the soldier tree so an animation tree is always set;
 		// the fault is only logged.
-		switch((int)attr.occupation)
+		switch(attr.occupation)
 		{
 		case SkillCenter.WARRIOR:
 			Animation_Tree = "Role_Soldier";

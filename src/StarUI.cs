@@ -250,8 +250,8 @@ public class StarUI : MonoBehaviour
        ui.SetData(data);
        // Position comes from StarsMap indexed by the constellation's Idx, so Idx must be a valid
        // index into StarsMap.
-       float xPos = StarCourse.StarsMap[pt.idx].x  * 1.0f;
-       float yPos = StarCourse.StarsMap[pt.idx].y  * 1.0f;
+       float xPos = StarCourse.StarsMap[pt.idx].x;
+       float yPos = StarCourse.StarsMap[pt.idx].y;
        pt.SpriteObj.transform.localPosition = new Vector3(xPos , yPos , 0);
 
        go.SetActive(enable);

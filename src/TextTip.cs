@@ -6,7 +6,7 @@ public class TextTip : MonoBehaviour
     {
         set
         {
-            UILabel lab = GetComponentInChildren<UILabel>() as UILabel;
+            UILabel lab = GetComponentInChildren<UILabel>();
             if (lab != null)
             {
                 lab.color = value;

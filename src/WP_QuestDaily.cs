@@ -466,7 +466,7 @@ public class QuestEffectController : MonoBehaviour
 
     public void PlayAcceptedEffect()
     {
-        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowAcceptingQuestEffect") as GameObject;
+        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowAcceptingQuestEffect");
         GameObject effectGameObject = GameObject.Instantiate(effectPrefab) as GameObject;
 
         effectGameObject.transform.parent = transform;
@@ -502,7 +502,7 @@ public class QuestEffectController : MonoBehaviour
 
     public void PlayFinishedEffect()
     {
-        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowFinishCompleteEffect") as GameObject;
+        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowFinishCompleteEffect");
         GameObject effectGameObject = GameObject.Instantiate(effectPrefab) as GameObject;
 
         effectGameObject.transform.parent = transform;
@@ -532,7 +532,7 @@ public class QuestEffectController : MonoBehaviour
 
     public void PlayDailyAcceptedEffect()
     {
-        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowAcceptingQuestEffect") as GameObject;
+        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowAcceptingQuestEffect");
         GameObject effectGameObject = GameObject.Instantiate(effectPrefab) as GameObject;
 
         effectGameObject.transform.parent = transform;
@@ -564,7 +564,7 @@ public class QuestEffectController : MonoBehaviour
 
     public void PlayDailyFinishedEffect()
     {
-        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowFinishCompleteEffect") as GameObject;
+        effectPrefab = (GameObject)Resources.Load("ui/WP_prefab/ShowFinishCompleteEffect");
         GameObject effectGameObject = GameObject.Instantiate(effectPrefab) as GameObject;
 
         effectGameObject.transform.parent = transform;

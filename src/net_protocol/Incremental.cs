@@ -1283,7 +1283,7 @@ namespace net_protocol
         /// Optional with DefaultValue 0: protobuf-net leaves the field off the wire when it is 0,
         /// and reads 0 when it is absent, so a missing field and zero cannot be told apart.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="winBase", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(3, IsRequired=false, Name="winBase", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long winBase
         {
             get { return _winBase; }
@@ -1297,7 +1297,7 @@ namespace net_protocol
         /// Same optional rule as winBase: 0 is both the default and the value used when the field
         /// is absent.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, Name="loseBase", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(4, IsRequired=false, Name="loseBase", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long loseBase
         {
             get { return _loseBase; }

@@ -50,7 +50,7 @@ namespace net_protocol
 	        set { _left = value; }
 	    }
 	    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"left_win_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-	    [global::System.ComponentModel.DefaultValue((int)0)]
+	    [global::System.ComponentModel.DefaultValue(0)]
 	    public int left_win_num
 	    {
 	        get { return _left_win_num; }
@@ -64,7 +64,7 @@ namespace net_protocol
 	        set { _right = value; }
 	    }
 	    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"right_win_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-	    [global::System.ComponentModel.DefaultValue((int)0)]
+	    [global::System.ComponentModel.DefaultValue(0)]
 	    public int right_win_num
 	    {
 	        get { return _right_win_num; }

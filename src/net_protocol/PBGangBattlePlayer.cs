@@ -22,7 +22,7 @@ namespace net_protocol
         /// <summary>
         /// Life is 64-bit, so values above int.MaxValue (2147483647) fit without overflow.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(4, IsRequired=false, Name="life", DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(4, IsRequired=false, Name="life", DataFormat=DataFormat.TwosComplement)]
         public long life
         {
             get { return _life; }

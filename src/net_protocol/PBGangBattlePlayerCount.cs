@@ -41,7 +41,7 @@ namespace net_protocol
             }
         }
 
-        [DefaultValue((long) 0L), ProtoMember(1, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(1, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
             get { return _gang_id; }

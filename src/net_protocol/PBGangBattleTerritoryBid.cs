@@ -30,7 +30,7 @@ namespace net_protocol
         /// <summary>
         /// gang_id and gang may both be present. Nothing here checks that they agree.
         /// </summary>
-        [ProtoMember(2, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(2, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long gang_id
         {
             get { return _gang_id; }

@@ -19,7 +19,7 @@ namespace net_protocol
         /// <summary>
         /// 0 is the default and is not sent, so an absent supporter reads as 0.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, Name="supporter_role_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(4, IsRequired=false, Name="supporter_role_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long supporter_role_id
         {
             get { return _supporter_role_id; }

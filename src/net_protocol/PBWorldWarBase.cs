@@ -28,7 +28,7 @@ namespace net_protocol
             }
         }
 
-        [DefaultValue((long) 0L), ProtoMember(3, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(3, IsRequired=false, Name="gang_id", DataFormat=DataFormat.TwosComplement)]
         public long gang_id
         {
             get { return _gang_id; }
@@ -41,7 +41,7 @@ namespace net_protocol
         /// <summary>
         /// Id 0 is the default and is omitted, so a missing role and role 0 decode alike.
         /// </summary>
-        [ProtoMember(1, IsRequired=false, Name="role_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(1, IsRequired=false, Name="role_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long role_id
         {
             get { return _role_id; }

@@ -254,7 +254,7 @@ namespace net_protocol
         }
 
         private int _rune_slot;
-        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int rune_slot
         {
             get { return _rune_slot; }
@@ -262,7 +262,7 @@ namespace net_protocol
         }
 
         private int _type;
-        [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int type
         {
             get { return _type; }
@@ -283,7 +283,7 @@ namespace net_protocol
         }
 
         private int _rune_slot;
-        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int rune_slot
         {
             get { return _rune_slot; }
@@ -291,7 +291,7 @@ namespace net_protocol
         }
 
         private int _attr_id;
-        [ProtoMember(3, IsRequired = false, Name = @"attr_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(3, IsRequired = false, Name = @"attr_id", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int attr_id
         {
             get { return _attr_id; }
@@ -303,7 +303,7 @@ namespace net_protocol
         /// Because of the default 0, a lock_flag of 0 is omitted on the wire. The receiver only
         /// gets a value for it when it is non-zero.
         /// </summary>
-        [ProtoMember(4, IsRequired = false, Name = @"lock_flag", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(4, IsRequired = false, Name = @"lock_flag", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int lock_flag
         {
             get { return _lock_flag; }
@@ -311,7 +311,7 @@ namespace net_protocol
         }
 
         private int _type;
-        [ProtoMember(5, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(5, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int type
         {
             get { return _type; }
@@ -332,7 +332,7 @@ namespace net_protocol
         }
 
         private int _rune_slot;
-        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int rune_slot
         {
             get { return _rune_slot; }
@@ -340,7 +340,7 @@ namespace net_protocol
         }
 
         private int _type;
-        [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int type
         {
             get { return _type; }
@@ -351,7 +351,7 @@ namespace net_protocol
         /// <summary>
         /// Since advanced defaults to 0, only a non-zero value is actually transmitted.
         /// </summary>
-        [ProtoMember(4, IsRequired = false, Name = @"advanced", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(4, IsRequired = false, Name = @"advanced", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int advanced
         {
             get { return _advanced; }
@@ -376,7 +376,7 @@ namespace net_protocol
         }
 
         private int _rune_slot;
-        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(2, IsRequired = false, Name = @"rune_slot", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int rune_slot
         {
             get { return _rune_slot; }
@@ -428,7 +428,7 @@ namespace net_protocol
         /// shop_type is optional with default 0. A purchase without a shop type reaches the server
         /// as shop type 0.
         /// </summary>
-        [ProtoMember(3, IsRequired = false, Name = @"shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(3, IsRequired = false, Name = @"shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int shop_type
         {
             get { return _shop_type; }
@@ -569,7 +569,7 @@ namespace net_protocol
         }
 
         private int _dest_id;
-        [ProtoMember(3, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(3, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int dest_id
         {
             get { return _dest_id; }
@@ -593,7 +593,7 @@ namespace net_protocol
 
 
         private int _dest_id;
-        [ProtoMember(2, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(2, IsRequired = false, Name = @"dest_id", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int dest_id
         {
             get { return _dest_id; }
@@ -1024,7 +1024,7 @@ namespace net_protocol
         /// <summary>
         /// user_type 0 is the declared default, so it is not transmitted.
         /// </summary>
-        [ProtoMember(4, IsRequired = false, Name = @"user_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+        [ProtoMember(4, IsRequired = false, Name = @"user_type", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int user_type
         {
             get { return _user_type; }
