@@ -103,12 +103,10 @@ public class AutoRideClick : MonoBehaviour
             m_AutoRideBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1132, CClientTextTableField.m_nText);
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
             // Vector4(255,...) gives channels above 1, which Color clamps to white when rendered.
-            Color color = new Vector4(255, 255, 255, 255);
-            label.color = color;
+            label.color = new Vector4(255, 255, 255, 255);
 
             UILabel label2 = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
-            Color color2 = new Vector4(255, 255, 255, 255);
-            label2.color = color2;
+            label2.color = new Vector4(255, 255, 255, 255);
             label.effectColor = new Color(0f / 255f, 133f / 255f, 0f / 255f, 255f / 255f);
             label2.effectColor = new Color(218f / 255f, 107f / 255f, 0f / 255f, 255f / 255f);
 
@@ -118,12 +116,10 @@ public class AutoRideClick : MonoBehaviour
         {
             m_AutoRideBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1133, CClientTextTableField.m_nText);
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
-            Color color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
-            label.color = color;
+            label.color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
 
             UILabel label2 = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
-            Color color2 = new Vector4(255, 255, 255, 255);
-            label2.color = color2;
+            label2.color = new Vector4(255, 255, 255, 255);
             label.effectColor = new Color(4f / 255f, 77f / 255f, 7f / 255f, 255f / 255f);
             label2.effectColor = new Color(218f / 255f, 107f / 255f, 0f / 255f, 255f / 255f);
 

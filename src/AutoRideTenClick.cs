@@ -77,14 +77,12 @@ public class AutoRideTenClick : MonoBehaviour
         {
             m_AutoRideTenBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1132, CClientTextTableField.m_nText);
             UILabel labelTen = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
-            Color colorTen = new Vector4(255, 255, 255, 255);
-            labelTen.color = colorTen;
+            labelTen.color = new Vector4(255, 255, 255, 255);
             // m_AutoRideBtn.isEnabled follows isOpen, so it is disabled only while in the busy
             // state.
             m_AutoRideBtn.isEnabled = isOpen;
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
-            Color color = new Vector4(255, 255, 255, 255);
-            label.color = color;
+            label.color = new Vector4(255, 255, 255, 255);
             // Both branches re-enable the AutoRideClick button if it was disabled.
             AutoRideClick re = transform.parent.GetComponentInChildren<AutoRideClick>();
             if (re != null)
@@ -102,12 +100,10 @@ public class AutoRideTenClick : MonoBehaviour
         {
             m_AutoRideTenBtn.ButtonLabel.text = CDataMgr.Text.GetStrByID(1133, CClientTextTableField.m_nText);
             UILabel labelTen = m_AutoRideTenBtn.GetComponentInChildren<UILabel>();
-            Color colorTen = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
-            labelTen.color = colorTen;
+            labelTen.color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
             m_AutoRideBtn.isEnabled = isOpen;
             UILabel label = m_AutoRideBtn.GetComponentInChildren<UILabel>();
-            Color color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
-            label.color = color;
+            label.color = new Vector4(147f / 255f, 147f / 255f, 147f / 255f, 1f);
             AutoRideClick re = transform.parent.GetComponentInChildren<AutoRideClick>();
             if (re != null)
             {

@@ -54,8 +54,7 @@ public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSource
             if (mDelta > 1f)
             {
                 mDelta = 0;
-                string time = TimeManager.GetTimeSpan(seconds);
-                m_TimeLabel.text = time;
+                m_TimeLabel.text = TimeManager.GetTimeSpan(seconds);
                 // The label shows the value before the decrement, e.g. 3 then 2, 1, 0, and the
                 // window closes on the tick after 0.
                 seconds -= 1;
@@ -78,8 +77,7 @@ public partial class BidKingController : MonoBehaviour, ILKUITableViewDataSource
         m_updateTimeFlag = true;
 
         seconds = remainTimes;
-        string time = TimeManager.GetTimeSpan(seconds);
-        m_TimeLabel.text = time;
+        m_TimeLabel.text = TimeManager.GetTimeSpan(seconds);
     }
 
     void ConfirmSubmitPrice()

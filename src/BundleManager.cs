@@ -625,8 +625,7 @@ public partial class BundleManager : MonoBehaviour
         {
             for (int i = 0; i < dependList.Count; i++)
             {
-                string bundleName = dependList[i];
-                needDownLoadList.Add(bundleName);
+                needDownLoadList.Add(dependList[i]);
             }
 
         }

@@ -238,8 +238,7 @@ public partial class GvGKingFightController : MonoBehaviour
             if (mDelta > 1f)
             {
                 mDelta = 0;
-                string time_left = TimeManager.GetTimeSpan(seconds);
-                m_TimeLabel.text = time_left;
+                m_TimeLabel.text = TimeManager.GetTimeSpan(seconds);
                 seconds -= 1;
                 if (seconds < 0)
                 {
@@ -255,8 +254,7 @@ public partial class GvGKingFightController : MonoBehaviour
         m_updateTimeFlag = true;
 
         seconds = remainTimes;
-        string time = TimeManager.GetTimeSpan(seconds);
-        m_TimeLabel.text = time;
+        m_TimeLabel.text = TimeManager.GetTimeSpan(seconds);
     }
 
     void OnSupportLeftUnion()

@@ -22,8 +22,7 @@ public class JoinFightCellController : MonoBehaviour
 		m_gangID = gangID;
 		
 		// For index 2 the name becomes "JF_2_UP".
-		string spName = string.Format( preName , index );
-        ui_orderSP.name = spName;
+		ui_orderSP.name = string.Format( preName , index );
         ui_orderSP.spriteName = "";
 	}
 	

@@ -119,8 +119,7 @@ public class QuestItem : MonoBehaviour
     {
 		m_Line3.alpha = 0.5f;
 		
-        string sprite = "List_Back_Yellow";
-        m_Back.spriteName = sprite;
+        m_Back.spriteName = "List_Back_Yellow";
 		
         mCurrentState = QuestUI.ItemPaddingState.Padded;
 
