@@ -310,7 +310,7 @@ public class QuestItem : MonoBehaviour
 
     private void UpdateUIState()
     {
-        if (m_Quest.state == 1)
+        if (m_Quest.state == (int)QuestState.QS_CanotAccept)
         {
             if (m_QuestName.gameObject.GetComponent<TextPanelForWP>() != null)
                 m_QuestName.gameObject.GetComponent<TextPanelForWP>().enabled = false;

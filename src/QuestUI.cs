@@ -70,12 +70,12 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnAcceptedActive()
     {
-        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(0);
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList((int)QuestPageTag.Accepted);
         mCurrentPageTag = QuestPageTag.Accepted;
         if (mCurrentQuestList.Count > 0)
         {
             NGUITools.SetActive(m_AcceptedLabel.transform.Find("TopNode").gameObject, true);
-            questTableView.SetData(mCurrentQuestList, 0);
+            questTableView.SetData(mCurrentQuestList, (int)QuestPageTag.Accepted);
         }
         else
         {
@@ -85,12 +85,12 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnAcceptableActive()
     {
-        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(1);
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList((int)QuestPageTag.Acceptable);
         mCurrentPageTag = QuestPageTag.Acceptable;
         if (mCurrentQuestList.Count > 0)
         {
             NGUITools.SetActive(m_AcceptAbleLabel.transform.Find("BottomNode").gameObject, true);
-            questTableView.SetData(mCurrentQuestList, 1);
+            questTableView.SetData(mCurrentQuestList, (int)QuestPageTag.Acceptable);
         }
         else
         {
@@ -100,13 +100,13 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void OnDailyActive()
     {
-        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(2);
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList((int)QuestPageTag.Daily);
         mCurrentPageTag = QuestPageTag.Daily;
         if (mCurrentQuestList.Count > 0)
         {
             NGUITools.SetActive(m_DailyLabel.transform.Find("TopNode").gameObject, true);
             NGUITools.SetActive(m_DailyQuestCountPreb, true);
-            questTableView.SetData(mCurrentQuestList, 2);
+            questTableView.SetData(mCurrentQuestList, (int)QuestPageTag.Daily);
         }
         else
         {
@@ -117,7 +117,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
 
     private void LoadDailyQuest()
     {
-        mCurrentQuestList = QuestManager.GetInstance().GetQuestList(2);
+        mCurrentQuestList = QuestManager.GetInstance().GetQuestList((int)QuestPageTag.Daily);
         if (mCurrentQuestList.Count > 0)
         {
             NGUITools.SetActive(m_DailyLabel.transform.Find("TopNode").gameObject, true);
@@ -125,7 +125,7 @@ public class QuestUI : MonoBehaviour, ILKUITableViewDataSourceInterface
             // This list is loaded anew, so daily rows start collapsed again.
             isDailyListFirstInit = true;
 
-            questTableView.SetData(mCurrentQuestList, 2);
+            questTableView.SetData(mCurrentQuestList, (int)QuestPageTag.Daily);
         }
         else
         {
