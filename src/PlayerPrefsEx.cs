@@ -11,8 +11,6 @@ using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
 
-using System;
-using UnityEngine;
 
 public class PlayerPrefsEx
 {

@@ -124,7 +124,6 @@ public class SummaryUI : MonoBehaviour
 
         m_WinBack.SetActive(true);
         m_Grade.SetActive(false);
-        m_Grade.SetActive(false);
         m_GradeStart.SetActive(false);
         m_GradeLine.SetActive(false);
 

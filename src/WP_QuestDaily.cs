@@ -637,7 +637,6 @@ public class QuestEffectController : MonoBehaviour
             return;
 
         clip.spriteAnimationMaterial.SetNextSpriteAnimationClip = null;
-        clip.spriteAnimationMaterial.SetNextSpriteAnimationClip = null;
 
         // Removes frames by index while counting up, so what remains depends on how RemoveFrame
         // reindexes the frames.

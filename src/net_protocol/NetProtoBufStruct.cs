@@ -725,9 +725,6 @@ namespace net_protocol
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"S2CRankGameRoles")]
 	public partial class S2CRankGameRoles : global::ProtoBuf.IExtensible
 	{
-	    /// <summary>
-	    /// Without a member property in this class, this list is not bound to a wire tag here.
-	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<long> _roles = new global::System.Collections.Generic.List<long>();
 	    [global::ProtoBuf.ProtoMember(1, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	    public global::System.Collections.Generic.List<long> roles
