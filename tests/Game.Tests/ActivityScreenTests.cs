@@ -6,7 +6,7 @@ namespace Game.Tests
 {
 	// Quests, tower, slot machine, wheel, damage and stars, each opened from its shipped prefab.
 	[Collection("Engine")]
-	public class ScreensPart1Tests
+	public class ActivityScreenTests
 	{
 		static void Begin()
 		{

@@ -7,7 +7,7 @@ namespace Game.Tests
 {
 	// GVE ranking, alliance, kingdom map, king battle, co-op hall and options, each opened from its shipped prefab.
 	[Collection("Engine")]
-	public class ScreensPart2Tests
+	public class GuildKingdomAndOptionsScreenTests
 	{
 		// A fresh engine and a started client (its handler, managers and texts).
 		static void Start()
