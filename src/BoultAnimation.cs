@@ -167,15 +167,14 @@ public partial class BoultAnimation : MonoBehaviour
     {
         mDelta = 0;
         mIndex = 0;
+        // The first frame is shown before disabling, as OnDisable clears the list and the sprite.
+        // This throws if the list is empty, because index 0 is read without a check.
+        SetImage(mSpriteNames[mIndex]);
         this.enabled = false;
         if (gameObject.activeInHierarchy)
         {
             StartCoroutine(StopAnimation());
         }
-
-
-        // This throws if the list is empty, because index 0 is read without a check.
-        SetImage(mSpriteNames[mIndex]);
     }
     /// <summary>
     /// 在指定的时间内播放 

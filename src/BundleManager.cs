@@ -824,11 +824,11 @@ public partial class BundleManager : MonoBehaviour
     //检查下载是否出错，并弹出不同的提示框
     private void CheckDownLoadError(string errstr)
     {
-        // The retry button calls DownLoadError with an empty URL, which returns at its first
-        // check.
+        // The retry button hands the error text, which most callers start with the failed URL, to
+        // DownLoadError; an empty text starts no retry.
         MessageBox msgData = MessageBox.CreateMsgToRetry("下载错误"+errstr+"\n请联系客服", (msgbox, userData) =>
         {
-            DownLoadError("", "", 0);
+            DownLoadError(errstr, "", 0);
         }
         );
         mMessageMgr.PopMessageBox(msgData);

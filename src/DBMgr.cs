@@ -2279,15 +2279,15 @@ public class DBProtoBase
 }
 
 /// <summary>
-/// Comparison kinds for achievement conditions. Only Equal is given a value, and the rest keep the
-/// default of 0.
+/// Comparison kinds for achievement conditions, each with a value of its own: Equal is 0 and the
+/// rest count up in the order they are declared.
 /// </summary>
 public class AchiCondition
 {
-	public static readonly int Unequal;
-	public static readonly int Above;
-	public static readonly int AboveEqual;
-	public static readonly int Less;
-	public static readonly int LessEqual;
+	public static readonly int Unequal = 1;
+	public static readonly int Above = 2;
+	public static readonly int AboveEqual = 3;
+	public static readonly int Less = 4;
+	public static readonly int LessEqual = 5;
 	public static readonly int Equal = 0;
 }

@@ -39,7 +39,7 @@ public class VipManager
 		// 初始化xml
 		XMLNode node = XMLMgr.instance.GetSfsNode("Config/vip.xml", "VipList", "Vip");
 		// On either early return m_VipDatas stays as it was, null on a first Init, and
-		// VipLevelUpdate then throws NullReferenceException.
+		// VipLevelUpdate then keeps the current level.
 		if (node == null)
 		{
 			Debug.LogError(" XMLNode node == null !");
@@ -145,11 +145,12 @@ public class VipManager
 	}
 	
 	/// <summary>
-	/// The long is cast to int before lookup. An unknown level leaves m_curVip unchanged.
+	/// The long is cast to int before lookup. An unknown level, or no table (before Init, after
+	/// Clear or a failed load), leaves m_curVip unchanged.
 	/// </summary>
 	public void VipLevelUpdate(long lv)
 	{
-		if(m_VipDatas.ContainsKey((int)lv))
+		if(m_VipDatas != null && m_VipDatas.ContainsKey((int)lv))
 		{
 			m_curVip = m_VipDatas[(int)lv];
 		}

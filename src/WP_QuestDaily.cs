@@ -59,12 +59,12 @@ public class QuestDailyItem : MonoBehaviour
         QuestManager.GetInstance().OnLevelUpHandle += RefreshQuestStar;
         QuestManager.GetInstance().OnTableReloadData += RefreshQuestStar;
 
-        // The buttons are wired through onPressProxy, and the handlers ignore isPressed. Each
-        // click is handled on both press and release.
-        UIEventListener.Get(m_DiamondBtn).onPressProxy = delegate(GameObject go, bool isPressed) { OnDiamondBtnClick(); };
-        UIEventListener.Get(m_AcceptBtn).onPressProxy = delegate(GameObject go, bool isPressed) { OnAcceptBtnClick(); };
-        UIEventListener.Get(m_RefreshBtn).onPressProxy = delegate(GameObject go, bool isPressed) { OnRefreshBtnClick(); };
-        UIEventListener.Get(m_FullBtn).onPressProxy = delegate(GameObject go, bool isPressed) { OnFullBtnClick(); };
+        // The buttons are wired through onPressProxy, which runs on both press and release. Each
+        // click is handled once, on release.
+        UIEventListener.Get(m_DiamondBtn).onPressProxy = delegate(GameObject go, bool isPressed) { if (!isPressed) OnDiamondBtnClick(); };
+        UIEventListener.Get(m_AcceptBtn).onPressProxy = delegate(GameObject go, bool isPressed) { if (!isPressed) OnAcceptBtnClick(); };
+        UIEventListener.Get(m_RefreshBtn).onPressProxy = delegate(GameObject go, bool isPressed) { if (!isPressed) OnRefreshBtnClick(); };
+        UIEventListener.Get(m_FullBtn).onPressProxy = delegate(GameObject go, bool isPressed) { if (!isPressed) OnFullBtnClick(); };
 
         // The row must sit directly under an LKUITableViewCell. Padding callbacks pass this cell
         // to the table.
@@ -681,10 +681,11 @@ public class QuestEffectPlay : MonoBehaviour
     {
         if(this.cams != null)
             this.cams.GetComponent<EventTrigger>().enabled = false;
-        // cams is read here without a null check, unlike the guarded calls around it.
-        Debug.Log("in Awake Play Effect, command window is:" + this.cams.activeSelf);
+        if(this.cams != null)
+            Debug.Log("in Awake Play Effect, command window is:" + this.cams.activeSelf);
         setcamsVis(false);
-        Debug.Log("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
+        if(this.cams != null)
+            Debug.Log("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
         CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_UpdateQuestType, PlayAcceptedEffect);
         CEventSystem.Instance.AddEventListener<int>(EGameEvent.eGameEvent_QuestGoalStateChanged, PlayFinishedEffect);
 

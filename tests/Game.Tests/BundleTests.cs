@@ -110,6 +110,12 @@ namespace Game.Tests
 			RunUntil(() => UIMgr.Instance.GetCurrentUIWindow() == UIEnumWIN.MESSAGE_BOX_WIN);
 			Assert.Equal(3, Requests().FindAll(p => p == "/c.as").Count);
 			Assert.False(File.Exists(Path.Combine(m_Dir, "cache", "version.txt")));
+
+			// Retry goes back to the mission, which has nothing left to fetch and reports the failure again.
+			GameObject box = UIMgr.Instance.GetWin(UIEnumWIN.MESSAGE_BOX_WIN);
+			EngineHost.RunFrame();	// the box wires its buttons in Start
+			box.GetComponent<UIMessageBoxController>().m_OkBtn.gameObject.SendMessage("OnClick");
+			Assert.True(box.activeSelf);
 		}
 	}
 }

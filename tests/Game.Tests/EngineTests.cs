@@ -35,5 +35,25 @@ namespace Game.Tests
 			Assert.True(closed);
 			Assert.True(award == null);
 		}
+
+		[Fact]
+		public void SpriteAnimationStopShowsTheFirstFrameAndReportsTheEndNextFrame()
+		{
+			EngineHost.Reset();
+			var go = new GameObject("animation");
+			go.AddComponent<UISprite>();
+			var anim = go.AddComponent<BoultAnimation>();
+			anim.SetSpriteName("a");
+			anim.SetSpriteName("b");
+			bool ended = false;
+			anim.PlayOneMoment(0.2f, 2, () => ended = true);
+			for (int i = 0; i < 100 && go.GetComponent<UISprite>().spriteName != "b"; i++) EngineHost.RunFrame();
+
+			anim.Stop();
+			Assert.Equal("a", go.GetComponent<UISprite>().spriteName);
+			Assert.False(anim.enabled);
+			EngineHost.RunFrame();
+			Assert.True(ended);
+		}
 	}
 }

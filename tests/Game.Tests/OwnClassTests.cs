@@ -37,6 +37,22 @@ namespace Game.Tests
 			Assert.True(quests.HasReward(8));
 			Assert.False(quests.HasReward(9));
 		}
+
+		[Fact]
+		public void QuestEffectLeftWithoutItsCameraStillListensForTheLevelUp()
+		{
+			UnityEngine.EngineHost.Reset();
+			var go = new UnityEngine.GameObject("quest effect");
+			go.AddComponent<QuestEffectController>();
+			var play = go.AddComponent<QuestEffectPlay>();
+			play.cams = new UnityEngine.GameObject("cams");	// given after Awake, which ran without it
+			play.cams.SetActive(false);
+
+			CEventSystem.Instance.SendEvent(EGameEvent.eGameEvent_CityLevelUp, ModelManager.Player.GetPlayerId(), 3);
+			CEventSystem.Instance.ProcessEvent();
+			UnityEngine.Object.DestroyImmediate(go);
+			Assert.True(play.cams.activeSelf);
+		}
 	}
 
 	// The bus is one for the whole client: in the collection of the other tests that use it.

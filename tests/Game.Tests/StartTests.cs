@@ -82,7 +82,9 @@ namespace Game.Tests
 			// the requests after the login carry the account's session; the enter reply's stars and vip table arrive
 			Assert.Contains("C2S_GET_SERVER_TIME_REQ session=1 ", log.ToString());
 			Assert.Equal(new[] { 1, 2 }, Client.Instance.GetStarMgr().OpenticStarlist);
-			Client.Instance.GetVipMgr().VipLevelUpdate(1);	// throws while vip.xml is unread
+			Assert.Equal(5, ((System.Collections.IDictionary)typeof(VipManager).GetField("m_VipDatas",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Client.Instance.GetVipMgr())).Count);
+			new VipManager().VipLevelUpdate(1);	// no table yet: the level stays as it is
 		}
 
 		[Fact]
