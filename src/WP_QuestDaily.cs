@@ -680,9 +680,10 @@ public class QuestEffectPlay : MonoBehaviour
     void Awake()
     {
         if(this.cams != null)
+        {
             this.cams.GetComponent<EventTrigger>().enabled = false;
-        if(this.cams != null)
             Debug.Log("in Awake Play Effect, command window is:" + this.cams.activeSelf);
+        }
         setcamsVis(false);
         if(this.cams != null)
             Debug.Log("in Awake but after call setcamsVis, command window is:" + this.cams.activeSelf);
